@@ -1,0 +1,12 @@
+namespace PeldeZa
+{
+    /// <summary>
+    /// Adds no members; everything comes from Fondo.
+    /// </summary>
+    public class ENTFondo:Fondo
+    {   
+        public ENTFondo()
+        {
+        }
+    }
+}

@@ -1,0 +1,9 @@
+namespace PeldeZa
+{
+    /// <summary>
+    /// Adds nothing; every column comes from uspGetReunion.
+    /// </summary>
+    public class ENTGetReunion_Result : uspGetReunion
+    {
+    }
+}

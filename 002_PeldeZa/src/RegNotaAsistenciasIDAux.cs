@@ -1,0 +1,17 @@
+using System;
+
+namespace PeldeZa
+{
+    /// <summary>
+    /// Pairs an ID with a TipoID string that tells which kind of record the ID refers to.
+    /// </summary>
+    public class RegNotaAsistenciasIDAux
+    {
+        public RegNotaAsistenciasIDAux()
+        {
+        }
+
+        public String TipoID { get; set; }
+        public int ID { get; set; }
+    }
+}

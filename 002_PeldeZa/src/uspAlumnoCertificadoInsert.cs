@@ -1,0 +1,10 @@
+namespace PeldeZa
+{
+    /// <summary>
+    /// Holds the ID returned by this insert procedure, as decimal.
+    /// </summary>
+    public class uspAlumnoCertificadoInsert
+    {
+        public decimal UltimoIDGenerado { get; set; }
+    }
+}

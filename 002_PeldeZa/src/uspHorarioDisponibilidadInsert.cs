@@ -1,0 +1,26 @@
+namespace PeldeZa
+{
+    /// <summary>
+    /// Carries the new record number returned after saving; it reads as 0 until assigned.
+    /// </summary>
+    public class uspHorarioDisponibilidadInsert
+    {
+        private decimal ultimoIDGenerado;
+        
+        public uspHorarioDisponibilidadInsert()
+        {
+        }
+        
+        public decimal UltimoIDGenerado
+        {
+            get
+            {
+                return this.ultimoIDGenerado;
+            }
+            set
+            {
+                this.ultimoIDGenerado = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,26 @@
+namespace PeldeZa
+{
+    /// <summary>
+    /// Carries the new record number as a decimal; it reads as 0 until set.
+    /// </summary>
+    public class uspMaterialInsert
+    {
+        private decimal ultimoIDGenerado;
+        
+        public uspMaterialInsert()
+        {
+        }
+        
+        public decimal UltimoIDGenerado
+        {
+            get
+            {
+                return this.ultimoIDGenerado;
+            }
+            set
+            {
+                this.ultimoIDGenerado = value;
+            }
+        }
+    }
+}

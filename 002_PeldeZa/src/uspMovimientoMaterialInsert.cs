@@ -1,0 +1,24 @@
+namespace PeldeZa
+{
+    /// <summary>
+    /// Carries the new material movement number from a save; it stays 0 until set.
+    /// </summary>
+    public class uspMovimientoMaterialInsert
+    {
+        private decimal _UltimoIDGenerado;
+
+        /// <summary>
+        /// Empty constructor, so the object can be created first and filled later.
+        /// </summary>
+        public uspMovimientoMaterialInsert()
+        {
+
+        }
+
+        public decimal UltimoIDGenerado
+        {
+            get { return _UltimoIDGenerado; }
+            set { _UltimoIDGenerado = value; }
+        }
+    }
+}

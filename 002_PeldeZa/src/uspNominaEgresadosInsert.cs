@@ -1,0 +1,24 @@
+namespace PeldeZa
+{
+    /// <summary>
+    /// Carries the new graduate roster number from a save; it stays 0 until set.
+    /// </summary>
+    public class uspNominaEgresadosInsert
+    {
+        private decimal _UltimoIDGenerado;
+
+        /// <summary>
+        /// Empty constructor, so the object can be created first and filled later.
+        /// </summary>
+        public uspNominaEgresadosInsert()
+        {
+
+        }
+
+        public decimal UltimoIDGenerado
+        {
+            get { return _UltimoIDGenerado; }
+            set { _UltimoIDGenerado = value; }
+        }
+    }
+}

@@ -1,0 +1,25 @@
+namespace PeldeZa
+{
+    /// <summary>
+    /// Carries the new record number from a save; it stays 0 until it is set.
+    /// </summary>
+    public class uspNovedadInsert
+    {
+
+        private decimal _UltimoIDGenerado;
+
+        /// <summary>
+        /// Empty constructor, so the object can be created first and filled later.
+        /// </summary>
+        public uspNovedadInsert()
+        {
+
+        }
+
+        public decimal UltimoIDGenerado
+        {
+            get { return _UltimoIDGenerado; }
+            set { _UltimoIDGenerado = value; }
+        }
+    }
+}

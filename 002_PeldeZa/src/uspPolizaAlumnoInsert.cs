@@ -1,0 +1,23 @@
+namespace PeldeZa
+{
+    /// <summary>
+    /// Carries the new student policy number from a save; it stays 0 until set.
+    /// </summary>
+    public class uspPolizaAlumnoInsert
+    {
+        private decimal _UltimoIDGenerado;
+        /// <summary>
+        /// Empty constructor, so the object can be created first and filled later.
+        /// </summary>
+        public uspPolizaAlumnoInsert()
+        {
+
+        }
+
+        public decimal UltimoIDGenerado
+        {
+            get { return _UltimoIDGenerado; }
+            set { _UltimoIDGenerado = value; }
+        }
+    }
+}

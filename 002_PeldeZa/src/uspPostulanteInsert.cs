@@ -1,0 +1,23 @@
+namespace PeldeZa
+{
+    /// <summary>
+    /// Carries the new applicant number from a save; it stays 0 until it is set.
+    /// </summary>
+    public class uspPostulanteInsert
+    {
+        private decimal _UltimoIDGenerado;
+
+        /// <summary>
+        /// Empty constructor, so the object can be created first and filled later.
+        /// </summary>
+        public uspPostulanteInsert()
+        {
+
+        }
+        public decimal UltimoIDGenerado
+        {
+            get { return _UltimoIDGenerado; }
+            set { _UltimoIDGenerado = value; }
+        }
+    }
+}

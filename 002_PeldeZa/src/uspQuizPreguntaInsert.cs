@@ -1,0 +1,25 @@
+namespace PeldeZa
+{
+    /// <summary>
+    /// Carries the new quiz question number from a save; it stays 0 until set.
+    /// </summary>
+    public class uspQuizPreguntaInsert
+    {
+
+        private decimal _UltimoIDGenerado;
+
+        /// <summary>
+        /// Empty constructor, so the object can be created first and filled later.
+        /// </summary>
+        public uspQuizPreguntaInsert()
+        {
+
+        }
+        public decimal UltimoIDGenerado
+        {
+            get { return _UltimoIDGenerado; }
+            set { _UltimoIDGenerado = value; }
+        }
+
+    }
+}

@@ -1,0 +1,22 @@
+namespace PeldeZa
+{
+    /// <summary>
+    /// Carries the new meeting number from a save; it stays 0 until it is set.
+    /// </summary>
+    public class uspReunionInsert
+    {
+        private decimal _UltimoIDGenerado;
+        /// <summary>
+        /// Empty constructor, so the object can be created first and filled later.
+        /// </summary>
+        public uspReunionInsert()
+        {
+
+        }
+        public decimal UltimoIDGenerado
+        {
+            get { return _UltimoIDGenerado; }
+            set { _UltimoIDGenerado = value; }
+        }
+    }
+}

@@ -1,0 +1,11 @@
+using PeldeZa;
+using Dapper;
+using System.Data.SqlClient;
+using System.Windows.Forms;
+
+namespace AppNeg
+{
+    public partial class CNReportes
+    {
+    }
+}

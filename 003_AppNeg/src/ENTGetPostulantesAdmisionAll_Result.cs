@@ -1,0 +1,124 @@
+using PeldeZa;
+using System;
+using System.Linq;
+
+namespace AppNeg
+{
+    /// <summary>
+    /// Extends the generated applicant result with readable descriptions looked up in the reference
+    /// tables loaded at login through CNLogin.
+    /// </summary>
+    public class ENTGetPostulantesAdmisionAll_Result : PeldeZa.ENTGetPostulantesAdmisionAll_Result
+    {
+        #region "Propiedad"
+
+        /// <summary>
+        /// Descripcion del tipo de documento.
+        /// </summary>
+        private string sDescriTipoDocumento = string.Empty;
+        private string sPais = string.Empty;
+        private string sIdioma = string.Empty;
+        private string sMedioComunicacion = string.Empty;
+        public string DescriTipoDocumento
+        {
+            // Recomputed on every read. When no row matches, the last stored value is returned, so
+            // a description set earlier survives a missing code.
+            get
+            {
+                //Buscando la descripcion.
+                TablaGenerica entTablaGenerica = CNLogin.pTablaGenerica.Where(t =>
+                 ((TablaGenerica)t).Identificador == R30.HITablaIdentificador.TipoDocumentoIdentidad
+                & ((TablaGenerica)t).CampoID != R30.HITablaCampoID.CampoIdFoto
+                & ((TablaGenerica)t).CampoID != R30.HITablaCampoID.CampoIDAll
+                & ((TablaGenerica)t).CampoTitulo == false
+                & ((TablaGenerica)t).CampoID == TipoDocumentoID.ToString()
+                ).SingleOrDefault();
+
+                if (entTablaGenerica != null)
+                    sDescriTipoDocumento = entTablaGenerica.Descripcion;
+
+                return sDescriTipoDocumento;
+
+
+            }
+            // A value set here is overwritten by the next get whenever a matching reference row
+            // exists.
+            set
+            {
+                sDescriTipoDocumento = value;
+            }
+        }
+        public string DescriPais
+        {
+            get
+            {
+                // Country rows are the ones whose department, province and district all hold the
+                // IDAll marker; the first match wins if there are several.
+                var lstID = CNLogin.pUbigeo.Where(t =>
+                 ((Ubigeo)t).DepartamentoID == R30.HITablaCampoID.IDAll
+                & ((Ubigeo)t).ProvinciaID == R30.HITablaCampoID.IDAll
+                & ((Ubigeo)t).DistritoID == R30.HITablaCampoID.IDAll
+                & ((Ubigeo)t).PaisID == this.PaisIDNacionalidad
+
+
+                ).ToList();
+
+                if (lstID != null && lstID.Count > 0)
+                    sPais = (lstID[0]).Nombre;
+
+                return sPais;
+            }
+            set
+            {
+                sPais = value;
+            }
+        }
+        public string DescriIdioma
+        {
+            // SingleOrDefault throws if the reference table holds two rows with the same
+            // identifier and code.
+            get
+            {
+                //Buscando la descripcion.
+                TablaGenerica entTablaGenerica = CNLogin.pTablaGenerica.Where(t =>
+                 ((TablaGenerica)t).Identificador == R30.HITablaIdentificador.IdiomasMaternoPostulante
+                & (((TablaGenerica)t).CampoID == Convert.ToString(this.IdiomaMaternoID)
+                & ((TablaGenerica)t).CampoID != R30.HITablaCampoID.IDAll)
+                ).SingleOrDefault();
+
+                if (entTablaGenerica != null)
+                    sIdioma = entTablaGenerica.Descripcion;
+
+                return sIdioma;
+            }
+            set
+            {
+                sIdioma = value;
+            }
+        }
+        public string DescriMedioComunicacion
+        {
+            // The code is compared as text, so the table's CampoID must match Convert.ToString of
+            // MedioComunicacionID exactly.
+            get
+            {
+                //Buscando la descripcion.
+                TablaGenerica entTablaGenerica = CNLogin.pTablaGenerica.Where(t =>
+                 ((TablaGenerica)t).Identificador == R30.HITablaIdentificador.MedioComunicacionPostulante
+                & (((TablaGenerica)t).CampoID == Convert.ToString(this.MedioComunicacionID)
+                & ((TablaGenerica)t).CampoID != R30.HITablaCampoID.IDAll)
+                ).SingleOrDefault();
+
+                if (entTablaGenerica != null)
+                    sMedioComunicacion = entTablaGenerica.Descripcion;
+
+                return sMedioComunicacion;
+            }
+            set
+            {
+                sMedioComunicacion = value;
+            }
+        }
+       #endregion
+    }
+}
