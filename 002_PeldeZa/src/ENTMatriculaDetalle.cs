@@ -167,13 +167,13 @@ namespace PeldeZa
             get
             {
                 if (TurnoID == 1)
-                { strDescriTurno = DatosMillonarios.Constantes.JobTurnoNocturno; }
+                { strDescriTurno = Constantes.JobTurnoNocturno; }
                 else
                 {
                     if (TurnoID == 2)
-                    { strDescriTurno = DatosMillonarios.Constantes.JobTurnoDiurno; }
+                    { strDescriTurno = Constantes.JobTurnoDiurno; }
                     else
-                    { strDescriTurno = DatosMillonarios.Constantes.JobTurnoFinde; }
+                    { strDescriTurno = Constantes.JobTurnoFinde; }
                 }
                 return strDescriTurno;
             }

@@ -10,6 +10,11 @@ namespace PeldeZa
     /// </summary>
     public class Matricula
     {
+        /// <summary>
+        /// EstadoID of an accepted enrolment.
+        /// </summary>
+        public const string gcAceptado = "A";
+
         #region Atributos
 
         private int matriculaId;

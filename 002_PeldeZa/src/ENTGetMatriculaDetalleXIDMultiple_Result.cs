@@ -1,0 +1,9 @@
+namespace PeldeZa
+{
+    /// <summary>
+    /// Adds nothing; every column comes from uspGetMatriculaDetalleXIDMultiple.
+    /// </summary>
+    public class ENTGetMatriculaDetalleXIDMultiple_Result : uspGetMatriculaDetalleXIDMultiple
+    {
+    }
+}
