@@ -82,6 +82,16 @@ namespace AppNeg
             }
         }
         /// <summary>
+        /// Entity Framework form of mpConnetionDinamycDap, for the TalreNia.DORVIRENEntities context.
+        /// </summary>
+        public static string mpConnetionDinamyc(string _EmpresaID)
+        {
+            if (string.IsNullOrEmpty(mpConnetionDinamycDap(_EmpresaID)))
+                return string.Empty;
+            ENTEmpresa empresa = CNEmpresa.pEmpresa.First(e => e.EmpresaID == _EmpresaID);
+            return CNConexiones.mpConnectionStringLocal(empresa.NomSer, empresa.NomBd, empresa.NomUser, empresa.PassBd);
+        }
+        /// <summary>
         /// Builds an Entity Framework connection string with the App model metadata. MARS is turned
         /// on so that one connection can hold several open readers.
         /// </summary>

@@ -11,7 +11,6 @@ using System.Windows.Forms;
 
 using System.Data;
 using PeldeZa;
-using CPE.ContentResolver;
 using Newtonsoft.Json.Linq;
 using Mapster;
 using System.Data.SqlClient;
@@ -107,7 +106,7 @@ namespace AppNeg
                 ENTEmpresa _Empresa;
                 // This differs from mpCargarEmpresasDesdeCPanel only in the host it reads. Both
                 // expect a top-level "Empresas" array whose items bind to ENTEmpresa.
-                string jsonData = LeerArchivoDesdeCPanel("https://hosting.example:8080/jsonempresas/_EmpresaLista.json");
+                string jsonData = LeerArchivoDesdeCPanel(System.Configuration.ConfigurationManager.AppSettings["UrlEmpresaLista"] ?? "https://hosting.example:8080/jsonempresas/_EmpresaLista.json");
 
                 var json = JsonConvert.DeserializeObject<dynamic>(jsonData);
                 var lista = json["Empresas"].ToObject<List<ENTEmpresa>>();
