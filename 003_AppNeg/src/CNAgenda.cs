@@ -1,7 +1,6 @@
 namespace AppNeg
 {
     using PeldeZa;
-    using CPE;
     using Dapper;
     using System;
     using System.Collections.Generic;
@@ -649,7 +648,7 @@ namespace AppNeg
             }
         }
 
-        public Int32 mpCopiarYPegarItemAgenda(ENTAgendaInformacion _AgendaInformacion, CPE.CNEnumeraciones.enCopiarPegar _CopiarPegar)
+        public Int32 mpCopiarYPegarItemAgenda(ENTAgendaInformacion _AgendaInformacion, CNEnumeraciones.enCopiarPegar _CopiarPegar)
         {
             Int32 _AgendaDetalleDiaID = 0;
             byte _EstMatID = 0;

@@ -4,7 +4,6 @@ using System.Linq;
 using System.Collections.Generic;
 using Dapper;
 using System.Data.SqlClient;
-using PeldeZa.ET;
 
 namespace AppNeg
 {

@@ -3,7 +3,6 @@ using System.Linq;
 using System.Collections.Generic;
 using Dapper;
 using System.Data.SqlClient;
-using PeldeZa.ET;
 
 namespace AppNeg
 {
