@@ -28,5 +28,6 @@ namespace PeldeZa
         public bool Obligatorio { get; set; }
         public bool ObligatorioExtremo { get; set; }
         public bool MatriculaLibre { get; set; }
+        public string CateDocClave { get; set; }
     }
 }

@@ -21,5 +21,6 @@ namespace PeldeZa
         public byte CantXDefecto { get; set; }
         public string EstadoID { get; set; }
         public bool Seleccionado { get; set; }
+        public bool DocumentacionCompleta { get; set; }
     }
 }

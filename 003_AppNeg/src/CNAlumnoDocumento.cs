@@ -150,17 +150,17 @@ namespace AppNeg
             List<ENTGetAlumnoCarreraDocumento_Result> listResult = listListGetAlumnoDocumento.Where(l => l.CateDocClave == EnumStoreProcedureValues.spGetAlumnoCarreraDocumento_VRDocumental_TipoDocumentacion).ToList();
 
             List<ENTTablaGenerica> lsDocumentosObligatorios = cnTablaGenerica.mpDevolverDescripcionValorTGBD(EnumTCDocumento.enCarreraDocumentoObligatorioCarrera);
-            // Mandatory entries are those whose Codigo equals the EmpresaID as text, so each
+            // Mandatory entries are those whose CampoID equals the EmpresaID as text, so each
             // company keeps its own list in the generic table.
-            List<ENTTablaGenerica> lsObligatorios = lsDocumentosObligatorios.Where(t => t.Codigo == appSession.EmpresaID.ToString()).ToList();
-            List<ENTTablaGenerica> lsObligatoriosExtremo = lsDocumentosObligatorios.Where(t => t.Codigo == EnumVALOR.DocumentacionObligatoriaCarreraExtremo).ToList();
+            List<ENTTablaGenerica> lsObligatorios = lsDocumentosObligatorios.Where(t => t.CampoID == appSession.EmpresaID.ToString()).ToList();
+            List<ENTTablaGenerica> lsObligatoriosExtremo = lsDocumentosObligatorios.Where(t => t.CampoID == EnumVALOR.DocumentacionObligatoriaCarreraExtremo).ToList();
 
             foreach (var item in listResult)
             {
                 // Match is by substring: a document is mandatory when its trimmed description
                 // appears anywhere inside an entry's description, so a short name can match
                 // several entries.
-                if (lsObligatorios.Where(l => l.TipoDescripcion.Trim().IndexOf(item.DocDescripcion.Trim()) != -1).ToList().Count > 0)
+                if (lsObligatorios.Where(l => l.Descripcion.Trim().IndexOf(item.DescripcionDocumento.Trim()) != -1).ToList().Count > 0)
                 {
                     item.Obligatorio = true;
                 }
@@ -169,7 +169,7 @@ namespace AppNeg
 
             foreach (var item in listResult)
             {
-                if (lsObligatoriosExtremo.Where(l => l.TipoDescripcion.Trim().IndexOf(item.DocDescripcion.Trim()) != -1).ToList().Count > 0)
+                if (lsObligatoriosExtremo.Where(l => l.Descripcion.Trim().IndexOf(item.DescripcionDocumento.Trim()) != -1).ToList().Count > 0)
                 {
                     item.ObligatorioExtremo = true;
                 }
