@@ -826,6 +826,19 @@ namespace PeldeZa
             }
         }
 
+        private int moduloId;
+        public int ModuloId
+        {
+            get
+            {
+                return this.moduloId;
+            }
+            set
+            {
+                this.moduloId = value;
+            }
+        }
+
     }
 
 

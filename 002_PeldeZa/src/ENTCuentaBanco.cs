@@ -57,6 +57,10 @@ namespace PeldeZa
             get { return estadoID; }
             set { estadoID = value; }
         }
+
+        public short BancoID { get; set; }
+        public string MonedaID { get; set; }
+        public bool Web { get; set; }
     }
 
     #endregion

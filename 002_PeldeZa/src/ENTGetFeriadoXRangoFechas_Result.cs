@@ -13,5 +13,7 @@ namespace PeldeZa
         public byte SesionID { get; set; }
         public string MotivoFeriado { get; set; }
         public string EstadoSesionID { get; set; }
+        public TimeSpan HoraInicio { get; set; }
+        public TimeSpan HoraFin { get; set; }
     }
 }

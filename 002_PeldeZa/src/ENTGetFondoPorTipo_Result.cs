@@ -20,6 +20,7 @@ namespace PeldeZa
         public int NroChequeFin { get; set; }
         public bool Web { get; set; }
         public string EstadoID { get; set; }
+        public short BancoFondoID { get; set; }
 
 
 

@@ -52,6 +52,11 @@ namespace PeldeZa
             set { strEmpresaID = value; }
         }
 
+        /// <summary>
+        /// What the editing screen did to this author: "NEW" for one added to the material.
+        /// </summary>
+        public String Accion { get; set; }
+
     }
 
 }

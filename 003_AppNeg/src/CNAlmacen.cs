@@ -1,12 +1,11 @@
 using PeldeZa;
-using CNEnumeraciones;
 using Dapper;
 using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Data.SqlClient;
 using System.Linq;
-using static CNEnumeraciones.CNEnumeraciones;
+using static AppNeg.CNEnumeraciones;
 
 namespace AppNeg
 {

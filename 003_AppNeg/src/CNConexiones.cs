@@ -45,6 +45,21 @@ namespace AppNeg
         public static string lConexion2 = string.Empty;
         public static string lConexion3 = string.Empty;
 
+        /// <summary>
+        /// Base of the persons' photos: base/EmpresaID/NroDocumento… for a photo, and
+        /// base/Static_Files/default_profile_picture.jpg when there is none.
+        /// </summary>
+        public static string mpUrlPersonasBlobStorage()
+        {
+            return "https://norretro.blob.core.windows.net/personas";
+        }
+        public static string mpUrlPersonasInstitucioBlobStorage()
+        {
+            return mpUrlPersonasBlobStorage() + "/Static_Files/default_profile_picture.jpg";
+        }
+        public static string cnHostDireccionFotosAlumnos = mpUrlPersonasBlobStorage() + "/";
+        public static string cnDefaultFotoAlumno = mpUrlPersonasInstitucioBlobStorage();
+
         #endregion
 
         #region METODOS DINAMICOS POR BASE DE DATOS

@@ -8,7 +8,6 @@ using System.Net.Security;
 using System.Text;
 using System.Data.SqlClient;
 using Dapper;
-using CNE;
 
 namespace AppNeg
 {

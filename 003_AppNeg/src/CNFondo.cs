@@ -106,11 +106,11 @@ namespace AppNeg
                     {
                         BancoID = r.BancoID,
                         MonedaID = r.MonedaID,
-                        NombreFondo = r.NombreFondo,
-                        CtaCte = r.CtaCte,
+                        NombreCuenta = r.NombreFondo,
+                        NroCuenta = r.CtaCte,
                         EstadoID = r.EstadoID,
                         Web = r.Web,
-                        FondoID = r.FondoID
+                        CuentaCteID = r.FondoID
                     }).ToList(); 
             }
 

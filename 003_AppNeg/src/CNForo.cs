@@ -212,9 +212,9 @@ ORDER BY FD.ForoDetalleIDPadre ASC,FD.FechaCreacion ASC
                 foreach (var item in objBEEntidad)
                 {
                     if (item.FotoSN)
-                        item.FotoPersonaUrl = appSession.RutaFotosBlobStroage + "/" + appSession.EmpresaID + "/" + item.NroDocumento + "/profile_picture.jpg";
+                        item.FotoPersonaUrl = CNConexiones.mpUrlPersonasBlobStorage() + "/" + appSession.EmpresaID + "/" + item.NroDocumento + "/profile_picture.jpg";
                     else
-                        item.FotoPersonaUrl = appSession.RutaFotosBlobStroage + @"/Static_Files/default_profile_picture.jpg";
+                        item.FotoPersonaUrl = CNConexiones.mpUrlPersonasBlobStorage() + @"/Static_Files/default_profile_picture.jpg";
 
                     if (item.ForoDetalleIDPadre != null)
                     {

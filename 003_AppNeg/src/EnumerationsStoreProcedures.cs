@@ -39,4 +39,13 @@ namespace AppNeg
     {
         public const string DocumentacionObligatoriaCarreraExtremo = "EXT";
     }
+
+    /// <summary>
+    /// Names of the classroom (AUL) stored procedures, beside spAUL_Aula_Get.
+    /// </summary>
+    public static class spnames
+    {
+        public const string AUL_AULA_INS = "spAUL_Aula_Ins";
+        public const string AUL_AULA_UPD = "spAUL_Aula_Upd";
+    }
 }

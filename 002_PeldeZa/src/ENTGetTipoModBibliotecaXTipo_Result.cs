@@ -1,0 +1,9 @@
+namespace PeldeZa
+{
+    /// <summary>
+    /// Adds nothing; every column comes from uspGetTipoModBibliotecaXTipo.
+    /// </summary>
+    public class ENTGetTipoModBibliotecaXTipo_Result : uspGetTipoModBibliotecaXTipo
+    {
+    }
+}
