@@ -294,7 +294,7 @@ namespace TalreNia
         /// <summary>
         /// Looks up applicants by ID or by document type and number within one company.
         /// </summary>
-        public virtual ObjectResult<uspGetPostulantesAll_Result> uspGetPostulantesAll(Nullable<int> postulanteID, Nullable<short> tipoDocumentoID, string nroDocumento, string empresaID)
+        public virtual ObjectResult<PeldeZa.ENTGetPostulantesAll_Result> uspGetPostulantesAll(Nullable<int> postulanteID, Nullable<short> tipoDocumentoID, string nroDocumento, string empresaID)
         {
             var postulanteIDParameter = postulanteID.HasValue ?
                 new ObjectParameter("PostulanteID", postulanteID) :
@@ -314,7 +314,7 @@ namespace TalreNia
                 new ObjectParameter("EmpresaID", empresaID) :
                 new ObjectParameter("EmpresaID", typeof(string));
     
-            return ((IObjectContextAdapter)this).ObjectContext.ExecuteFunction<uspGetPostulantesAll_Result>("uspGetPostulantesAll", postulanteIDParameter, tipoDocumentoIDParameter, nroDocumentoParameter, empresaIDParameter);
+            return ((IObjectContextAdapter)this).ObjectContext.ExecuteFunction<PeldeZa.ENTGetPostulantesAll_Result>("uspGetPostulantesAll", postulanteIDParameter, tipoDocumentoIDParameter, nroDocumentoParameter, empresaIDParameter);
         }
     
         /// <summary>
@@ -322,7 +322,7 @@ namespace TalreNia
         /// argument must be added to the signature, to a parameter variable and to the
         /// ExecuteFunction call, all in the same position.
         /// </summary>
-        public virtual ObjectResult<uspGetPracticaCampo_Result> uspGetPracticaCampo(Nullable<int> practicaCampoID, Nullable<short> periodoID, Nullable<byte> semestreID, Nullable<short> carreraID, Nullable<byte> turnoID, string seccionID, Nullable<int> alumnoID, Nullable<System.DateTime> fechaIni, Nullable<System.DateTime> fechaFin, string estadoID, string empresaID)
+        public virtual ObjectResult<PeldeZa.ENTGetPracticaCampo_Result> uspGetPracticaCampo(Nullable<int> practicaCampoID, Nullable<short> periodoID, Nullable<byte> semestreID, Nullable<short> carreraID, Nullable<byte> turnoID, string seccionID, Nullable<int> alumnoID, Nullable<System.DateTime> fechaIni, Nullable<System.DateTime> fechaFin, string estadoID, string empresaID)
         {
             var practicaCampoIDParameter = practicaCampoID.HasValue ?
                 new ObjectParameter("PracticaCampoID", practicaCampoID) :
@@ -374,13 +374,13 @@ namespace TalreNia
     
             // The parameter order here follows the method signature. Keep all three lists aligned
             // when editing, because a swapped pair of same-typed IDs would still compile.
-            return ((IObjectContextAdapter)this).ObjectContext.ExecuteFunction<uspGetPracticaCampo_Result>("uspGetPracticaCampo", practicaCampoIDParameter, periodoIDParameter, semestreIDParameter, carreraIDParameter, turnoIDParameter, seccionIDParameter, alumnoIDParameter, fechaIniParameter, fechaFinParameter, estadoIDParameter, empresaIDParameter);
+            return ((IObjectContextAdapter)this).ObjectContext.ExecuteFunction<PeldeZa.ENTGetPracticaCampo_Result>("uspGetPracticaCampo", practicaCampoIDParameter, periodoIDParameter, semestreIDParameter, carreraIDParameter, turnoIDParameter, seccionIDParameter, alumnoIDParameter, fechaIniParameter, fechaFinParameter, estadoIDParameter, empresaIDParameter);
         }
     
         /// <summary>
         /// Returns the detail rows of one field practice.
         /// </summary>
-        public virtual ObjectResult<uspGetPracticaCampoDetalle_Result> uspGetPracticaCampoDetalle(Nullable<int> practicaCampoID, string empresaID)
+        public virtual ObjectResult<PeldeZa.ENTGetPracticaCampoDetalle_Result> uspGetPracticaCampoDetalle(Nullable<int> practicaCampoID, string empresaID)
         {
             var practicaCampoIDParameter = practicaCampoID.HasValue ?
                 new ObjectParameter("PracticaCampoID", practicaCampoID) :
@@ -390,13 +390,13 @@ namespace TalreNia
                 new ObjectParameter("EmpresaID", empresaID) :
                 new ObjectParameter("EmpresaID", typeof(string));
     
-            return ((IObjectContextAdapter)this).ObjectContext.ExecuteFunction<uspGetPracticaCampoDetalle_Result>("uspGetPracticaCampoDetalle", practicaCampoIDParameter, empresaIDParameter);
+            return ((IObjectContextAdapter)this).ObjectContext.ExecuteFunction<PeldeZa.ENTGetPracticaCampoDetalle_Result>("uspGetPracticaCampoDetalle", practicaCampoIDParameter, empresaIDParameter);
         }
     
         /// <summary>
         /// Returns survey questions, filtered by question, by survey, or by both.
         /// </summary>
-        public virtual ObjectResult<uspGetPreguntasXEncuestaAll_Result> uspGetPreguntasXEncuestaAll(Nullable<int> preguntaID, Nullable<int> encuestaID, string empresaID)
+        public virtual ObjectResult<PeldeZa.uspGetPreguntasXEncuestaAll> uspGetPreguntasXEncuestaAll(Nullable<int> preguntaID, Nullable<int> encuestaID, string empresaID)
         {
             var preguntaIDParameter = preguntaID.HasValue ?
                 new ObjectParameter("PreguntaID", preguntaID) :
@@ -410,13 +410,13 @@ namespace TalreNia
                 new ObjectParameter("EmpresaID", empresaID) :
                 new ObjectParameter("EmpresaID", typeof(string));
     
-            return ((IObjectContextAdapter)this).ObjectContext.ExecuteFunction<uspGetPreguntasXEncuestaAll_Result>("uspGetPreguntasXEncuestaAll", preguntaIDParameter, encuestaIDParameter, empresaIDParameter);
+            return ((IObjectContextAdapter)this).ObjectContext.ExecuteFunction<PeldeZa.uspGetPreguntasXEncuestaAll>("uspGetPreguntasXEncuestaAll", preguntaIDParameter, encuestaIDParameter, empresaIDParameter);
         }
     
         /// <summary>
         /// Returns the course programming of a teacher for an academic period.
         /// </summary>
-        public virtual ObjectResult<uspGetProgramacionCurricularDocente_Result> uspGetProgramacionCurricularDocente(Nullable<short> peridoID, Nullable<int> docenteID, string empresaID)
+        public virtual ObjectResult<PeldeZa.uspGetProgramacionCurricularDocente> uspGetProgramacionCurricularDocente(Nullable<short> peridoID, Nullable<int> docenteID, string empresaID)
         {
             // The parameter name is "PeridoID", spelled as it stands. It must stay identical to
             // the name in the function import, or the binding fails at run time.
@@ -432,7 +432,7 @@ namespace TalreNia
                 new ObjectParameter("EmpresaID", empresaID) :
                 new ObjectParameter("EmpresaID", typeof(string));
     
-            return ((IObjectContextAdapter)this).ObjectContext.ExecuteFunction<uspGetProgramacionCurricularDocente_Result>("uspGetProgramacionCurricularDocente", peridoIDParameter, docenteIDParameter, empresaIDParameter);
+            return ((IObjectContextAdapter)this).ObjectContext.ExecuteFunction<PeldeZa.uspGetProgramacionCurricularDocente>("uspGetProgramacionCurricularDocente", peridoIDParameter, docenteIDParameter, empresaIDParameter);
         }
     
         /// <summary>

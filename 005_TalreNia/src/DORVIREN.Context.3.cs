@@ -337,13 +337,13 @@ namespace TalreNia
         /// Settings are read per company. A null empresaID is sent as NULL, and the rows returned
         /// in that case depend entirely on the procedure.
         /// </summary>
-        public virtual ObjectResult<uspGetConfiguracionSistema_Result> uspGetConfiguracionSistema(string empresaID)
+        public virtual ObjectResult<PeldeZa.uspGetConfiguracionSistema> uspGetConfiguracionSistema(string empresaID)
         {
             var empresaIDParameter = empresaID != null ?
                 new ObjectParameter("EmpresaID", empresaID) :
                 new ObjectParameter("EmpresaID", typeof(string));
     
-            return ((IObjectContextAdapter)this).ObjectContext.ExecuteFunction<uspGetConfiguracionSistema_Result>("uspGetConfiguracionSistema", empresaIDParameter);
+            return ((IObjectContextAdapter)this).ObjectContext.ExecuteFunction<PeldeZa.uspGetConfiguracionSistema>("uspGetConfiguracionSistema", empresaIDParameter);
         }
     
         /// <summary>

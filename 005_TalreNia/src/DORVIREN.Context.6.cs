@@ -45,7 +45,7 @@ namespace TalreNia
         /// typed NULL string, not as an empty string. Any difference in how the procedure treats
         /// the two cases lives in the procedure itself.
         /// </summary>
-        public virtual System.Data.Entity.Core.Objects.ObjectResult<uspGetProveedorAll_Result> uspGetProveedorAll(string criterio, string empresaID)
+        public virtual System.Data.Entity.Core.Objects.ObjectResult<PeldeZa.uspGetProveedorAll> uspGetProveedorAll(string criterio, string empresaID)
         {
             var criterioParameter = criterio != null ?
                 new System.Data.Entity.Core.Objects.ObjectParameter("Criterio", criterio) :
@@ -55,7 +55,7 @@ namespace TalreNia
                 new System.Data.Entity.Core.Objects.ObjectParameter("EmpresaID", empresaID) :
                 new System.Data.Entity.Core.Objects.ObjectParameter("EmpresaID", typeof(string));
     
-            return ((IObjectContextAdapter)this).ObjectContext.ExecuteFunction<uspGetProveedorAll_Result>("uspGetProveedorAll", criterioParameter, empresaIDParameter);
+            return ((IObjectContextAdapter)this).ObjectContext.ExecuteFunction<PeldeZa.uspGetProveedorAll>("uspGetProveedorAll", criterioParameter, empresaIDParameter);
         }
     
         /// <summary>

@@ -13,7 +13,7 @@ namespace TalreNia
         /// it (for example with ToList) before enumerating it again or after the context is
         /// disposed.
         /// </summary>
-        public virtual ObjectResult<uspGetTarea_Result> uspGetTarea(Nullable<int> tareaID, Nullable<int> leccionID, Nullable<short> periodoID, Nullable<short> carreraID, Nullable<short> semestreID, Nullable<short> materiaID, Nullable<byte> turnoID, string seccionID, string empresaID)
+        public virtual ObjectResult<PeldeZa.ENTGetTarea_Result> uspGetTarea(Nullable<int> tareaID, Nullable<int> leccionID, Nullable<short> periodoID, Nullable<short> carreraID, Nullable<short> semestreID, Nullable<short> materiaID, Nullable<byte> turnoID, string seccionID, string empresaID)
         {
             // A null argument still produces a parameter, typed but without a value, so the
             // procedure always receives all nine parameters and gets DBNull for each missing one.
@@ -62,7 +62,7 @@ namespace TalreNia
             // The string passed to ExecuteFunction must match the function import name in the
             // model. The ObjectParameter names must match the imported parameters, so renaming a
             // C# argument is harmless but renaming a parameter string is not.
-            return ((IObjectContextAdapter)this).ObjectContext.ExecuteFunction<uspGetTarea_Result>("uspGetTarea", tareaIDParameter, leccionIDParameter, periodoIDParameter, carreraIDParameter, semestreIDParameter, materiaIDParameter, turnoIDParameter, seccionIDParameter, empresaIDParameter);
+            return ((IObjectContextAdapter)this).ObjectContext.ExecuteFunction<PeldeZa.ENTGetTarea_Result>("uspGetTarea", tareaIDParameter, leccionIDParameter, periodoIDParameter, carreraIDParameter, semestreIDParameter, materiaIDParameter, turnoIDParameter, seccionIDParameter, empresaIDParameter);
         }
     
         /// <summary>

@@ -343,7 +343,7 @@ namespace TalreNia
         /// Lists combinations for a company. A null combinacionID is sent as NULL. Whether that
         /// means "all" is up to the procedure.
         /// </summary>
-        public virtual System.Data.Entity.Core.Objects.ObjectResult<uspGetCombinacionAll_Result> uspGetCombinacionAll(Nullable<int> combinacionID, string empresaID)
+        public virtual System.Data.Entity.Core.Objects.ObjectResult<PeldeZa.ENTGetCombinacionAll_Result> uspGetCombinacionAll(Nullable<int> combinacionID, string empresaID)
         {
             var combinacionIDParameter = combinacionID.HasValue ?
                 new System.Data.Entity.Core.Objects.ObjectParameter("CombinacionID", combinacionID) :
@@ -353,14 +353,14 @@ namespace TalreNia
                 new System.Data.Entity.Core.Objects.ObjectParameter("EmpresaID", empresaID) :
                 new System.Data.Entity.Core.Objects.ObjectParameter("EmpresaID", typeof(string));
     
-            return ((IObjectContextAdapter)this).ObjectContext.ExecuteFunction<uspGetCombinacionAll_Result>("uspGetCombinacionAll", combinacionIDParameter, empresaIDParameter);
+            return ((IObjectContextAdapter)this).ObjectContext.ExecuteFunction<PeldeZa.ENTGetCombinacionAll_Result>("uspGetCombinacionAll", combinacionIDParameter, empresaIDParameter);
         }
 
         /// <summary>
         /// Lists payment methods for a company, optionally narrowed by medioPagoID. A null id is
         /// sent as NULL.
         /// </summary>
-        public virtual System.Data.Entity.Core.Objects.ObjectResult<uspGetMedioPagoAll_Result> uspGetMedioPagoAll(Nullable<short> medioPagoID, string empresaID)
+        public virtual System.Data.Entity.Core.Objects.ObjectResult<PeldeZa.ENTGetMedioPagoAll_Result> uspGetMedioPagoAll(Nullable<short> medioPagoID, string empresaID)
         {
             var medioPagoIDParameter = medioPagoID.HasValue ?
                 new System.Data.Entity.Core.Objects.ObjectParameter("MedioPagoID", medioPagoID) :
@@ -370,7 +370,7 @@ namespace TalreNia
                 new System.Data.Entity.Core.Objects.ObjectParameter("EmpresaID", empresaID) :
                 new System.Data.Entity.Core.Objects.ObjectParameter("EmpresaID", typeof(string));
     
-            return ((IObjectContextAdapter)this).ObjectContext.ExecuteFunction<uspGetMedioPagoAll_Result>("uspGetMedioPagoAll", medioPagoIDParameter, empresaIDParameter);
+            return ((IObjectContextAdapter)this).ObjectContext.ExecuteFunction<PeldeZa.ENTGetMedioPagoAll_Result>("uspGetMedioPagoAll", medioPagoIDParameter, empresaIDParameter);
         }
 
         /// <summary>

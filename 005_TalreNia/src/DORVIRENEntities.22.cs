@@ -244,7 +244,7 @@ namespace TalreNia {
             return ((IObjectContextAdapter)this).ObjectContext.ExecuteFunction<uspGetPlanSesionReceta_Result>("uspGetPlanSesionReceta", carreraIDParameter, materiaIDParameter, sucursalIDParameter, sesionIDParameter, empresaIDParameter);
         }
     
-        public virtual ObjectResult<uspGetRecetaCabeceraDetalle_Result> uspGetRecetaCabeceraDetalle(Nullable<int> recetaID, string tipoRecetaID, string nombreReceta, Nullable<short> sucursalID, Nullable<int> personalIDAutor, string empresaID)
+        public virtual ObjectResult<PeldeZa.ENTGetRecetaCabeceraDetalle_Result> uspGetRecetaCabeceraDetalle(Nullable<int> recetaID, string tipoRecetaID, string nombreReceta, Nullable<short> sucursalID, Nullable<int> personalIDAutor, string empresaID)
         {
             var recetaIDParameter = recetaID.HasValue ?
                 new ObjectParameter("RecetaID", recetaID) :
@@ -272,10 +272,10 @@ namespace TalreNia {
     
             // NombreReceta is passed through as given. No trimming or wildcard is added on this
             // side.
-            return ((IObjectContextAdapter)this).ObjectContext.ExecuteFunction<uspGetRecetaCabeceraDetalle_Result>("uspGetRecetaCabeceraDetalle", recetaIDParameter, tipoRecetaIDParameter, nombreRecetaParameter, sucursalIDParameter, personalIDAutorParameter, empresaIDParameter);
+            return ((IObjectContextAdapter)this).ObjectContext.ExecuteFunction<PeldeZa.ENTGetRecetaCabeceraDetalle_Result>("uspGetRecetaCabeceraDetalle", recetaIDParameter, tipoRecetaIDParameter, nombreRecetaParameter, sucursalIDParameter, personalIDAutorParameter, empresaIDParameter);
         }
     
-        public virtual ObjectResult<uspGetRecetaDetalle_Result> uspGetRecetaDetalle(Nullable<int> recetaID, Nullable<short> sucursalID, string empresaID)
+        public virtual ObjectResult<PeldeZa.uspGetRecetaDetalle> uspGetRecetaDetalle(Nullable<int> recetaID, Nullable<short> sucursalID, string empresaID)
         {
             var recetaIDParameter = recetaID.HasValue ?
                 new ObjectParameter("RecetaID", recetaID) :
@@ -290,10 +290,10 @@ namespace TalreNia {
                 new ObjectParameter("EmpresaID", typeof(string));
     
             // Reads the detail lines of one recipe for one branch.
-            return ((IObjectContextAdapter)this).ObjectContext.ExecuteFunction<uspGetRecetaDetalle_Result>("uspGetRecetaDetalle", recetaIDParameter, sucursalIDParameter, empresaIDParameter);
+            return ((IObjectContextAdapter)this).ObjectContext.ExecuteFunction<PeldeZa.uspGetRecetaDetalle>("uspGetRecetaDetalle", recetaIDParameter, sucursalIDParameter, empresaIDParameter);
         }
     
-        public virtual ObjectResult<uspGetRecetaDetalleLista_Result> uspGetRecetaDetalleLista(string listaRecetaID, string empresaID)
+        public virtual ObjectResult<PeldeZa.uspGetRecetaDetalleLista> uspGetRecetaDetalleLista(string listaRecetaID, string empresaID)
         {
             var listaRecetaIDParameter = listaRecetaID != null ?
                 new ObjectParameter("ListaRecetaID", listaRecetaID) :
@@ -305,7 +305,7 @@ namespace TalreNia {
     
             // ListaRecetaID is sent as one string. Any splitting of a list happens in the
             // procedure.
-            return ((IObjectContextAdapter)this).ObjectContext.ExecuteFunction<uspGetRecetaDetalleLista_Result>("uspGetRecetaDetalleLista", listaRecetaIDParameter, empresaIDParameter);
+            return ((IObjectContextAdapter)this).ObjectContext.ExecuteFunction<PeldeZa.uspGetRecetaDetalleLista>("uspGetRecetaDetalleLista", listaRecetaIDParameter, empresaIDParameter);
         }
     
         public virtual ObjectResult<Nullable<decimal>> uspGetUltimoPrecioArticulo(Nullable<int> articuloID, string empresaID)

@@ -373,7 +373,7 @@ namespace TalreNia
         /// Eight filters, all optional on this side. Nulls reach the procedure as typed NULL
         /// parameters, with semestreID and turnoID typed as byte.
         /// </summary>
-        public virtual ObjectResult<uspGetAlumnoHistorial_Result> uspGetAlumnoHistorial(Nullable<short> periodoID, Nullable<byte> semestreID, Nullable<short> carreraID, Nullable<short> materiaID, Nullable<byte> turnoID, string seccionID, Nullable<int> alumnoID, string empresaID)
+        public virtual ObjectResult<PeldeZa.ENTGetAlumnoHistorial_Result> uspGetAlumnoHistorial(Nullable<short> periodoID, Nullable<byte> semestreID, Nullable<short> carreraID, Nullable<short> materiaID, Nullable<byte> turnoID, string seccionID, Nullable<int> alumnoID, string empresaID)
         {
             var periodoIDParameter = periodoID.HasValue ?
                 new ObjectParameter("PeriodoID", periodoID) :
@@ -409,7 +409,7 @@ namespace TalreNia
     
             // The result set is streamed. Enumerate it once, for example with ToList, before
             // disposing the context.
-            return ((IObjectContextAdapter)this).ObjectContext.ExecuteFunction<uspGetAlumnoHistorial_Result>("uspGetAlumnoHistorial", periodoIDParameter, semestreIDParameter, carreraIDParameter, materiaIDParameter, turnoIDParameter, seccionIDParameter, alumnoIDParameter, empresaIDParameter);
+            return ((IObjectContextAdapter)this).ObjectContext.ExecuteFunction<PeldeZa.ENTGetAlumnoHistorial_Result>("uspGetAlumnoHistorial", periodoIDParameter, semestreIDParameter, carreraIDParameter, materiaIDParameter, turnoIDParameter, seccionIDParameter, alumnoIDParameter, empresaIDParameter);
         }
     
         /// <summary>

@@ -78,7 +78,7 @@ namespace TalreNia
         /// narrowed by the other arguments; all of them are optional and are forwarded as typed
         /// NULLs when absent.
         /// </summary>
-        public virtual ObjectResult<uspGetBoletaEgreso_Result> uspGetBoletaEgreso(string tipoDocumento, string serieDoc, string numeroDoc, string tipoEgresoID, string conCreID, Nullable<int> personaID, string empresaID)
+        public virtual ObjectResult<PeldeZa.ENTGetBoletaEgreso_Result> uspGetBoletaEgreso(string tipoDocumento, string serieDoc, string numeroDoc, string tipoEgresoID, string conCreID, Nullable<int> personaID, string empresaID)
         {
             ObjectParameter tipoDocumentoParameter = tipoDocumento != null ?
                 new ObjectParameter("TipoDocumento", tipoDocumento) :
@@ -109,14 +109,14 @@ namespace TalreNia
                 new ObjectParameter("EmpresaID", typeof(string));
 
             // The seven parameters are passed in the same order as the method's arguments.
-            return ((IObjectContextAdapter)this).ObjectContext.ExecuteFunction<uspGetBoletaEgreso_Result>("uspGetBoletaEgreso", tipoDocumentoParameter, serieDocParameter, numeroDocParameter, tipoEgresoIDParameter, conCreIDParameter, personaIDParameter, empresaIDParameter);
+            return ((IObjectContextAdapter)this).ObjectContext.ExecuteFunction<PeldeZa.ENTGetBoletaEgreso_Result>("uspGetBoletaEgreso", tipoDocumentoParameter, serieDocParameter, numeroDocParameter, tipoEgresoIDParameter, conCreIDParameter, personaIDParameter, empresaIDParameter);
         }
 
         /// <summary>
         /// Looks up one incoming-payment receipt; it takes the same document key as the outgoing
         /// one but has no person or credit-concept filter.
         /// </summary>
-        public virtual ObjectResult<uspGetBoletaIngreso_Result> uspGetBoletaIngreso(string tipoDocumento, string serieDoc, string numeroDoc, string tipoIngresoID, string empresaID)
+        public virtual ObjectResult<PeldeZa.uspGetBoletaIngreso> uspGetBoletaIngreso(string tipoDocumento, string serieDoc, string numeroDoc, string tipoIngresoID, string empresaID)
         {
             ObjectParameter tipoDocumentoParameter = tipoDocumento != null ?
                 new ObjectParameter("TipoDocumento", tipoDocumento) :
@@ -138,7 +138,7 @@ namespace TalreNia
                 new ObjectParameter("EmpresaID", empresaID) :
                 new ObjectParameter("EmpresaID", typeof(string));
 
-            return ((IObjectContextAdapter)this).ObjectContext.ExecuteFunction<uspGetBoletaIngreso_Result>("uspGetBoletaIngreso", tipoDocumentoParameter, serieDocParameter, numeroDocParameter, tipoIngresoIDParameter, empresaIDParameter);
+            return ((IObjectContextAdapter)this).ObjectContext.ExecuteFunction<PeldeZa.uspGetBoletaIngreso>("uspGetBoletaIngreso", tipoDocumentoParameter, serieDocParameter, numeroDocParameter, tipoIngresoIDParameter, empresaIDParameter);
         }
 
         /// <summary>
@@ -316,7 +316,7 @@ namespace TalreNia
         /// The mother, father and tutor lookups share the same signature and differ only in the
         /// procedure they call.
         /// </summary>
-        public virtual ObjectResult<uspGetInformacionMadreAlumno_Result> uspGetInformacionMadreAlumno(Nullable<int> alumnoID, string empresaID)
+        public virtual ObjectResult<PeldeZa.uspGetInformacionMadreAlumno> uspGetInformacionMadreAlumno(Nullable<int> alumnoID, string empresaID)
         {
             ObjectParameter alumnoIDParameter = alumnoID.HasValue ?
                 new ObjectParameter("AlumnoID", alumnoID) :
@@ -326,10 +326,10 @@ namespace TalreNia
                 new ObjectParameter("EmpresaID", empresaID) :
                 new ObjectParameter("EmpresaID", typeof(string));
 
-            return ((IObjectContextAdapter)this).ObjectContext.ExecuteFunction<uspGetInformacionMadreAlumno_Result>("uspGetInformacionMadreAlumno", alumnoIDParameter, empresaIDParameter);
+            return ((IObjectContextAdapter)this).ObjectContext.ExecuteFunction<PeldeZa.uspGetInformacionMadreAlumno>("uspGetInformacionMadreAlumno", alumnoIDParameter, empresaIDParameter);
         }
 
-        public virtual ObjectResult<uspGetInformacionPadreAlumno_Result> uspGetInformacionPadreAlumno(Nullable<int> alumnoID, string empresaID)
+        public virtual ObjectResult<PeldeZa.uspGetInformacionPadreAlumno> uspGetInformacionPadreAlumno(Nullable<int> alumnoID, string empresaID)
         {
             ObjectParameter alumnoIDParameter = alumnoID.HasValue ?
                 new ObjectParameter("AlumnoID", alumnoID) :
@@ -339,10 +339,10 @@ namespace TalreNia
                 new ObjectParameter("EmpresaID", empresaID) :
                 new ObjectParameter("EmpresaID", typeof(string));
 
-            return ((IObjectContextAdapter)this).ObjectContext.ExecuteFunction<uspGetInformacionPadreAlumno_Result>("uspGetInformacionPadreAlumno", alumnoIDParameter, empresaIDParameter);
+            return ((IObjectContextAdapter)this).ObjectContext.ExecuteFunction<PeldeZa.uspGetInformacionPadreAlumno>("uspGetInformacionPadreAlumno", alumnoIDParameter, empresaIDParameter);
         }
 
-        public virtual ObjectResult<uspGetInformacionTutorAlumno_Result> uspGetInformacionTutorAlumno(Nullable<int> alumnoID, string empresaID)
+        public virtual ObjectResult<PeldeZa.ENTGetInformacionTutorAlumno_Result> uspGetInformacionTutorAlumno(Nullable<int> alumnoID, string empresaID)
         {
             ObjectParameter alumnoIDParameter = alumnoID.HasValue ?
                 new ObjectParameter("AlumnoID", alumnoID) :
@@ -352,7 +352,7 @@ namespace TalreNia
                 new ObjectParameter("EmpresaID", empresaID) :
                 new ObjectParameter("EmpresaID", typeof(string));
 
-            return ((IObjectContextAdapter)this).ObjectContext.ExecuteFunction<uspGetInformacionTutorAlumno_Result>("uspGetInformacionTutorAlumno", alumnoIDParameter, empresaIDParameter);
+            return ((IObjectContextAdapter)this).ObjectContext.ExecuteFunction<PeldeZa.ENTGetInformacionTutorAlumno_Result>("uspGetInformacionTutorAlumno", alumnoIDParameter, empresaIDParameter);
         }
 
         /// <summary>

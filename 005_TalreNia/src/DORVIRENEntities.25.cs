@@ -79,7 +79,7 @@ namespace TalreNia
         /// Lookup by id, by document type and number, or both; any argument may be null and is
         /// still sent as a typed NULL.
         /// </summary>
-        public virtual ObjectResult<uspGetProveedorCliente_Result> uspGetProveedorCliente(Nullable<int> proveedorClienteID, Nullable<short> tipoDocumentoID, string nroDocumento, string empresaID)
+        public virtual ObjectResult<PeldeZa.uspGetProveedorCliente> uspGetProveedorCliente(Nullable<int> proveedorClienteID, Nullable<short> tipoDocumentoID, string nroDocumento, string empresaID)
         {
             var proveedorClienteIDParameter = proveedorClienteID.HasValue ?
                 new ObjectParameter("ProveedorClienteID", proveedorClienteID) :
@@ -98,10 +98,10 @@ namespace TalreNia
                 new ObjectParameter("EmpresaID", typeof(string));
 
 
-            return ((IObjectContextAdapter)this).ObjectContext.ExecuteFunction<uspGetProveedorCliente_Result>("uspGetProveedorCliente", proveedorClienteIDParameter, tipoDocumentoIDParameter, nroDocumentoParameter, empresaIDParameter);
+            return ((IObjectContextAdapter)this).ObjectContext.ExecuteFunction<PeldeZa.uspGetProveedorCliente>("uspGetProveedorCliente", proveedorClienteIDParameter, tipoDocumentoIDParameter, nroDocumentoParameter, empresaIDParameter);
         }
 
-        public virtual ObjectResult<uspGetReceta_Result> uspGetReceta(Nullable<int> recetaID, string tipoRecetaID, string nombreReceta, string empresaID)
+        public virtual ObjectResult<PeldeZa.ENTGetReceta_Result> uspGetReceta(Nullable<int> recetaID, string tipoRecetaID, string nombreReceta, string empresaID)
         {
             var recetaIDParameter = recetaID.HasValue ?
                 new ObjectParameter("RecetaID", recetaID) :
@@ -120,7 +120,7 @@ namespace TalreNia
                 new ObjectParameter("EmpresaID", typeof(string));
 
 
-            return ((IObjectContextAdapter)this).ObjectContext.ExecuteFunction<uspGetReceta_Result>("uspGetReceta", recetaIDParameter, tipoRecetaIDParameter, nombreRecetaParameter, empresaIDParameter);
+            return ((IObjectContextAdapter)this).ObjectContext.ExecuteFunction<PeldeZa.ENTGetReceta_Result>("uspGetReceta", recetaIDParameter, tipoRecetaIDParameter, nombreRecetaParameter, empresaIDParameter);
         }
 
         /// <summary>

@@ -131,13 +131,13 @@ namespace TalreNia
         /// <summary>
         /// Help messages for a company, with only the company as a filter.
         /// </summary>
-        public virtual ObjectResult<uspGetMensajesAyuda_Result> uspGetMensajesAyuda(string empresaID)
+        public virtual ObjectResult<PeldeZa.uspGetMensajesAyuda> uspGetMensajesAyuda(string empresaID)
         {
             var empresaIDParameter = empresaID != null ?
                 new ObjectParameter("EmpresaID", empresaID) :
                 new ObjectParameter("EmpresaID", typeof(string));
 
-            return ((IObjectContextAdapter)this).ObjectContext.ExecuteFunction<uspGetMensajesAyuda_Result>("uspGetMensajesAyuda", empresaIDParameter);
+            return ((IObjectContextAdapter)this).ObjectContext.ExecuteFunction<PeldeZa.uspGetMensajesAyuda>("uspGetMensajesAyuda", empresaIDParameter);
         }
 
         /// <summary>
@@ -462,7 +462,7 @@ namespace TalreNia
         /// <summary>
         /// Processes of one type within a company.
         /// </summary>
-        public virtual ObjectResult<uspGetProcesosAll_Result> uspGetProcesosAll(string tipoProceso, string empresaID)
+        public virtual ObjectResult<PeldeZa.uspGetProcesosAll> uspGetProcesosAll(string tipoProceso, string empresaID)
         {
             var tipoProcesoParameter = tipoProceso != null ?
                 new ObjectParameter("TipoProceso", tipoProceso) :
@@ -472,7 +472,7 @@ namespace TalreNia
                 new ObjectParameter("EmpresaID", empresaID) :
                 new ObjectParameter("EmpresaID", typeof(string));
 
-            return ((IObjectContextAdapter)this).ObjectContext.ExecuteFunction<uspGetProcesosAll_Result>("uspGetProcesosAll", tipoProcesoParameter, empresaIDParameter);
+            return ((IObjectContextAdapter)this).ObjectContext.ExecuteFunction<PeldeZa.uspGetProcesosAll>("uspGetProcesosAll", tipoProcesoParameter, empresaIDParameter);
         }
     }
 }

@@ -230,7 +230,7 @@ namespace TalreNia
         /// ListaQuizID is a single string that carries several quiz identifiers. How it is split or
         /// delimited is decided inside the procedure, so callers must follow that format.
         /// </summary>
-        public virtual ObjectResult<uspGetQuizAlumno_Result> uspGetQuizAlumno(Nullable<int> alumnoID, string listaQuizID, string empresaID)
+        public virtual ObjectResult<PeldeZa.ENTGetQuizAlumno_Result> uspGetQuizAlumno(Nullable<int> alumnoID, string listaQuizID, string empresaID)
         {
             var alumnoIDParameter = alumnoID.HasValue ?
                 new ObjectParameter("AlumnoID", alumnoID) :
@@ -244,13 +244,13 @@ namespace TalreNia
                 new ObjectParameter("EmpresaID", empresaID) :
                 new ObjectParameter("EmpresaID", typeof(string));
     
-            return ((IObjectContextAdapter)this).ObjectContext.ExecuteFunction<uspGetQuizAlumno_Result>("uspGetQuizAlumno", alumnoIDParameter, listaQuizIDParameter, empresaIDParameter);
+            return ((IObjectContextAdapter)this).ObjectContext.ExecuteFunction<PeldeZa.ENTGetQuizAlumno_Result>("uspGetQuizAlumno", alumnoIDParameter, listaQuizIDParameter, empresaIDParameter);
         }
     
         /// <summary>
         /// Returns the detail rows for one student's quiz attempt, scoped by company.
         /// </summary>
-        public virtual ObjectResult<uspGetQuizAlumnoDetalle_Result> uspGetQuizAlumnoDetalle(Nullable<int> quizAlumnoID, string empresaID)
+        public virtual ObjectResult<PeldeZa.ENTGetQuizAlumnoDetalle_Result> uspGetQuizAlumnoDetalle(Nullable<int> quizAlumnoID, string empresaID)
         {
             var quizAlumnoIDParameter = quizAlumnoID.HasValue ?
                 new ObjectParameter("QuizAlumnoID", quizAlumnoID) :
@@ -260,14 +260,14 @@ namespace TalreNia
                 new ObjectParameter("EmpresaID", empresaID) :
                 new ObjectParameter("EmpresaID", typeof(string));
     
-            return ((IObjectContextAdapter)this).ObjectContext.ExecuteFunction<uspGetQuizAlumnoDetalle_Result>("uspGetQuizAlumnoDetalle", quizAlumnoIDParameter, empresaIDParameter);
+            return ((IObjectContextAdapter)this).ObjectContext.ExecuteFunction<PeldeZa.ENTGetQuizAlumnoDetalle_Result>("uspGetQuizAlumnoDetalle", quizAlumnoIDParameter, empresaIDParameter);
         }
     
         /// <summary>
         /// This call takes no company identifier, so it is not scoped by company the way the quiz
         /// and payment reads are.
         /// </summary>
-        public virtual ObjectResult<uspGetQuizPreguntaRespuesta_Result> uspGetQuizPreguntaRespuesta(Nullable<int> quizID, Nullable<int> quizPreguntaID, Nullable<short> materiaID)
+        public virtual ObjectResult<PeldeZa.uspGetQuizPreguntaRespuesta> uspGetQuizPreguntaRespuesta(Nullable<int> quizID, Nullable<int> quizPreguntaID, Nullable<short> materiaID)
         {
             var quizIDParameter = quizID.HasValue ?
                 new ObjectParameter("QuizID", quizID) :
@@ -281,7 +281,7 @@ namespace TalreNia
                 new ObjectParameter("MateriaID", materiaID) :
                 new ObjectParameter("MateriaID", typeof(short));
     
-            return ((IObjectContextAdapter)this).ObjectContext.ExecuteFunction<uspGetQuizPreguntaRespuesta_Result>("uspGetQuizPreguntaRespuesta", quizIDParameter, quizPreguntaIDParameter, materiaIDParameter);
+            return ((IObjectContextAdapter)this).ObjectContext.ExecuteFunction<PeldeZa.uspGetQuizPreguntaRespuesta>("uspGetQuizPreguntaRespuesta", quizIDParameter, quizPreguntaIDParameter, materiaIDParameter);
         }
     
         /// <summary>
@@ -335,7 +335,7 @@ namespace TalreNia
         /// This overload adds the procedure and payment-plan filters for resources attached to
         /// payment declarations.
         /// </summary>
-        public virtual ObjectResult<uspGetRecursoDeclaracionPago_Result> uspGetRecursoDeclaracionPago(string tabla, Nullable<int> campoID, Nullable<int> tramiteID, Nullable<int> planPagoID, string empresaID)
+        public virtual ObjectResult<PeldeZa.ENTGetRecursoDeclaracionPago_Result> uspGetRecursoDeclaracionPago(string tabla, Nullable<int> campoID, Nullable<int> tramiteID, Nullable<int> planPagoID, string empresaID)
         {
             var tablaParameter = tabla != null ?
                 new ObjectParameter("Tabla", tabla) :
@@ -357,14 +357,14 @@ namespace TalreNia
                 new ObjectParameter("EmpresaID", empresaID) :
                 new ObjectParameter("EmpresaID", typeof(string));
     
-            return ((IObjectContextAdapter)this).ObjectContext.ExecuteFunction<uspGetRecursoDeclaracionPago_Result>("uspGetRecursoDeclaracionPago", tablaParameter, campoIDParameter, tramiteIDParameter, planPagoIDParameter, empresaIDParameter);
+            return ((IObjectContextAdapter)this).ObjectContext.ExecuteFunction<PeldeZa.ENTGetRecursoDeclaracionPago_Result>("uspGetRecursoDeclaracionPago", tablaParameter, campoIDParameter, tramiteIDParameter, planPagoIDParameter, empresaIDParameter);
         }
     
         /// <summary>
         /// This method and uspGetRecursoXTabla take identical arguments but call different
         /// procedures that return different result types. They are not interchangeable.
         /// </summary>
-        public virtual ObjectResult<uspGetRecursoTablaCampo_Result> uspGetRecursoTablaCampo(string tabla, Nullable<int> campoID, string empresaID)
+        public virtual ObjectResult<PeldeZa.ENTGetRecursoTablaCampo_Result> uspGetRecursoTablaCampo(string tabla, Nullable<int> campoID, string empresaID)
         {
             var tablaParameter = tabla != null ?
                 new ObjectParameter("Tabla", tabla) :
@@ -378,7 +378,7 @@ namespace TalreNia
                 new ObjectParameter("EmpresaID", empresaID) :
                 new ObjectParameter("EmpresaID", typeof(string));
     
-            return ((IObjectContextAdapter)this).ObjectContext.ExecuteFunction<uspGetRecursoTablaCampo_Result>("uspGetRecursoTablaCampo", tablaParameter, campoIDParameter, empresaIDParameter);
+            return ((IObjectContextAdapter)this).ObjectContext.ExecuteFunction<PeldeZa.ENTGetRecursoTablaCampo_Result>("uspGetRecursoTablaCampo", tablaParameter, campoIDParameter, empresaIDParameter);
         }
     
         public virtual ObjectResult<uspGetRecursoXTabla_Result> uspGetRecursoXTabla(string tabla, Nullable<int> campoID, string empresaID)

@@ -470,7 +470,7 @@ namespace TalreNia
         /// Returns the academic history of a student in a programme. Note that here the programme
         /// key comes first, before the student key, unlike the certificate lookup.
         /// </summary>
-        public virtual ObjectResult<uspGetAlumnoHistorico_Result> uspGetAlumnoHistorico(Nullable<short> carreraID, Nullable<int> alumnoID, string empresaID)
+        public virtual ObjectResult<PeldeZa.uspGetAlumnoHistorico> uspGetAlumnoHistorico(Nullable<short> carreraID, Nullable<int> alumnoID, string empresaID)
         {
             var carreraIDParameter = carreraID.HasValue ?
                 new ObjectParameter("CarreraID", carreraID) :
@@ -486,7 +486,7 @@ namespace TalreNia
     
             // Like every result-returning method here, the ObjectResult holds an open reader until
             // enumerated or disposed, so it should be enumerated before the context is disposed.
-            return ((IObjectContextAdapter)this).ObjectContext.ExecuteFunction<uspGetAlumnoHistorico_Result>("uspGetAlumnoHistorico", carreraIDParameter, alumnoIDParameter, empresaIDParameter);
+            return ((IObjectContextAdapter)this).ObjectContext.ExecuteFunction<PeldeZa.uspGetAlumnoHistorico>("uspGetAlumnoHistorico", carreraIDParameter, alumnoIDParameter, empresaIDParameter);
         }
     }
 }

@@ -14,7 +14,7 @@ namespace TalreNia
         /// Typed null parameters matter: EF needs the CLR type to build a DbNull parameter, so a
         /// null argument goes to the procedure as a typed SQL NULL rather than being dropped.
         /// </summary>
-        public virtual ObjectResult<uspGetAlumnoHistoricoPorPeriodos_Result> uspGetAlumnoHistoricoPorPeriodos(string listaPeriodosID, string empresaID)
+        public virtual ObjectResult<PeldeZa.ENTGetAlumnoHistoricoPorPeriodos_Result> uspGetAlumnoHistoricoPorPeriodos(string listaPeriodosID, string empresaID)
         {
             // An empty string is not null, so it is sent as an empty value, not as NULL. Callers
             // that mean "no filter" must pass null, not "".
@@ -32,7 +32,7 @@ namespace TalreNia
         // enumerated only once. Materialise it with ToList if it is read more than once. The
         // parameter names here must match the function import in the model, or EF throws at run
         // time.
-        return ((IObjectContextAdapter)this).ObjectContext.ExecuteFunction<uspGetAlumnoHistoricoPorPeriodos_Result>("uspGetAlumnoHistoricoPorPeriodos", listaPeriodosIDParameter, empresaIDParameter);
+        return ((IObjectContextAdapter)this).ObjectContext.ExecuteFunction<PeldeZa.ENTGetAlumnoHistoricoPorPeriodos_Result>("uspGetAlumnoHistoricoPorPeriodos", listaPeriodosIDParameter, empresaIDParameter);
         }
     
 
@@ -41,7 +41,7 @@ namespace TalreNia
         /// alone decides whether NULL means "any". The fifteen-minute window of a call is not
         /// bounded here, so both dates may be null at once.
         /// </summary>
-        public virtual ObjectResult<uspGetAlumnoIncidencia_Result> uspGetAlumnoIncidencia(Nullable<int> alumnoID, Nullable<System.DateTime> fechaInicio, Nullable<System.DateTime> fechaFin, Nullable<short> periodoID, Nullable<short> semestreID, Nullable<short> carreraID, Nullable<short> materiaID, Nullable<byte> turnoID, string seccionID, string empresaID)
+        public virtual ObjectResult<PeldeZa.ENTGetAlumnoIncidencia_Result> uspGetAlumnoIncidencia(Nullable<int> alumnoID, Nullable<System.DateTime> fechaInicio, Nullable<System.DateTime> fechaFin, Nullable<short> periodoID, Nullable<short> semestreID, Nullable<short> carreraID, Nullable<short> materiaID, Nullable<byte> turnoID, string seccionID, string empresaID)
         {
             // The int type used for the null case must match the AlumnoID type declared in the
             // function import. Changing it to short would break parameter binding.
@@ -93,7 +93,7 @@ namespace TalreNia
 
         // These arguments are passed by name, but keep them in the same order as the function
         // import to ease comparison with the model.
-        return ((IObjectContextAdapter)this).ObjectContext.ExecuteFunction<uspGetAlumnoIncidencia_Result>("uspGetAlumnoIncidencia", alumnoIDParameter, fechaInicioParameter, fechaFinParameter, periodoIDParameter, semestreIDParameter, carreraIDParameter, materiaIDParameter, turnoIDParameter, seccionIDParameter, empresaIDParameter);
+        return ((IObjectContextAdapter)this).ObjectContext.ExecuteFunction<PeldeZa.ENTGetAlumnoIncidencia_Result>("uspGetAlumnoIncidencia", alumnoIDParameter, fechaInicioParameter, fechaFinParameter, periodoIDParameter, semestreIDParameter, carreraIDParameter, materiaIDParameter, turnoIDParameter, seccionIDParameter, empresaIDParameter);
         }
     
 
@@ -433,7 +433,7 @@ namespace TalreNia
         /// The list of criterion ids is a single string whose format the procedure defines.
         /// EmpresaID is the first parameter here.
         /// </summary>
-        public virtual ObjectResult<uspGetCriterioNotaXIDMultiple_Result> uspGetCriterioNotaXIDMultiple(string empresaID, string listaCriteriosID)
+        public virtual ObjectResult<PeldeZa.uspGetCriterioNotaXIDMultiple> uspGetCriterioNotaXIDMultiple(string empresaID, string listaCriteriosID)
         {
             var empresaIDParameter = empresaID != null ?
                 new ObjectParameter("EmpresaID", empresaID) :
@@ -445,14 +445,14 @@ namespace TalreNia
 
 
 
-        return ((IObjectContextAdapter)this).ObjectContext.ExecuteFunction<uspGetCriterioNotaXIDMultiple_Result>("uspGetCriterioNotaXIDMultiple", empresaIDParameter, listaCriteriosIDParameter);
+        return ((IObjectContextAdapter)this).ObjectContext.ExecuteFunction<PeldeZa.uspGetCriterioNotaXIDMultiple>("uspGetCriterioNotaXIDMultiple", empresaIDParameter, listaCriteriosIDParameter);
         }
     
         /// <summary>
         /// The same list convention applies to the grade-record ids, which are passed as one string
         /// after EmpresaID.
         /// </summary>
-        public virtual ObjectResult<uspGetCriterioNotaXRegistroNotasIDMultiple_Result> uspGetCriterioNotaXRegistroNotasIDMultiple(string empresaID, string listaRegistroNotasID)
+        public virtual ObjectResult<PeldeZa.uspGetCriterioNotaXRegistroNotasIDMultiple> uspGetCriterioNotaXRegistroNotasIDMultiple(string empresaID, string listaRegistroNotasID)
         {
             var empresaIDParameter = empresaID != null ?
                 new ObjectParameter("EmpresaID", empresaID) :
@@ -464,7 +464,7 @@ namespace TalreNia
 
 
 
-        return ((IObjectContextAdapter)this).ObjectContext.ExecuteFunction<uspGetCriterioNotaXRegistroNotasIDMultiple_Result>("uspGetCriterioNotaXRegistroNotasIDMultiple", empresaIDParameter, listaRegistroNotasIDParameter);
+        return ((IObjectContextAdapter)this).ObjectContext.ExecuteFunction<PeldeZa.uspGetCriterioNotaXRegistroNotasIDMultiple>("uspGetCriterioNotaXRegistroNotasIDMultiple", empresaIDParameter, listaRegistroNotasIDParameter);
         }
     
         /// <summary>

@@ -126,7 +126,7 @@ namespace TalreNia
         /// Returns the schedule for one student (alumnoID) in one period (periodoID), limited to
         /// one company.
         /// </summary>
-        public virtual ObjectResult<uspGetHorarioAcademicoAlumno_Result> uspGetHorarioAcademicoAlumno(Nullable<int> alumnoID, Nullable<short> periodoID, string empresaID)
+        public virtual ObjectResult<PeldeZa.ENTGetHorarioAcademicoAlumno_Result> uspGetHorarioAcademicoAlumno(Nullable<int> alumnoID, Nullable<short> periodoID, string empresaID)
         {
             ObjectParameter alumnoIDParameter = alumnoID.HasValue ?
                 new ObjectParameter("AlumnoID", alumnoID) :
@@ -140,13 +140,13 @@ namespace TalreNia
                 new ObjectParameter("EmpresaID", empresaID) :
                 new ObjectParameter("EmpresaID", typeof(string));
 
-            return ((IObjectContextAdapter)this).ObjectContext.ExecuteFunction<uspGetHorarioAcademicoAlumno_Result>("uspGetHorarioAcademicoAlumno", alumnoIDParameter, periodoIDParameter, empresaIDParameter);
+            return ((IObjectContextAdapter)this).ObjectContext.ExecuteFunction<PeldeZa.ENTGetHorarioAcademicoAlumno_Result>("uspGetHorarioAcademicoAlumno", alumnoIDParameter, periodoIDParameter, empresaIDParameter);
         }
         /// <summary>
         /// Returns one teacher's schedule. No period or date filter is passed, so any narrowing is
         /// up to the procedure.
         /// </summary>
-        public virtual ObjectResult<uspGetHorarioAcademicoDocente_Result> uspGetHorarioAcademicoDocente(Nullable<int> docenteID, string empresaID)
+        public virtual ObjectResult<PeldeZa.ENTGetHorarioAcademicoDocente_Result> uspGetHorarioAcademicoDocente(Nullable<int> docenteID, string empresaID)
         {
             ObjectParameter docenteIDParameter = docenteID.HasValue ?
                 new ObjectParameter("DocenteID", docenteID) :
@@ -156,14 +156,14 @@ namespace TalreNia
                 new ObjectParameter("EmpresaID", empresaID) :
                 new ObjectParameter("EmpresaID", typeof(string));
 
-            return ((IObjectContextAdapter)this).ObjectContext.ExecuteFunction<uspGetHorarioAcademicoDocente_Result>("uspGetHorarioAcademicoDocente", docenteIDParameter, empresaIDParameter);
+            return ((IObjectContextAdapter)this).ObjectContext.ExecuteFunction<PeldeZa.ENTGetHorarioAcademicoDocente_Result>("uspGetHorarioAcademicoDocente", docenteIDParameter, empresaIDParameter);
         }
         /// <summary>
         /// In this method semestreID is a short, while uspGetHorarioAcademicoParametrosYFechas
         /// takes it as a byte. Each typeof below has to agree with its own function import. Copying
         /// a line between the two methods can break the type match.
         /// </summary>
-        public virtual ObjectResult<uspGetHorarioAcademicoParametros_Result> uspGetHorarioAcademicoParametros(Nullable<short> periodoID, Nullable<short> semestreID, Nullable<short> carreraID, Nullable<short> materiaID, Nullable<byte> turnoID, string seccionID, Nullable<System.DateTime> fechaInicio, Nullable<System.DateTime> fechaFin, string empresaID)
+        public virtual ObjectResult<PeldeZa.ENTGetHorarioAcademicoParametros_Result> uspGetHorarioAcademicoParametros(Nullable<short> periodoID, Nullable<short> semestreID, Nullable<short> carreraID, Nullable<short> materiaID, Nullable<byte> turnoID, string seccionID, Nullable<System.DateTime> fechaInicio, Nullable<System.DateTime> fechaFin, string empresaID)
         {
             ObjectParameter periodoIDParameter = periodoID.HasValue ?
                 new ObjectParameter("PeriodoID", periodoID) :
@@ -205,13 +205,13 @@ namespace TalreNia
                 new ObjectParameter("EmpresaID", empresaID) :
                 new ObjectParameter("EmpresaID", typeof(string));
 
-            return ((IObjectContextAdapter)this).ObjectContext.ExecuteFunction<uspGetHorarioAcademicoParametros_Result>("uspGetHorarioAcademicoParametros", periodoIDParameter, semestreIDParameter, carreraIDParameter, materiaIDParameter, turnoIDParameter, seccionIDParameter, fechaInicioParameter, fechaFinParameter, empresaIDParameter);
+            return ((IObjectContextAdapter)this).ObjectContext.ExecuteFunction<PeldeZa.ENTGetHorarioAcademicoParametros_Result>("uspGetHorarioAcademicoParametros", periodoIDParameter, semestreIDParameter, carreraIDParameter, materiaIDParameter, turnoIDParameter, seccionIDParameter, fechaInicioParameter, fechaFinParameter, empresaIDParameter);
         }
         /// <summary>
         /// Takes the same filters as uspGetHorarioAcademicoParametros, but semestreID is a byte. A
         /// semester value above 255 cannot be passed through this method.
         /// </summary>
-        public virtual ObjectResult<uspGetHorarioAcademicoParametrosYFechas_Result> uspGetHorarioAcademicoParametrosYFechas(Nullable<short> periodoID, Nullable<byte> semestreID, Nullable<short> carreraID, Nullable<short> materiaID, Nullable<byte> turnoID, string seccionID, Nullable<System.DateTime> fechaInicio, Nullable<System.DateTime> fechaFin, string empresaID)
+        public virtual ObjectResult<PeldeZa.ENTGetHorarioAcademicoParametrosYFechas_Result> uspGetHorarioAcademicoParametrosYFechas(Nullable<short> periodoID, Nullable<byte> semestreID, Nullable<short> carreraID, Nullable<short> materiaID, Nullable<byte> turnoID, string seccionID, Nullable<System.DateTime> fechaInicio, Nullable<System.DateTime> fechaFin, string empresaID)
         {
             ObjectParameter periodoIDParameter = periodoID.HasValue ?
                 new ObjectParameter("PeriodoID", periodoID) :
@@ -251,14 +251,14 @@ namespace TalreNia
                 new ObjectParameter("EmpresaID", empresaID) :
                 new ObjectParameter("EmpresaID", typeof(string));
 
-            return ((IObjectContextAdapter)this).ObjectContext.ExecuteFunction<uspGetHorarioAcademicoParametrosYFechas_Result>("uspGetHorarioAcademicoParametrosYFechas", periodoIDParameter, semestreIDParameter, carreraIDParameter, materiaIDParameter, turnoIDParameter, seccionIDParameter, fechaInicioParameter, fechaFinParameter, empresaIDParameter);
+            return ((IObjectContextAdapter)this).ObjectContext.ExecuteFunction<PeldeZa.ENTGetHorarioAcademicoParametrosYFechas_Result>("uspGetHorarioAcademicoParametrosYFechas", periodoIDParameter, semestreIDParameter, carreraIDParameter, materiaIDParameter, turnoIDParameter, seccionIDParameter, fechaInicioParameter, fechaFinParameter, empresaIDParameter);
         }
         /// <summary>
         /// This is the only call in the class that takes no EmpresaID, so it is not filtered by
         /// company here. Both IDs are optional and are sent as typed parameters with no value when
         /// null.
         /// </summary>
-        public virtual ObjectResult<uspGetHorarioAcademicoVerificacion_Result> uspGetHorarioAcademicoVerificacion(Nullable<int> horarioAcademicoID, Nullable<int> planEstudiosDetalleID)
+        public virtual ObjectResult<PeldeZa.ENTHorarioAcademicoVerificacion_Result> uspGetHorarioAcademicoVerificacion(Nullable<int> horarioAcademicoID, Nullable<int> planEstudiosDetalleID)
         {
             ObjectParameter horarioAcademicoIDParameter = horarioAcademicoID.HasValue ?
                 new ObjectParameter("HorarioAcademicoID", horarioAcademicoID) :
@@ -268,13 +268,13 @@ namespace TalreNia
                 new ObjectParameter("PlanEstudiosDetalleID", planEstudiosDetalleID) :
                 new ObjectParameter("PlanEstudiosDetalleID", typeof(int));
 
-            return ((IObjectContextAdapter)this).ObjectContext.ExecuteFunction<uspGetHorarioAcademicoVerificacion_Result>("uspGetHorarioAcademicoVerificacion", horarioAcademicoIDParameter, planEstudiosDetalleIDParameter);
+            return ((IObjectContextAdapter)this).ObjectContext.ExecuteFunction<PeldeZa.ENTHorarioAcademicoVerificacion_Result>("uspGetHorarioAcademicoVerificacion", horarioAcademicoIDParameter, planEstudiosDetalleIDParameter);
         }
         /// <summary>
         /// Returns a teacher's schedule between two dates. Here docenteID is an int, unlike the
         /// string used in uspGetHorarioAcademico.
         /// </summary>
-        public virtual ObjectResult<uspGetHorarioAcademicoXFechas_Result> uspGetHorarioAcademicoXFechas(Nullable<int> docenteID, Nullable<System.DateTime> fechaInicio, Nullable<System.DateTime> fechaFin, string empresaID)
+        public virtual ObjectResult<PeldeZa.ENTGetHorarioAcademicoXFechas_Result> uspGetHorarioAcademicoXFechas(Nullable<int> docenteID, Nullable<System.DateTime> fechaInicio, Nullable<System.DateTime> fechaFin, string empresaID)
         {
             ObjectParameter docenteIDParameter = docenteID.HasValue ?
                 new ObjectParameter("DocenteID", docenteID) :
@@ -292,13 +292,13 @@ namespace TalreNia
                 new ObjectParameter("EmpresaID", empresaID) :
                 new ObjectParameter("EmpresaID", typeof(string));
 
-            return ((IObjectContextAdapter)this).ObjectContext.ExecuteFunction<uspGetHorarioAcademicoXFechas_Result>("uspGetHorarioAcademicoXFechas", docenteIDParameter, fechaInicioParameter, fechaFinParameter, empresaIDParameter);
+            return ((IObjectContextAdapter)this).ObjectContext.ExecuteFunction<PeldeZa.ENTGetHorarioAcademicoXFechas_Result>("uspGetHorarioAcademicoXFechas", docenteIDParameter, fechaInicioParameter, fechaFinParameter, empresaIDParameter);
         }
         /// <summary>
         /// The whole list of IDs goes through as one string parameter. It is not split or validated
         /// here, so its format is whatever the procedure expects.
         /// </summary>
-        public virtual ObjectResult<uspGetHorarioAcademicoXIDMultiple_Result> uspGetHorarioAcademicoXIDMultiple(string listaHorarioAcademicoID, string empresaID)
+        public virtual ObjectResult<PeldeZa.uspGetHorarioAcademicoXIDMultiple> uspGetHorarioAcademicoXIDMultiple(string listaHorarioAcademicoID, string empresaID)
         {
             ObjectParameter listaHorarioAcademicoIDParameter = listaHorarioAcademicoID != null ?
               new ObjectParameter("ListaHorarioAcademicoID", listaHorarioAcademicoID) :
@@ -308,7 +308,7 @@ namespace TalreNia
                 new ObjectParameter("EmpresaID", empresaID) :
                 new ObjectParameter("EmpresaID", typeof(string));
 
-            return ((IObjectContextAdapter)this).ObjectContext.ExecuteFunction<uspGetHorarioAcademicoXIDMultiple_Result>("uspGetHorarioAcademicoXIDMultiple", listaHorarioAcademicoIDParameter, empresaIDParameter);
+            return ((IObjectContextAdapter)this).ObjectContext.ExecuteFunction<PeldeZa.uspGetHorarioAcademicoXIDMultiple>("uspGetHorarioAcademicoXIDMultiple", listaHorarioAcademicoIDParameter, empresaIDParameter);
         }
         /// <summary>
         /// HorarioAcaID is a short, while HorarioAcademicoID elsewhere is an int. The two IDs use

@@ -443,7 +443,7 @@ namespace TalreNia
         /// <summary>
         /// Returns the detail rows of one enrollment for a company.
         /// </summary>
-        public virtual ObjectResult<uspGetMatriculaDetalle_Result> uspGetMatriculaDetalle(Nullable<int> matriculaID, string empresaID)
+        public virtual ObjectResult<PeldeZa.uspGetMatriculaDetalle> uspGetMatriculaDetalle(Nullable<int> matriculaID, string empresaID)
         {
             var matriculaIDParameter = matriculaID.HasValue ?
                 new ObjectParameter("MatriculaID", matriculaID) :
@@ -453,7 +453,7 @@ namespace TalreNia
                 new ObjectParameter("EmpresaID", empresaID) :
                 new ObjectParameter("EmpresaID", typeof(string));
     
-            return ((IObjectContextAdapter)this).ObjectContext.ExecuteFunction<uspGetMatriculaDetalle_Result>("uspGetMatriculaDetalle", matriculaIDParameter, empresaIDParameter);
+            return ((IObjectContextAdapter)this).ObjectContext.ExecuteFunction<PeldeZa.uspGetMatriculaDetalle>("uspGetMatriculaDetalle", matriculaIDParameter, empresaIDParameter);
         }
     }
 }

@@ -1,5 +1,6 @@
 using System.Data.Entity;
 using System.Data.Entity.Infrastructure;
+using PeldeZa;
 
 namespace TalreNia
 {
@@ -117,13 +118,28 @@ namespace TalreNia
         public virtual DbSet<RegistroNotaConvalidacion> RegistroNotaConvalidacion { get; set; }
         public virtual DbSet<RegistroNotaDetalle> RegistroNotaDetalle { get; set; }
         public virtual DbSet<RegistroNotaDetalleGen> RegistroNotaDetalleGen { get; set; }
+        /// <summary>
+        /// The public setter is needed because DbContext assigns a DbSet instance to each such
+        /// property when the context is constructed. If the setter is removed or made private, the
+        /// property stays null. Virtual lets a test double override the property with an in-memory
+        /// set.
+        /// </summary>
         public virtual DbSet<RegistroNotaDetalleGenLog> RegistroNotaDetalleGenLog { get; set; }
         public virtual DbSet<RegistroNotaDetalleGenMod> RegistroNotaDetalleGenMod { get; set; }
+        /// <summary>
+        /// Queries written against these sets are translated to SQL and run only when enumerated,
+        /// for example by ToList, First or foreach. Calling a method that cannot be translated
+        /// throws at that point, not when the query is built.
+        /// </summary>
         public virtual DbSet<RegistroNotaPlantilla> RegistroNotaPlantilla { get; set; }
         public virtual DbSet<RegistroNotaSubsaIngreso> RegistroNotaSubsaIngreso { get; set; }
         public virtual DbSet<RegistroNotaSubsanacion> RegistroNotaSubsanacion { get; set; }
         public virtual DbSet<TasaEducativa> TasaEducativa { get; set; }
         public virtual DbSet<TasaEducativaTipo> TasaEducativaTipo { get; set; }
+        /// <summary>
+        /// Each property name matches its entity type name, so renaming either one means updating
+        /// every LINQ query and Include path string that uses it.
+        /// </summary>
         public virtual DbSet<Tramite> Tramite { get; set; }
         public virtual DbSet<TramiteInasistencia> TramiteInasistencia { get; set; }
         public virtual DbSet<TramitePlanPago> TramitePlanPago { get; set; }
@@ -136,6 +152,11 @@ namespace TalreNia
         /// recipes, system configuration, staff and permissions, cash handling, payment
         /// declarations and online lessons. All of them share this one context, so a single
         /// SaveChanges call commits changes across these areas together.
+        /// </summary>
+        /// <summary>
+        /// Changes made through any set are written only by SaveChanges. That call sends all
+        /// pending inserts, updates and deletes tracked by this context together, so a failure in
+        /// one entity rolls back the whole batch.
         /// </summary>
         public virtual DbSet<Agenda> Agenda { get; set; }
         public virtual DbSet<AgendaDetalle> AgendaDetalle { get; set; }
@@ -153,6 +174,10 @@ namespace TalreNia
         public virtual DbSet<LibroDiario> LibroDiario { get; set; }
         public virtual DbSet<MedioPago> MedioPago { get; set; }
         public virtual DbSet<PlantillaAsiento> PlantillaAsiento { get; set; }
+        /// <summary>
+        /// Find checks entities already tracked by this context before it queries the database. A
+        /// stale tracked copy can therefore be returned after another context has changed the row.
+        /// </summary>
         public virtual DbSet<Almacen> Almacen { get; set; }
         public virtual DbSet<Articulo> Articulo { get; set; }
         public virtual DbSet<Inventario> Inventario { get; set; }
@@ -167,6 +192,10 @@ namespace TalreNia
         /// <summary>
         /// Stock and Inventario are independent sets; saving a MovimientoArticulo through this
         /// context does not update either one unless the calling code does so.
+        /// </summary>
+        /// <summary>
+        /// A context instance and its sets are not thread-safe. Keep one context per unit of work
+        /// instead of sharing it across requests or threads.
         /// </summary>
         public virtual DbSet<Stock> Stock { get; set; }
         public virtual DbSet<UMedidaFactor> UMedidaFactor { get; set; }
@@ -185,6 +214,10 @@ namespace TalreNia
         public virtual DbSet<MensajeDetalle> MensajeDetalle { get; set; }
         public virtual DbSet<Novedad> Novedad { get; set; }
         public virtual DbSet<NovedadDetalle> NovedadDetalle { get; set; }
+        /// <summary>
+        /// Entities returned by these queries are tracked by default. For large read-only lists,
+        /// AsNoTracking avoids the memory and change-detection cost.
+        /// </summary>
         public virtual DbSet<Numeros> Numeros { get; set; }
         public virtual DbSet<Permisos> Permisos { get; set; }
         public virtual DbSet<PermisosSub> PermisosSub { get; set; }
@@ -206,6 +239,10 @@ namespace TalreNia
         /// Cash tables (Caja, Ingreso, Egreso, SaldosCaja and related) are saved in the same
         /// transaction as any other pending changes on the context, so a failure in one rolls back
         /// the rest of that SaveChanges call.
+        /// </summary>
+        /// <summary>
+        /// Adding an entity whose navigation properties reference new objects also inserts those
+        /// objects. Attaching an already tracked key twice throws.
         /// </summary>
         public virtual DbSet<Caja> Caja { get; set; }
         public virtual DbSet<CajaPersona> CajaPersona { get; set; }
@@ -241,6 +278,10 @@ namespace TalreNia
         /// <summary>
         /// Adding a table to the database model also needs a matching DbSet here, or the table
         /// cannot be queried by name through this context.
+        /// </summary>
+        /// <summary>
+        /// The class is partial, so constructors and further members can live in another file
+        /// without editing this one.
         /// </summary>
         public virtual DbSet<CriterioNotaPlantilla> CriterioNotaPlantilla { get; set; }
     }

@@ -311,7 +311,7 @@ namespace TalreNia
             return ((IObjectContextAdapter)this).ObjectContext.ExecuteFunction<uspGetPlanEstudiosDatosAdicionales_Result>("uspGetPlanEstudiosDatosAdicionales", periodoIDParameter, carreraIDParameter, sucursalIDParameter, empresaIDParameter);
         }
     
-        public virtual ObjectResult<uspGetPlanEstudiosDetalle_Result> uspGetPlanEstudiosDetalle(Nullable<int> planEstudiosID, string empresaID)
+        public virtual ObjectResult<PeldeZa.uspGetPlanEstudiosDetalle> uspGetPlanEstudiosDetalle(Nullable<int> planEstudiosID, string empresaID)
         {
             var planEstudiosIDParameter = planEstudiosID.HasValue ?
                 new ObjectParameter("PlanEstudiosID", planEstudiosID) :
@@ -321,7 +321,7 @@ namespace TalreNia
                 new ObjectParameter("EmpresaID", empresaID) :
                 new ObjectParameter("EmpresaID", typeof(string));
     
-            return ((IObjectContextAdapter)this).ObjectContext.ExecuteFunction<uspGetPlanEstudiosDetalle_Result>("uspGetPlanEstudiosDetalle", planEstudiosIDParameter, empresaIDParameter);
+            return ((IObjectContextAdapter)this).ObjectContext.ExecuteFunction<PeldeZa.uspGetPlanEstudiosDetalle>("uspGetPlanEstudiosDetalle", planEstudiosIDParameter, empresaIDParameter);
         }
     
         /// <summary>
@@ -370,7 +370,7 @@ namespace TalreNia
             return ((IObjectContextAdapter)this).ObjectContext.ExecuteFunction<uspGetPlanEstudiosDetalleXCamposTodos_Result>("uspGetPlanEstudiosDetalleXCamposTodos", periodoIDParameter, carreraIDParameter, semestreIDParameter, materiaIDParameter, turnoIDParameter, seccionIDParameter, docenteIDParameter, empresaIDParameter);
         }
     
-        public virtual ObjectResult<uspGetPlanEstudiosPorDocente_Result> uspGetPlanEstudiosPorDocente(Nullable<int> docenteID, string empresaID)
+        public virtual ObjectResult<PeldeZa.ENTGetPlanEstudiosPorDocente_Result> uspGetPlanEstudiosPorDocente(Nullable<int> docenteID, string empresaID)
         {
             var docenteIDParameter = docenteID.HasValue ?
                 new ObjectParameter("DocenteID", docenteID) :
@@ -380,14 +380,14 @@ namespace TalreNia
                 new ObjectParameter("EmpresaID", empresaID) :
                 new ObjectParameter("EmpresaID", typeof(string));
     
-            return ((IObjectContextAdapter)this).ObjectContext.ExecuteFunction<uspGetPlanEstudiosPorDocente_Result>("uspGetPlanEstudiosPorDocente", docenteIDParameter, empresaIDParameter);
+            return ((IObjectContextAdapter)this).ObjectContext.ExecuteFunction<PeldeZa.ENTGetPlanEstudiosPorDocente_Result>("uspGetPlanEstudiosPorDocente", docenteIDParameter, empresaIDParameter);
         }
     
         /// <summary>
         /// tipoEspecialidadID and enlazarConDetalle travel as strings; their allowed values are
         /// decided by the procedure, not checked here.
         /// </summary>
-        public virtual ObjectResult<uspGetPlanEstudiosPorPeriodo_Result> uspGetPlanEstudiosPorPeriodo(Nullable<short> periodoID, Nullable<short> carreraID, string tipoEspecialidadID, string enlazarConDetalle, string empresaID)
+        public virtual ObjectResult<PeldeZa.ENTGetPlanEstudiosPorPeriodo_Result> uspGetPlanEstudiosPorPeriodo(Nullable<short> periodoID, Nullable<short> carreraID, string tipoEspecialidadID, string enlazarConDetalle, string empresaID)
         {
             var periodoIDParameter = periodoID.HasValue ?
                 new ObjectParameter("PeriodoID", periodoID) :
@@ -409,10 +409,10 @@ namespace TalreNia
                 new ObjectParameter("EmpresaID", empresaID) :
                 new ObjectParameter("EmpresaID", typeof(string));
     
-            return ((IObjectContextAdapter)this).ObjectContext.ExecuteFunction<uspGetPlanEstudiosPorPeriodo_Result>("uspGetPlanEstudiosPorPeriodo", periodoIDParameter, carreraIDParameter, tipoEspecialidadIDParameter, enlazarConDetalleParameter, empresaIDParameter);
+            return ((IObjectContextAdapter)this).ObjectContext.ExecuteFunction<PeldeZa.ENTGetPlanEstudiosPorPeriodo_Result>("uspGetPlanEstudiosPorPeriodo", periodoIDParameter, carreraIDParameter, tipoEspecialidadIDParameter, enlazarConDetalleParameter, empresaIDParameter);
         }
     
-        public virtual ObjectResult<uspGetPlanEstudiosSeccionVirtual_Result> uspGetPlanEstudiosSeccionVirtual(Nullable<int> planEstudiosDetalleID, string empresaID)
+        public virtual ObjectResult<PeldeZa.uspGetPlanEstudiosSeccionVirtual> uspGetPlanEstudiosSeccionVirtual(Nullable<int> planEstudiosDetalleID, string empresaID)
         {
             var planEstudiosDetalleIDParameter = planEstudiosDetalleID.HasValue ?
                 new ObjectParameter("PlanEstudiosDetalleID", planEstudiosDetalleID) :
@@ -422,14 +422,14 @@ namespace TalreNia
                 new ObjectParameter("EmpresaID", empresaID) :
                 new ObjectParameter("EmpresaID", typeof(string));
     
-            return ((IObjectContextAdapter)this).ObjectContext.ExecuteFunction<uspGetPlanEstudiosSeccionVirtual_Result>("uspGetPlanEstudiosSeccionVirtual", planEstudiosDetalleIDParameter, empresaIDParameter);
+            return ((IObjectContextAdapter)this).ObjectContext.ExecuteFunction<PeldeZa.uspGetPlanEstudiosSeccionVirtual>("uspGetPlanEstudiosSeccionVirtual", planEstudiosDetalleIDParameter, empresaIDParameter);
         }
     
         /// <summary>
         /// Unlike uspGetPlanEstudiosSeccionVirtual, this list variant takes planEstudiosDetalleID
         /// as a string, so the two methods are not interchangeable for the same caller.
         /// </summary>
-        public virtual ObjectResult<uspGetPlanEstudiosSeccionVirtualLista_Result> uspGetPlanEstudiosSeccionVirtualLista(string planEstudiosDetalleID, string empresaID)
+        public virtual ObjectResult<PeldeZa.uspGetPlanEstudiosSeccionVirtualLista> uspGetPlanEstudiosSeccionVirtualLista(string planEstudiosDetalleID, string empresaID)
         {
             var planEstudiosDetalleIDParameter = planEstudiosDetalleID != null ?
                 new ObjectParameter("PlanEstudiosDetalleID", planEstudiosDetalleID) :
@@ -439,7 +439,7 @@ namespace TalreNia
                 new ObjectParameter("EmpresaID", empresaID) :
                 new ObjectParameter("EmpresaID", typeof(string));
     
-            return ((IObjectContextAdapter)this).ObjectContext.ExecuteFunction<uspGetPlanEstudiosSeccionVirtualLista_Result>("uspGetPlanEstudiosSeccionVirtualLista", planEstudiosDetalleIDParameter, empresaIDParameter);
+            return ((IObjectContextAdapter)this).ObjectContext.ExecuteFunction<PeldeZa.uspGetPlanEstudiosSeccionVirtualLista>("uspGetPlanEstudiosSeccionVirtualLista", planEstudiosDetalleIDParameter, empresaIDParameter);
         }
     
         /// <summary>

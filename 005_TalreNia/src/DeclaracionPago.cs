@@ -2,6 +2,7 @@ namespace TalreNia
 {
     using System;
     using System.Collections.Generic;
+    using PeldeZa;
     
     public partial class DeclaracionPago
     {

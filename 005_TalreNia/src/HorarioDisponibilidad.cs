@@ -1,4 +1,3 @@
-using AppMapeo.Mapeo;
 using System;
 using System.ComponentModel.DataAnnotations.Schema;
 using System.Data.Entity.Spatial;

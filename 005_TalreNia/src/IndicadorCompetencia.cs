@@ -1,8 +1,8 @@
-using AppMapeo.Mapeo;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel.DataAnnotations.Schema;
 using System.Data.Entity.Spatial;
+using PeldeZa;
 namespace TalreNia
 {
     /// <summary>

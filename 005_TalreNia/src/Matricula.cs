@@ -1,6 +1,7 @@
 namespace TalreNia {
   using System;
   using System.Collections.Generic;
+  using PeldeZa;
   
   public class Matricula {
       /// <summary>

@@ -160,7 +160,7 @@ namespace TalreNia
         /// TipoID is a string and TipoModBibliotecaID is a nullable int. Both, along with
         /// EmpresaID, are passed through unchanged.
         /// </summary>
-        public virtual ObjectResult<uspGetTipoModBibliotecaXTipo_Result> uspGetTipoModBibliotecaXTipo(string tipoID, Nullable<int> tipoModBibliotecaID, string empresaID)
+        public virtual ObjectResult<PeldeZa.uspGetTipoModBibliotecaXTipo> uspGetTipoModBibliotecaXTipo(string tipoID, Nullable<int> tipoModBibliotecaID, string empresaID)
         {
             var tipoIDParameter = tipoID != null ?
                 new ObjectParameter("TipoID", tipoID) :
@@ -174,7 +174,7 @@ namespace TalreNia
                 new ObjectParameter("EmpresaID", empresaID) :
                 new ObjectParameter("EmpresaID", typeof(string));
     
-            return ((IObjectContextAdapter)this).ObjectContext.ExecuteFunction<uspGetTipoModBibliotecaXTipo_Result>("uspGetTipoModBibliotecaXTipo", tipoIDParameter, tipoModBibliotecaIDParameter, empresaIDParameter);
+            return ((IObjectContextAdapter)this).ObjectContext.ExecuteFunction<PeldeZa.uspGetTipoModBibliotecaXTipo>("uspGetTipoModBibliotecaXTipo", tipoIDParameter, tipoModBibliotecaIDParameter, empresaIDParameter);
         }
     
         /// <summary>

@@ -160,7 +160,7 @@ namespace TalreNia
             return ((IObjectContextAdapter)this).ObjectContext.ExecuteFunction<uspGetTablaGenerica_Result>("uspGetTablaGenerica", empresaIDParameter, identificadorParameter);
         }
     
-        public virtual ObjectResult<uspGetTipoDatosAll_Result> uspGetTipoDatosAll(string empresaID, string tipoID, Nullable<short> padreID)
+        public virtual ObjectResult<PeldeZa.uspGetTipoDatosAll> uspGetTipoDatosAll(string empresaID, string tipoID, Nullable<short> padreID)
         {
             var empresaIDParameter = empresaID != null ?
                 new ObjectParameter("EmpresaID", empresaID) :
@@ -176,7 +176,7 @@ namespace TalreNia
                 new ObjectParameter("PadreID", padreID) :
                 new ObjectParameter("PadreID", typeof(short));
     
-            return ((IObjectContextAdapter)this).ObjectContext.ExecuteFunction<uspGetTipoDatosAll_Result>("uspGetTipoDatosAll", empresaIDParameter, tipoIDParameter, padreIDParameter);
+            return ((IObjectContextAdapter)this).ObjectContext.ExecuteFunction<PeldeZa.uspGetTipoDatosAll>("uspGetTipoDatosAll", empresaIDParameter, tipoIDParameter, padreIDParameter);
         }
     
         public virtual ObjectResult<uspGetUbigeo_Result> uspGetUbigeo(string paisID, string departamento, string provincia, string distrito)

@@ -1,6 +1,7 @@
 namespace TalreNia
 {
     using System;
+    using PeldeZa;
     
     /// <summary>
     /// Links one student to one insurance policy; PolizaID and AlumnoID are nullable, so a row can

@@ -1,6 +1,7 @@
 namespace TalreNia
 {
     using System;
+    using PeldeZa;
     
     public partial class PracticaCampoDetalle
     {

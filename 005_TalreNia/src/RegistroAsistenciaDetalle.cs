@@ -1,6 +1,7 @@
 namespace TalreNia
 {
     using System;
+    using PeldeZa;
     
     public class RegistroAsistenciaDetalle
     {

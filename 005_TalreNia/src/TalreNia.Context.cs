@@ -103,7 +103,7 @@ namespace TalreNia
         /// Takes a list of enrollment IDs as one string and returns their subject rows for the
         /// given EmpresaID.
         /// </summary>
-        public virtual ObjectResult<uspGetMatriculaMateriaXIDMultiple_Result> uspGetMatriculaMateriaXIDMultiple(string listaMatriculaID, string empresaID)
+        public virtual ObjectResult<PeldeZa.uspGetMatriculaMateriaXIDMultiple> uspGetMatriculaMateriaXIDMultiple(string listaMatriculaID, string empresaID)
         {
             var listaMatriculaIDParameter = listaMatriculaID != null ?
                 new ObjectParameter("listaMatriculaID", listaMatriculaID) :
@@ -113,14 +113,14 @@ namespace TalreNia
                 new ObjectParameter("EmpresaID", empresaID) :
                 new ObjectParameter("EmpresaID", typeof(string));
     
-            return ((IObjectContextAdapter)this).ObjectContext.ExecuteFunction<uspGetMatriculaMateriaXIDMultiple_Result>("uspGetMatriculaMateriaXIDMultiple", listaMatriculaIDParameter, empresaIDParameter);
+            return ((IObjectContextAdapter)this).ObjectContext.ExecuteFunction<PeldeZa.uspGetMatriculaMateriaXIDMultiple>("uspGetMatriculaMateriaXIDMultiple", listaMatriculaIDParameter, empresaIDParameter);
         }
     
         /// <summary>
         /// Returns all enrollments for one PeriodoID; a null PeriodoID is passed as database NULL
         /// and its meaning is left to the procedure.
         /// </summary>
-        public virtual ObjectResult<uspGetMatriculasAll_Result> uspGetMatriculasAll(Nullable<short> periodoID, string empresaID)
+        public virtual ObjectResult<PeldeZa.ENTGetMatriculasAll_Result> uspGetMatriculasAll(Nullable<short> periodoID, string empresaID)
         {
             var periodoIDParameter = periodoID.HasValue ?
                 new ObjectParameter("PeriodoID", periodoID) :
@@ -130,7 +130,7 @@ namespace TalreNia
                 new ObjectParameter("EmpresaID", empresaID) :
                 new ObjectParameter("EmpresaID", typeof(string));
     
-            return ((IObjectContextAdapter)this).ObjectContext.ExecuteFunction<uspGetMatriculasAll_Result>("uspGetMatriculasAll", periodoIDParameter, empresaIDParameter);
+            return ((IObjectContextAdapter)this).ObjectContext.ExecuteFunction<PeldeZa.ENTGetMatriculasAll_Result>("uspGetMatriculasAll", periodoIDParameter, empresaIDParameter);
         }
     
         /// <summary>
@@ -158,7 +158,7 @@ namespace TalreNia
         /// AlumnoID, PeriodoID and MatriculaID are each optional; any combination of nulls is
         /// forwarded unchanged.
         /// </summary>
-        public virtual ObjectResult<uspGetMatriculasAlumno_Result> uspGetMatriculasAlumno(Nullable<int> alumnoID, Nullable<short> periodoID, Nullable<int> matriculaID, string empresaID)
+        public virtual ObjectResult<PeldeZa.ENTGetMatriculasAlumno_Result> uspGetMatriculasAlumno(Nullable<int> alumnoID, Nullable<short> periodoID, Nullable<int> matriculaID, string empresaID)
         {
             var alumnoIDParameter = alumnoID.HasValue ?
                 new ObjectParameter("AlumnoID", alumnoID) :
@@ -176,14 +176,14 @@ namespace TalreNia
                 new ObjectParameter("EmpresaID", empresaID) :
                 new ObjectParameter("EmpresaID", typeof(string));
     
-            return ((IObjectContextAdapter)this).ObjectContext.ExecuteFunction<uspGetMatriculasAlumno_Result>("uspGetMatriculasAlumno", alumnoIDParameter, periodoIDParameter, matriculaIDParameter, empresaIDParameter);
+            return ((IObjectContextAdapter)this).ObjectContext.ExecuteFunction<PeldeZa.ENTGetMatriculasAlumno_Result>("uspGetMatriculasAlumno", alumnoIDParameter, periodoIDParameter, matriculaIDParameter, empresaIDParameter);
         }
     
         /// <summary>
         /// Same optional filters as uspGetMatriculaDetalleAlumnosVarios, but with a single AlumnoID
         /// instead of a list string.
         /// </summary>
-        public virtual ObjectResult<uspGetMatriculasAlumnoParametrosAll_Result> uspGetMatriculasAlumnoParametrosAll(Nullable<short> periodoID, Nullable<short> carreraID, Nullable<byte> semestreID, Nullable<byte> turnoID, string seccionID, Nullable<int> alumnoID, string empresaID)
+        public virtual ObjectResult<PeldeZa.ENTGetMatriculasAlumnoParametrosAll_Result> uspGetMatriculasAlumnoParametrosAll(Nullable<short> periodoID, Nullable<short> carreraID, Nullable<byte> semestreID, Nullable<byte> turnoID, string seccionID, Nullable<int> alumnoID, string empresaID)
         {
             var periodoIDParameter = periodoID.HasValue ?
                 new ObjectParameter("PeriodoID", periodoID) :
@@ -213,7 +213,7 @@ namespace TalreNia
                 new ObjectParameter("EmpresaID", empresaID) :
                 new ObjectParameter("EmpresaID", typeof(string));
     
-            return ((IObjectContextAdapter)this).ObjectContext.ExecuteFunction<uspGetMatriculasAlumnoParametrosAll_Result>("uspGetMatriculasAlumnoParametrosAll", periodoIDParameter, carreraIDParameter, semestreIDParameter, turnoIDParameter, seccionIDParameter, alumnoIDParameter, empresaIDParameter);
+            return ((IObjectContextAdapter)this).ObjectContext.ExecuteFunction<PeldeZa.ENTGetMatriculasAlumnoParametrosAll_Result>("uspGetMatriculasAlumnoParametrosAll", periodoIDParameter, carreraIDParameter, semestreIDParameter, turnoIDParameter, seccionIDParameter, alumnoIDParameter, empresaIDParameter);
         }
     
         /// <summary>

@@ -269,7 +269,7 @@ namespace TalreNia
         /// A null CajaID or date is still sent, as NULL, and the procedure decides whether that
         /// widens the result or returns nothing.
         /// </summary>
-        public virtual ObjectResult<uspGetCierreCajaEgresoDetalladoGlobal_Result> uspGetCierreCajaEgresoDetalladoGlobal(Nullable<System.DateTime> fechaProceso, Nullable<short> cajaID, string empresaID)
+        public virtual ObjectResult<PeldeZa.uspGetCierreCajaEgresoDetalladoGlobal> uspGetCierreCajaEgresoDetalladoGlobal(Nullable<System.DateTime> fechaProceso, Nullable<short> cajaID, string empresaID)
         {
             var fechaProcesoParameter = fechaProceso.HasValue ?
                 new ObjectParameter("FechaProceso", fechaProceso) :
@@ -283,7 +283,7 @@ namespace TalreNia
                 new ObjectParameter("EmpresaID", empresaID) :
                 new ObjectParameter("EmpresaID", typeof(string));
     
-            return ((IObjectContextAdapter)this).ObjectContext.ExecuteFunction<uspGetCierreCajaEgresoDetalladoGlobal_Result>("uspGetCierreCajaEgresoDetalladoGlobal", fechaProcesoParameter, cajaIDParameter, empresaIDParameter);
+            return ((IObjectContextAdapter)this).ObjectContext.ExecuteFunction<PeldeZa.uspGetCierreCajaEgresoDetalladoGlobal>("uspGetCierreCajaEgresoDetalladoGlobal", fechaProcesoParameter, cajaIDParameter, empresaIDParameter);
         }
     
         /// <summary>
@@ -291,7 +291,7 @@ namespace TalreNia
         /// parameter list and order: CajaID, SucursalID, Fecha, EmpresaID. Keep the three in step
         /// if the procedures change.
         /// </summary>
-        public virtual ObjectResult<uspGetCierreCajaEgresoXCuenta_Result> uspGetCierreCajaEgresoXCuenta(Nullable<short> cajaID, Nullable<short> sucursalID, Nullable<System.DateTime> fecha, string empresaID)
+        public virtual ObjectResult<PeldeZa.uspGetCierreCajaEgresoXCuenta> uspGetCierreCajaEgresoXCuenta(Nullable<short> cajaID, Nullable<short> sucursalID, Nullable<System.DateTime> fecha, string empresaID)
         {
             var cajaIDParameter = cajaID.HasValue ?
                 new ObjectParameter("CajaID", cajaID) :
@@ -309,10 +309,10 @@ namespace TalreNia
                 new ObjectParameter("EmpresaID", empresaID) :
                 new ObjectParameter("EmpresaID", typeof(string));
     
-            return ((IObjectContextAdapter)this).ObjectContext.ExecuteFunction<uspGetCierreCajaEgresoXCuenta_Result>("uspGetCierreCajaEgresoXCuenta", cajaIDParameter, sucursalIDParameter, fechaParameter, empresaIDParameter);
+            return ((IObjectContextAdapter)this).ObjectContext.ExecuteFunction<PeldeZa.uspGetCierreCajaEgresoXCuenta>("uspGetCierreCajaEgresoXCuenta", cajaIDParameter, sucursalIDParameter, fechaParameter, empresaIDParameter);
         }
     
-        public virtual ObjectResult<uspGetCierreCajaIngresoXDocumento_Result> uspGetCierreCajaIngresoXDocumento(Nullable<short> cajaID, Nullable<short> sucursalID, Nullable<System.DateTime> fecha, string empresaID)
+        public virtual ObjectResult<PeldeZa.uspGetCierreCajaIngresoXDocumento> uspGetCierreCajaIngresoXDocumento(Nullable<short> cajaID, Nullable<short> sucursalID, Nullable<System.DateTime> fecha, string empresaID)
         {
             var cajaIDParameter = cajaID.HasValue ?
                 new ObjectParameter("CajaID", cajaID) :
@@ -330,10 +330,10 @@ namespace TalreNia
                 new ObjectParameter("EmpresaID", empresaID) :
                 new ObjectParameter("EmpresaID", typeof(string));
     
-            return ((IObjectContextAdapter)this).ObjectContext.ExecuteFunction<uspGetCierreCajaIngresoXDocumento_Result>("uspGetCierreCajaIngresoXDocumento", cajaIDParameter, sucursalIDParameter, fechaParameter, empresaIDParameter);
+            return ((IObjectContextAdapter)this).ObjectContext.ExecuteFunction<PeldeZa.uspGetCierreCajaIngresoXDocumento>("uspGetCierreCajaIngresoXDocumento", cajaIDParameter, sucursalIDParameter, fechaParameter, empresaIDParameter);
         }
     
-        public virtual ObjectResult<uspGetCierreCajaIngresoXMedioPago_Result> uspGetCierreCajaIngresoXMedioPago(Nullable<short> cajaID, Nullable<short> sucursalID, Nullable<System.DateTime> fecha, string empresaID)
+        public virtual ObjectResult<PeldeZa.uspGetCierreCajaIngresoXMedioPago> uspGetCierreCajaIngresoXMedioPago(Nullable<short> cajaID, Nullable<short> sucursalID, Nullable<System.DateTime> fecha, string empresaID)
         {
             var cajaIDParameter = cajaID.HasValue ?
                 new ObjectParameter("CajaID", cajaID) :
@@ -351,13 +351,13 @@ namespace TalreNia
                 new ObjectParameter("EmpresaID", empresaID) :
                 new ObjectParameter("EmpresaID", typeof(string));
     
-            return ((IObjectContextAdapter)this).ObjectContext.ExecuteFunction<uspGetCierreCajaIngresoXMedioPago_Result>("uspGetCierreCajaIngresoXMedioPago", cajaIDParameter, sucursalIDParameter, fechaParameter, empresaIDParameter);
+            return ((IObjectContextAdapter)this).ObjectContext.ExecuteFunction<PeldeZa.uspGetCierreCajaIngresoXMedioPago>("uspGetCierreCajaIngresoXMedioPago", cajaIDParameter, sucursalIDParameter, fechaParameter, empresaIDParameter);
         }
     
         /// <summary>
         /// Collections between two dates, filtered by document type and company.
         /// </summary>
-        public virtual ObjectResult<uspGetCobranzaXFecha_Result> uspGetCobranzaXFecha(Nullable<System.DateTime> fechaInicio, Nullable<System.DateTime> fechaFin, string tipoDocumento, string empresaID)
+        public virtual ObjectResult<PeldeZa.uspGetCobranzaXFecha> uspGetCobranzaXFecha(Nullable<System.DateTime> fechaInicio, Nullable<System.DateTime> fechaFin, string tipoDocumento, string empresaID)
         {
             var fechaInicioParameter = fechaInicio.HasValue ?
                 new ObjectParameter("FechaInicio", fechaInicio) :
@@ -379,7 +379,7 @@ namespace TalreNia
                 new ObjectParameter("EmpresaID", empresaID) :
                 new ObjectParameter("EmpresaID", typeof(string));
     
-            return ((IObjectContextAdapter)this).ObjectContext.ExecuteFunction<uspGetCobranzaXFecha_Result>("uspGetCobranzaXFecha", fechaInicioParameter, fechaFinParameter, tipoDocumentoParameter, empresaIDParameter);
+            return ((IObjectContextAdapter)this).ObjectContext.ExecuteFunction<PeldeZa.uspGetCobranzaXFecha>("uspGetCobranzaXFecha", fechaInicioParameter, fechaFinParameter, tipoDocumentoParameter, empresaIDParameter);
         }
     
         /// <summary>

@@ -301,7 +301,7 @@ namespace TalreNia
         /// <summary>
         /// Returns tuition fees for a company, optionally narrowed to one fee by TasaEducativaID.
         /// </summary>
-        public virtual ObjectResult<uspGetTasaEducativa_Result> uspGetTasaEducativa(Nullable<int> tasaEducativaID, string empresaID)
+        public virtual ObjectResult<PeldeZa.uspGetTasaEducativa> uspGetTasaEducativa(Nullable<int> tasaEducativaID, string empresaID)
         {
             var tasaEducativaIDParameter = tasaEducativaID.HasValue ?
                 new ObjectParameter("TasaEducativaID", tasaEducativaID) :
@@ -311,13 +311,13 @@ namespace TalreNia
                 new ObjectParameter("EmpresaID", empresaID) :
                 new ObjectParameter("EmpresaID", typeof(string));
     
-            return ((IObjectContextAdapter)this).ObjectContext.ExecuteFunction<uspGetTasaEducativa_Result>("uspGetTasaEducativa", tasaEducativaIDParameter, empresaIDParameter);
+            return ((IObjectContextAdapter)this).ObjectContext.ExecuteFunction<PeldeZa.uspGetTasaEducativa>("uspGetTasaEducativa", tasaEducativaIDParameter, empresaIDParameter);
         }
     
         /// <summary>
         /// Returns fee types; the identifier is a short while the fee identifier above is an int.
         /// </summary>
-        public virtual ObjectResult<uspGetTasaEducativaTipoAll_Result> uspGetTasaEducativaTipoAll(Nullable<short> tasaEducativaTipoID, string empresaID)
+        public virtual ObjectResult<PeldeZa.ENTGetTasaEducativaTipoAll_Result> uspGetTasaEducativaTipoAll(Nullable<short> tasaEducativaTipoID, string empresaID)
         {
             var tasaEducativaTipoIDParameter = tasaEducativaTipoID.HasValue ?
                 new ObjectParameter("TasaEducativaTipoID", tasaEducativaTipoID) :
@@ -327,7 +327,7 @@ namespace TalreNia
                 new ObjectParameter("EmpresaID", empresaID) :
                 new ObjectParameter("EmpresaID", typeof(string));
     
-            return ((IObjectContextAdapter)this).ObjectContext.ExecuteFunction<uspGetTasaEducativaTipoAll_Result>("uspGetTasaEducativaTipoAll", tasaEducativaTipoIDParameter, empresaIDParameter);
+            return ((IObjectContextAdapter)this).ObjectContext.ExecuteFunction<PeldeZa.ENTGetTasaEducativaTipoAll_Result>("uspGetTasaEducativaTipoAll", tasaEducativaTipoIDParameter, empresaIDParameter);
         }
     
         /// <summary>

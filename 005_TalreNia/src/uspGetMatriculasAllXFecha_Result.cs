@@ -1,0 +1,10 @@
+namespace TalreNia
+{
+    /// <summary>
+    /// Row shape for uspGetMatriculasAllXFecha. No caller reads its columns yet; add them here, named and typed as the
+    /// procedure returns them, when one does.
+    /// </summary>
+    public partial class uspGetMatriculasAllXFecha_Result
+    {
+    }
+}
