@@ -44,6 +44,20 @@ namespace PeldeZa
             set { _DescripcionPregunta = value; }
         }
 
+        string _UrlImagen;
+        public string UrlImagen
+        {
+            get { return _UrlImagen; }
+            set { _UrlImagen = value; }
+        }
+
+        string _EstadoID;
+        public string EstadoID
+        {
+            get { return _EstadoID; }
+            set { _EstadoID = value; }
+        }
+
         /// <summary>
         /// This list is not created by the constructor, so it stays null until it is assigned;
         /// callers must check for null before adding or iterating.

@@ -51,20 +51,20 @@ namespace AppNeg
             {
                 try
                 {
-                    TalreNia.DORVIRENEntities loContext = new TalreNia.DORVIRENEntities(CNConexiones.mpConnetionDinamyc(appSession.CodEmpresa));
+                    TalreNia.DORVIRENEntities loContext = new TalreNia.DORVIRENEntities(CNConexiones.mpConnetionDinamyc(appSession.EmpresaID));
                     PeldeZa.ENTTablaGenerica entListaTablaGen;
                     // "NEW", empty and null all mean a new row.
                     if (_TablaGenerica.CampoID == "NEW" || _TablaGenerica.CampoID == string.Empty || _TablaGenerica.CampoID == null)
                     {//insertar
                         // The next ID is the highest stored AREA ID plus one, for example 7
                         // becomes "8". Two saves at the same time can read the same highest value.
-                        idTablaGenerica = Convert.ToString(Convert.ToInt32(loContext.uspGetUltimoIDTablaGenericaINT("AREA", appSession.CodEmpresa)) + 1);
+                        idTablaGenerica = Convert.ToString(Convert.ToInt32(loContext.uspGetUltimoIDTablaGenericaINT("AREA", appSession.EmpresaID)) + 1);
                         
-                        loContext.uspTablaGenericaInsert(_TablaGenerica.CampoTitulo, "AREA", idTablaGenerica, _TablaGenerica.Descripcion.ToUpper(), appSession.SucursalID, appSession.CodEmpresa);
+                        loContext.uspTablaGenericaInsert(_TablaGenerica.CampoTitulo, "AREA", idTablaGenerica, _TablaGenerica.Descripcion.ToUpper(), appSession.SucursalID, appSession.EmpresaID);
                         entListaTablaGen = new PeldeZa.ENTTablaGenerica();
                         entListaTablaGen.Identificador = "AREA";
                         entListaTablaGen.CampoID = idTablaGenerica;
-                        entListaTablaGen.EmpresaID = appSession.CodEmpresa;
+                        entListaTablaGen.EmpresaID = appSession.EmpresaID;
                         // The cached copy keeps the text as typed, while the database gets it in
                         // upper case.
                         entListaTablaGen.Descripcion = _TablaGenerica.Descripcion;
@@ -74,7 +74,7 @@ namespace AppNeg
                     }
                     else
                     {//modificar
-                        loContext.uspTablaGenericaUpdate("AREA", _TablaGenerica.CampoTitulo, _TablaGenerica.CampoID, _TablaGenerica.Descripcion.ToUpper(), appSession.CodEmpresa);
+                        loContext.uspTablaGenericaUpdate("AREA", _TablaGenerica.CampoTitulo, _TablaGenerica.CampoID, _TablaGenerica.Descripcion.ToUpper(), appSession.EmpresaID);
                     idTablaGenerica = _TablaGenerica.CampoID;
                     entListaTablaGen = new PeldeZa.ENTTablaGenerica();
                     entListaTablaGen.Identificador = "AREA";

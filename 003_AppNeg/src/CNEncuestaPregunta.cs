@@ -1,7 +1,5 @@
 using TalreNia;
 using PeldeZa;
-using CNEnumeraciones;
-using CPE;
 using Mapster;
 using System;
 using System.Collections.Generic;
@@ -32,8 +30,8 @@ namespace AppNeg
         public List<PeldeZa.ENTGetOpcionesXPreguntaAll_Result> mpObtenerPreguntasOpciones(int preguntaID, int encuestaID)
         {
             TalreNia.DORVIRENEntities loContext;
-            loContext = new TalreNia.DORVIRENEntities(CNConexiones.mpConnetionDinamyc(appSession.CodEmpresa));
-            var result = loContext.uspGetOpcionesXPreguntaAll(preguntaID, encuestaID, appSession.CodEmpresa).ToList();
+            loContext = new TalreNia.DORVIRENEntities(CNConexiones.mpConnetionDinamyc(appSession.EmpresaID));
+            var result = loContext.uspGetOpcionesXPreguntaAll(preguntaID, encuestaID, appSession.EmpresaID).ToList();
 
             List<PeldeZa.ENTGetOpcionesXPreguntaAll_Result> _listaResultado = TypeAdapter.Adapt<List<PeldeZa.ENTGetOpcionesXPreguntaAll_Result>>(result);
 
@@ -45,7 +43,7 @@ namespace AppNeg
             appSession.ErrorMsg.Clear();
             try
             {
-                TalreNia.DORVIRENEntities loContext = new TalreNia.DORVIRENEntities(CNConexiones.mpConnetionDinamyc(appSession.CodEmpresa));
+                TalreNia.DORVIRENEntities loContext = new TalreNia.DORVIRENEntities(CNConexiones.mpConnetionDinamyc(appSession.EmpresaID));
                 loContext.uspEncuestaPreguntaDelete(preguntaID, encuestaID);
                 // Dispose is skipped when the call throws, so the context stays open on that path.
                 loContext.Dispose();
@@ -82,16 +80,16 @@ namespace AppNeg
             // There is no try/catch, so database errors reach the caller instead of ErrorMsg.
             if (mlValidarDatos(_EncPre))
             {
-                TalreNia.DORVIRENEntities loContext = new TalreNia.DORVIRENEntities(CNConexiones.mpConnetionDinamyc(appSession.CodEmpresa));
+                TalreNia.DORVIRENEntities loContext = new TalreNia.DORVIRENEntities(CNConexiones.mpConnetionDinamyc(appSession.EmpresaID));
                 // A PreguntaID of 0 means a new question.
                 if(_EncPre.PreguntaID == 0)
                 {
                     // The new ID is read but not used; the method returns true either way.
-                    int intPregunta = Convert.ToInt32(loContext.uspEncuestaPreguntaInsert(_EncPre.EncuestaID, _EncPre.DescripcionPregunta, _EncPre.TipoPreguntaID,_EncPre.UrlImagen, appSession.CodEmpresa,appSession.UsuarioID).SingleOrDefault());
+                    int intPregunta = Convert.ToInt32(loContext.uspEncuestaPreguntaInsert(_EncPre.EncuestaID, _EncPre.DescripcionPregunta, _EncPre.TipoPreguntaID,_EncPre.UrlImagen, appSession.EmpresaID,appSession.UsuarioID).SingleOrDefault());
                 }else
                 {
                     // EstadoID is sent only on update, not on insert.
-                    loContext.uspEncuestaPreguntaUpdate(_EncPre.PreguntaID, _EncPre.DescripcionPregunta, _EncPre.TipoPreguntaID, _EncPre.UrlImagen, _EncPre.EstadoID, appSession.UsuarioID,appSession.CodEmpresa);
+                    loContext.uspEncuestaPreguntaUpdate(_EncPre.PreguntaID, _EncPre.DescripcionPregunta, _EncPre.TipoPreguntaID, _EncPre.UrlImagen, _EncPre.EstadoID, appSession.UsuarioID,appSession.EmpresaID);
                 }
                 loContext.Dispose();
                 return true;
@@ -103,7 +101,7 @@ namespace AppNeg
             appSession.ErrorMsg.Clear();
             try
             {
-                TalreNia.DORVIRENEntities loContext = new TalreNia.DORVIRENEntities(CNConexiones.mpConnetionDinamyc(appSession.CodEmpresa));
+                TalreNia.DORVIRENEntities loContext = new TalreNia.DORVIRENEntities(CNConexiones.mpConnetionDinamyc(appSession.EmpresaID));
                 loContext.uspEncuestaRespuestaOpcionDelete(respuestaOpcionID, encuestaID);
                 loContext.Dispose();
                 return true;
@@ -133,8 +131,8 @@ namespace AppNeg
             // Every call inserts a new option; there is no update path.
             if (mlValidarDatosOpcion(_EncPre))
             {
-                TalreNia.DORVIRENEntities loContext = new TalreNia.DORVIRENEntities(CNConexiones.mpConnetionDinamyc(appSession.CodEmpresa));
-                    int intOpcionRespuestaID = Convert.ToInt32(loContext.uspEncuestaRespuestaOpcionInsert(_EncPre.PreguntaID, _EncPre.EncuestaID, _EncPre.DescripcionOpcion,_EncPre.Puntaje, appSession.CodEmpresa).SingleOrDefault());
+                TalreNia.DORVIRENEntities loContext = new TalreNia.DORVIRENEntities(CNConexiones.mpConnetionDinamyc(appSession.EmpresaID));
+                    int intOpcionRespuestaID = Convert.ToInt32(loContext.uspEncuestaRespuestaOpcionInsert(_EncPre.PreguntaID, _EncPre.EncuestaID, _EncPre.DescripcionOpcion,_EncPre.Puntaje, appSession.EmpresaID).SingleOrDefault());
                 loContext.Dispose();
                 return true;
             }

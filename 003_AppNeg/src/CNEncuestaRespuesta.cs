@@ -1,7 +1,5 @@
 using TalreNia;
 using PeldeZa;
-using CNEnumeraciones;
-using CPE;
 using Mapster;
 
 namespace AppNeg
