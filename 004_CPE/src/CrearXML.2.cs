@@ -4,7 +4,7 @@ using System.Xml;
 
 namespace CPE
 {
-    public class CrearXML
+    public partial class CrearXML
     {
         public Dictionary<string, string> CPE(CPE comprobante, string nomArchivo, string ruta)
         {

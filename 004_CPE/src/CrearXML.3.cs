@@ -7,6 +7,7 @@ using System.Security;
 
 namespace CPE
 {
+    using CPE.Clases.CPE;
 
     public partial class CrearXML
     {
@@ -789,13 +790,5 @@ namespace CPE
             return rpta;
         }
 
-        private static string EscaparXml(object valor)
-        {
-            // Convert.ToString turns null into an empty string, so a missing field becomes an
-            // empty element instead of throwing, and SecurityElement.Escape replaces the five XML
-            // special characters (<, >, &, " and ') so free text like a reason description or item
-            // name cannot break the markup.
-            return SecurityElement.Escape(Convert.ToString(valor));
-        }
     }
 }

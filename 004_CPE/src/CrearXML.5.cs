@@ -4,7 +4,8 @@ using System.Xml;
 
 namespace CPE
 {
-    public class CrearXML
+    using CPE.Clases.CPE;
+    public partial class CrearXML
     {
         public Dictionary<string, string> CPE1(CPE comprobante, string nomArchivo, string ruta)
         {

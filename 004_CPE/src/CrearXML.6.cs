@@ -6,6 +6,7 @@ using System.Security;
 
 namespace CPE
 {
+    using CPE.Clases.CPE;
     public partial class CrearXML
     {
 

@@ -33,7 +33,8 @@ namespace CPE
 
         public enum TipoPeracion
         {
-            en0101
+            en0101,
+            VentaInterna = en0101
         }
 
         public enum TipoAfectacionDocumentoIGV

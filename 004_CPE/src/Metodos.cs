@@ -6,7 +6,6 @@ using System.Security.Cryptography.Xml;
 using System.Security.Cryptography;
 using Ionic.Zip;
 using iTextSharp.text.pdf;
-using iTextSharp.text.pdf.security;
 
 namespace CPE
 {

@@ -8,8 +8,6 @@ using System.Security.Cryptography.X509Certificates;
 using System.Security.Cryptography;
 using System.Security.Cryptography.Xml;
 using System.Security.Cryptography.Pkcs;
-using iTextSharp.text.pdf;
-using iTextSharp.text;
 using System.Net.NetworkInformation;
 
 namespace CPE

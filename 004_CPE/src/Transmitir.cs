@@ -3,6 +3,7 @@ using System.Collections.Generic;
 
 namespace CPE
 {
+    using CPE.Clases.CPE;
    /// <summary>
    /// Every method below writes its results into these shared m* fields before copying them into
    /// the object it sends. Concurrent calls on one instance therefore overwrite each other's codes.
@@ -287,7 +288,7 @@ namespace CPE
             //Pais cliente (Catalogo
             switch (_DatosCliente.PaisCliente)
             {
-                case Enumeraciones.Paises.enPeru:
+                case Enumeraciones.CodigoPais.enPE:
                     mCOD_PAIS_CLIENTE = "PE";
                     break;
             }
@@ -305,7 +306,7 @@ namespace CPE
             //Pais Empresa (Catalogo
             switch (_DatosEmpresa.PaisEmpresa)
             {
-                case Enumeraciones.Paises.enPeru:
+                case Enumeraciones.CodigoPais.enPE:
                     mCODIGO_PAIS_EMPRESA = "PE";
                     break;
             }
@@ -802,7 +803,7 @@ namespace CPE
             // Only Peru is mapped. Other countries keep an earlier value.
             switch (_DatosCliente.PaisCliente)
             {
-                case Enumeraciones.Paises.enPeru:
+                case Enumeraciones.CodigoPais.enPE:
                     mCOD_PAIS_CLIENTE = "PE";
                     break;                
             }
@@ -820,7 +821,7 @@ namespace CPE
             //Pais Empresa (Catalogo
             switch (_DatosEmpresa.PaisEmpresa)
             {
-                case Enumeraciones.Paises.enPeru:
+                case Enumeraciones.CodigoPais.enPE:
                     mCODIGO_PAIS_EMPRESA = "PE";
                     break;
             }
