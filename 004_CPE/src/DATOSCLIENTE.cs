@@ -25,6 +25,19 @@ namespace CPE
         private string _ProvinciaCliente;
         private string _DistritoCliente;
 
+        public DATOSCLIENTE()
+        {
+        }
+
+        /// <summary>
+        /// Starts the customer from its document type and number; the rest is set afterwards.
+        /// </summary>
+        public DATOSCLIENTE(Enumeraciones.TipoDocumentoClienteEmpresa _TipoDocumento, string _NroDocumento)
+        {
+            _TipoDocumentoCliente = _TipoDocumento;
+            _NroDocumentoCliente = _NroDocumento;
+        }
+
         public string NroDocumentoCliente { get => _NroDocumentoCliente; set => _NroDocumentoCliente = value; }
         public string RazonSocialCliente { get => _RazonSocialCliente; set => _RazonSocialCliente = value; }
         public Enumeraciones.TipoDocumentoClienteEmpresa TipoDocumentoCliente { get => _TipoDocumentoCliente; set => _TipoDocumentoCliente = value; }

@@ -18,7 +18,16 @@ namespace CPE
             enRUC,                  // 5
             enPasaporte,            // 6
             enCedDiplomaticaIdentidad,  // 7
-            enNoAplica
+            enNoAplica,
+            // The names the business layer uses for these same types; values as above.
+            DNI = enDNI,
+            RUC = enRUC, Ruc = enRUC, SUNAT_RUC = enRUC, NRO_RUC = enRUC,
+            CarnetExtranjeria = enCarnetExtrangeria, CARNET_DE_EXTRANJERIA = enCarnetExtrangeria, CEX = enCarnetExtrangeria,
+            CEDULA_RESIDENTE = enCarnetExtrangeria,
+            Pasaporte = enPasaporte, PA_CODIGO = enPasaporte,
+            CDI = enCedDiplomaticaIdentidad,
+            Otro = enDocTribNoDomSinRuc,
+            Ninguno = enNoAplica
         }
 
         public enum TipoMoneda
@@ -28,13 +37,17 @@ namespace CPE
             /// </summary>
             enSol,
             enDolar,
-            enEuro
+            enEuro,
+            Soles = enSol, PEN = enSol,
+            // A currency this service has no code for; Transmitir maps none of it.
+            HNL = 3
         }
 
         public enum TipoPeracion
         {
             en0101,
-            VentaInterna = en0101
+            VentaInterna = en0101,
+            Venta_Interna = en0101, VENTA_INTERNA = en0101
         }
 
         public enum TipoAfectacionDocumentoIGV
@@ -47,7 +60,16 @@ namespace CPE
             enExoneradoIGV,
             enAfectoIGV,
             enFacturaYOtrosDocInafectos,
-            enBoletaInafecta
+            enBoletaInafecta,
+            Exonerado___Operacion_Onerosa = enExoneradoIGV, Exonerada_Operación_Onerosa = enExoneradoIGV,
+            IgvGravado_Exonerado = enExoneradoIGV, EXONERADO = enExoneradoIGV,
+            Gravado___Operacion_Onerosa = enAfectoIGV, Gravado_OperacionOnerosa = enAfectoIGV,
+            Gravado_Onerosa = enAfectoIGV, GRAVADO = enAfectoIGV,
+            Inafecto___Operacion_Onerosa = enFacturaYOtrosDocInafectos, IgvGravado_Inafecto = enFacturaYOtrosDocInafectos,
+            INAFECTO = enFacturaYOtrosDocInafectos,
+            // Kinds Transmitir has no case for: they are sent as taxed.
+            Exportacion = 5, EXPORTACION = Exportacion,
+            Exonerado___Transferencia_gratuita = 6
         }
 
         public enum TipoAfectacionGeneral
@@ -55,7 +77,12 @@ namespace CPE
             enNoAplica,
             enInafectoIVG,
             enExoneradoIGV,
-            enGravado
+            enGravado,
+            NINGUNO = enNoAplica,
+            Inafecto = enInafectoIVG, Inafecto_IGV = enInafectoIVG,
+            Exonerado = enExoneradoIGV, Exonerado_IGV = enExoneradoIGV,
+            Gravado = enGravado, GRAVADO = enGravado, Grabado_IGV = enGravado,
+            Sobre_Exonerado = 4
         }
 
         public enum TipoDocumento
@@ -68,14 +95,26 @@ namespace CPE
             enBOLETA,
             enNOTACREDITO,
             enNOTADEBITO,
-            enNoAplica
+            enNoAplica,
+            FACTURA = enFACTURA, Factura = enFACTURA,
+            BOLETA = enBOLETA, Boleta = enBOLETA, BoletaVenta = enBOLETA,
+            NCE = enNOTACREDITO, NOTA_DE_CREDITO = enNOTACREDITO, NotaCredito = enNOTACREDITO,
+            NOTA_DE_DEBITO = enNOTADEBITO, NotaDebito = enNOTADEBITO,
+            NINGUNO = enNoAplica, NONE = enNoAplica,
+            // Not an electronic receipt; Transmitir sends any type it does not map as a factura.
+            NotaIngreso = 5
         }
 
         public enum TipoComprobanteNotaCreditoDebito
         {
             enNoAplica,
             enFactura,
-            enBoleta
+            enBoleta,
+            NONE = enNoAplica, SINDEFINIR = enNoAplica,
+            Factura = enFactura, FACTURA = enFactura,
+            BOLETA_VENTA = enBoleta,
+            // Passed where no note applies; Transmitir treats it as not applicable.
+            ANULACION_DE_LA_OPERACION = 3
         }
 
         public enum MotivoNotaCreditoNotaDebito
@@ -89,7 +128,11 @@ namespace CPE
             enDevolucionTotal,
             enDevolucionPorItem,
             enBonificacion,
-            enDisminucionEnElValor
+            enDisminucionEnElValor,
+            NONE = enNoAplica,
+            ANULACION_DE_LA_OPERACION = enAnulacionOperacion, AnulacionDeOperacion = enAnulacionOperacion,
+            Devolucion = enDevolucionTotal, DevolucionTotal = enDevolucionTotal,
+            DevolucionPorItem = enDevolucionPorItem
         }
 
         public enum TipoProceso
@@ -99,12 +142,18 @@ namespace CPE
             /// </summary>
             enPrueba,
             enHomologacion,
-            enProduccion
+            enProduccion,
+            Prueba = enPrueba, Pruebas = enPrueba, Beta = enPrueba, BETA = enPrueba, DEMO = enPrueba,
+            Homologacion = enHomologacion, PILOTO = enHomologacion,
+            Produccion = enProduccion, PRODUCCION = enProduccion
         }
 
         public enum CodigoPais
         {
-            enPE
+            enPE,
+            PE = enPE, Peru = enPE,
+            // No country given; Transmitir maps only Peru.
+            NONE = 1
         }
     }
 }
