@@ -1966,8 +1966,8 @@ namespace CPE
             response = _SUNAT.StatusDocumento(_RUCEmpresa, _UsuarioSolEmpresa, _PasswordSolEmpresa,_RUCCLIENTE,_RUCEmpresa, _tipoComprobante, _Serie, _NroComprobante);
             _RESPONSE = new CPE_RTA();
             // Only the code and the message are returned, and the hashes stay unset.
-            _RESPONSE.cod_sunat = response["response"];
-            _RESPONSE.msj_sunat = response["message"];
+            _RESPONSE.cod_sunat = response["faultcode"];
+            _RESPONSE.msj_sunat = response["faultstring"];
             return _RESPONSE;
         }
 
