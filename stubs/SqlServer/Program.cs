@@ -6,7 +6,8 @@
 //
 // Usage: SqlServer [port] [PostgreSQL connection string]
 //   or the environment: SQLSERVER_PORT (default 1433), SQLSERVER_PG (default
-//   "Host=127.0.0.1;Port=5432;Username=postgres;Database=postgres").
+//   "Host=127.0.0.1;Port=5432;Username=postgres"). Without Database= in it,
+//   each login's database (initial catalog, lower case) is the PostgreSQL database.
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -28,7 +29,7 @@ namespace SqlServer
         {
             string portText = args.Length > 0 ? args[0] : Environment.GetEnvironmentVariable("SQLSERVER_PORT") ?? "1433";
             string pg = args.Length > 1 ? args[1] : Environment.GetEnvironmentVariable("SQLSERVER_PG")
-                        ?? "Host=127.0.0.1;Port=5432;Username=postgres;Database=postgres";
+                        ?? "Host=127.0.0.1;Port=5432;Username=postgres";
             var listener = new TcpListener(IPAddress.Loopback, int.Parse(portText, CultureInfo.InvariantCulture));
             listener.Start();
             Console.WriteLine("SqlServer stand-in listening on 127.0.0.1:" + portText);
@@ -50,7 +51,7 @@ namespace SqlServer
 
         readonly TcpClient client;
         readonly Stream stream;
-        readonly string pgConnectionString;
+        string pgConnectionString;
         readonly int spid;
         NpgsqlConnection pg;
         NpgsqlTransaction tran;
@@ -189,6 +190,13 @@ namespace SqlServer
             int ibDatabase = r.UShort(), cchDatabase = r.UShort();
             r.Pos = ibDatabase;
             string database = cchDatabase > 0 ? r.Unicode(cchDatabase) : "master";
+            // A PostgreSQL connection string without Database= takes the login's database (initial catalog).
+            var csb = new NpgsqlConnectionStringBuilder(pgConnectionString);
+            if (string.IsNullOrEmpty(csb.Database) && cchDatabase > 0)
+            {
+                csb.Database = database.ToLowerInvariant();
+                pgConnectionString = csb.ConnectionString;
+            }
             try { Pg(); }
             catch (Exception e)
             {
