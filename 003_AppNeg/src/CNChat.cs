@@ -47,7 +47,7 @@ namespace AppNeg
 
 
                 //miamigo ya existe?                
-                using (var cn = new SqlConnection(CPE.CNConexiones.mpConnetionDinamycDap(this.appSession.EmpresaID)))
+                using (var cn = new SqlConnection(CNConexiones.mpConnetionDinamycDap(this.appSession.EmpresaID)))
                 {
                     var existe = await cn.ExecuteScalarAsync<int>(
                         "SELECT COUNT(1) FROM CHT_AMIGOS_PERSONAS WHERE NRO_DOCUMENTO_PADRE=@Padre AND NRO_DOCUMENTO_HIJO=@Hijo AND EMPRESA_ID=@EmpresaID",
@@ -83,7 +83,7 @@ namespace AppNeg
         {
             try
             {
-                using (var cn = new SqlConnection(CPE.CNConexiones.mpConnetionDinamycDap(this.appSession.EmpresaID)))
+                using (var cn = new SqlConnection(CNConexiones.mpConnetionDinamycDap(this.appSession.EmpresaID)))
                 {
                     var dt = (await cn.QueryAsync<CHTAmigoDTO>(
                         "SELECT ap.NRO_DOCUMENTO_HIJO AS NroDocumento, p.NOMBRES AS Nombres, p.APELLIDO_PATERNO AS ApellidoPaterno, p.APELLIDO_MATERNO AS ApellidoMaterno, p.FOTO_SN AS FotoSN FROM CHT_AMIGOS_PERSONAS ap INNER JOIN GNR_PERSONAS p ON ap.NRO_DOCUMENTO_HIJO = p.NRO_DOCUMENTO WHERE ap.NRO_DOCUMENTO_PADRE = @Doc",
@@ -113,7 +113,7 @@ namespace AppNeg
         {
             try
             {
-                using (var cn = new SqlConnection(CPE.CNConexiones.mpConnetionDinamycDap(this.appSession.EmpresaID)))
+                using (var cn = new SqlConnection(CNConexiones.mpConnetionDinamycDap(this.appSession.EmpresaID)))
                 {
                     return (await cn.QueryAsync<CHTAmigoDTO>(
                         "SELECT p.NRO_DOCUMENTO AS NroDocumento, p.NOMBRES AS Nombres, p.APELLIDO_PATERNO AS ApellidoPaterno, p.APELLIDO_MATERNO AS ApellidoMaterno, p.FOTO_SN AS FotoSN FROM GNR_PERSONAS p WHERE (p.NOMBRES LIKE @Criterio OR p.APELLIDO_PATERNO LIKE @Criterio OR p.APELLIDO_MATERNO LIKE @Criterio)",
@@ -135,7 +135,7 @@ namespace AppNeg
         {
             try
             {
-                using (var cn = new SqlConnection(CPE.CNConexiones.mpConnetionDinamycDap(this.appSession.EmpresaID)))
+                using (var cn = new SqlConnection(CNConexiones.mpConnetionDinamycDap(this.appSession.EmpresaID)))
                 {
                     // Validar existencia de amistad: busca si es que son amigos, para poder ver los datos del otro usuario en el chat
                     var amistadirecta = await cn.ExecuteScalarAsync<int>(
@@ -186,7 +186,7 @@ namespace AppNeg
         {
             try
             {
-                using (var cn = new SqlConnection(CPE.CNConexiones.mpConnetionDinamycDap(this.appSession.EmpresaID)))
+                using (var cn = new SqlConnection(CNConexiones.mpConnetionDinamycDap(this.appSession.EmpresaID)))
                 {
                     var dt = (await cn.QueryAsync<CHTMensajeChatDTO>(
                         "SELECT * FROM CHT_MENSAJES_CHAT WHERE (REMITENTE_ID = @Remitente AND DESTINATARIO_ID = @Destinatario) OR (REMITENTE_ID = @Destinatario AND DESTINATARIO_ID = @Remitente) ORDER BY FECHA_HORA",

@@ -1,5 +1,4 @@
 using PeldeZa;
-using CPE.Controles;
 using Dapper;
 using Mapster;
 using System;

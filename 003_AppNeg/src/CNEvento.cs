@@ -1,6 +1,5 @@
 using PeldeZa;
 using PeldeZa.Eventos;
-using PeldeZa.Reportes;
 using CPE.models.Catalogos;
 using Dapper;
 using System;
