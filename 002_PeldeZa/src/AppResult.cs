@@ -40,7 +40,18 @@ namespace PeldeZa
             /// </summary>
             NONE = 0,
             OK = 1,
-            ERROR = 2
+            ERROR = 2,
+            /// <summary>
+            /// The same codes under the names other callers use.
+            /// </summary>
+            Ok = OK,
+            Success = OK,
+            Error = ERROR,
+            OcurrioUnError = ERROR,
+            /// <summary>
+            /// The operation found nothing to work on.
+            /// </summary>
+            SinRegistros = 3
         }
     }
 }

@@ -35,5 +35,8 @@ namespace PeldeZa
         public string TipoArticuloID { get; set; }
         public Nullable<short> TasaEducativaID { get; set; }
         public string DescriTipoArticulo { get; set; }
+        public string DescriUnidadMedida { get; set; }
+        public string DescriUnidadMedidaCompra { get; set; }
+        public short SucursalID { get; set; }
     }
 }

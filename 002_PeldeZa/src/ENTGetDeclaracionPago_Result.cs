@@ -406,6 +406,8 @@ namespace PeldeZa {
             }
         }
 
+        public int EstadoOperacionID { get; set; }
+
         public String MotivoID {
             get {
                 return this.motivoID;

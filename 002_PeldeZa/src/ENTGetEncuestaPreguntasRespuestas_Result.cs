@@ -8,6 +8,7 @@ namespace PeldeZa
     {
         public int OrdenID { get; set; }
         public int PreguntaID { get; set; }
+        public int SeccionID { get; set; }
         public int EncuestaID { get; set; }
         public string TipoPreguntaID { get; set; }
         public string DescriTipoPregunta { get; set; }

@@ -11,6 +11,7 @@ namespace PeldeZa
     {
         public int OrdenID { get; set; }
         public int PreguntaID { get; set; }
+        public int SeccionID { get; set; }
         public int EncuestaID { get; set; }
         public string TipoPreguntaID { get; set; }
         public string DescripcionPregunta { get; set; }

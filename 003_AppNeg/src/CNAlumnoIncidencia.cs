@@ -59,7 +59,7 @@ namespace AppNeg
 
             // The state filter is applied in memory after the query, so inactive rows are still
             // read from the database.
-            respuesta = respuesta.Where(c => c.Estado == "A").ToList();
+            respuesta = respuesta.Where(c => c.EstadoID == "A").ToList();
             foreach (var c in respuesta)
             {
                 // Category and attention-type descriptions both look up TipoIncidenciaID, and take
@@ -134,7 +134,7 @@ namespace AppNeg
              
             }
 
-            respuesta = respuesta.Where(c => c.Estado == "A").ToList();
+            respuesta = respuesta.Where(c => c.EstadoID == "A").ToList();
             foreach (var c in respuesta)
             {
                 var itemCat = categorias.Where(x => x.TipoCategoriaID == c.TipoIncidenciaID).ToList();

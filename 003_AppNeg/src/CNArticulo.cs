@@ -73,9 +73,9 @@ namespace AppNeg
                 }
 
                 // SingleOrDefault throws if two unit-of-measure entries produce the same string
-                // for TGENID. Both sides go through Convert.ToString, so IDs of different numeric
+                // for CampoID. Both sides go through Convert.ToString, so IDs of different numeric
                 // types still match by their text.
-                var Descripcion = mUMedida.Where(x => Convert.ToString(x.TGENID) == Convert.ToString(item.UnidadMedidaID)).SingleOrDefault();
+                var Descripcion = mUMedida.Where(x => Convert.ToString(x.CampoID) == Convert.ToString(item.UnidadMedidaID)).SingleOrDefault();
 
                 // If no unit matches, DescriUnidadMedida keeps whatever value the mapped row
                 // already had.
@@ -84,7 +84,7 @@ namespace AppNeg
                     item.DescriUnidadMedida = Descripcion.Descripcion;
                 }
 
-                var DescripcionCompra = mUMedida.Where(x => Convert.ToString(x.TGENID) == Convert.ToString(item.UnidadMedidaIDCompra)).SingleOrDefault();
+                var DescripcionCompra = mUMedida.Where(x => Convert.ToString(x.CampoID) == Convert.ToString(item.UnidadMedidaIDCompra)).SingleOrDefault();
 
                 if (DescripcionCompra != null)
                 {

@@ -119,7 +119,7 @@ namespace AppNeg
         public List<ENTCuenta> mpObtenerCuentasAll(CNEnumeraciones.enIngresoEgreso _IngresoEgreso)
         {
             List<ENTCuenta> lstCuenta = new List<ENTCuenta>();
-            List<ENTGetCuentas_Result> lstCuento = mpObtenerCuentasAll().Where(x => x.EstadoID == 1).ToList();
+            List<ENTGetCuentas_Result> lstCuento = mpObtenerCuentasAll().Where(x => x.EstadoID == "1").ToList();
             foreach (var item in lstCuento)
             {
                 ENTCuenta objCuenta = new ENTCuenta();
@@ -377,7 +377,7 @@ namespace AppNeg
             , CNEnumeraciones.enTipoEdicionMovCuentasEnIngEgr _TipoMovIngEgr, List<ENTIngresoDetalle> _DetaIngresos, List<ENTEgresoDetalle> _DetaEgresos)
         {
             appSession.ErrorMsg.Clear();
-            if (_TipoMov == CNEnumeraciones.enTipoEdicionMovCuentas.Global)
+            if (_TipoMov == CNEnumeraciones.enTipoEdicionMovCuentas.enEdicionMasiva)
             {
                 if (_CuentaOri == 0 || _CuentaDes == 0)
                 {
@@ -385,7 +385,7 @@ namespace AppNeg
                     return false;
                 }
             }
-            else if (_TipoMovIngEgr == CNEnumeraciones.enTipoEdicionMovCuentasEnIngEgr.Ingreso)
+            else if (_TipoMovIngEgr == CNEnumeraciones.enTipoEdicionMovCuentasEnIngEgr.enEdicionEnIngresos)
             {
                 if (_DetaIngresos.Count == 0)
                 {
@@ -458,11 +458,11 @@ namespace AppNeg
                     {
                         // A Global change sends a single call with Id 0 and swaps every use of the
                         // source account for the destination account.
-                        if (_TipoMov == CNEnumeraciones.enTipoEdicionMovCuentas.Global)//Estilo espejo, cambio global de una cuenta por otra
+                        if (_TipoMov == CNEnumeraciones.enTipoEdicionMovCuentas.enEdicionMasiva)//Estilo espejo, cambio global de una cuenta por otra
                         {
                             var par = new
                             {
-                                TipoEdicion = CNEnumeraciones.mpObtenerValorAsignado(CNEnumeraciones.enTipoEdicionMovCuentas.Global),
+                                TipoEdicion = CNEnumeraciones.mpObtenerValorAsignado(CNEnumeraciones.enTipoEdicionMovCuentas.enEdicionMasiva),
                                 ProcesoEdicion = CNEnumeraciones.mpObtenerValorAsignado((CNEnumeraciones.enProcesos)_Proceso),
                                 Id = 0,
                                 Fecha = string.Empty,
@@ -471,12 +471,12 @@ namespace AppNeg
                             };
                             _IDBConnection.Execute("spMovimientosCuentasIngresosEgresos", par, _IDBTransaction, null, CommandType.StoredProcedure);
                         }
-                        else if (_TipoMovIngEgr == CNEnumeraciones.enTipoEdicionMovCuentasEnIngEgr.Ingreso)
+                        else if (_TipoMovIngEgr == CNEnumeraciones.enTipoEdicionMovCuentasEnIngEgr.enEdicionEnIngresos)
                         {
                             var listaIng = (from _Ing in _DetaIngresos
                                                 select new
                                                 {
-                                                TipoEdicion = CNEnumeraciones.mpObtenerValorAsignado(CNEnumeraciones.enTipoEdicionMovCuentasEnIngEgr.Ingreso),
+                                                TipoEdicion = CNEnumeraciones.mpObtenerValorAsignado(CNEnumeraciones.enTipoEdicionMovCuentasEnIngEgr.enEdicionEnIngresos),
                                                 ProcesoEdicion = CNEnumeraciones.mpObtenerValorAsignado((CNEnumeraciones.enProcesos)_Proceso),
                                                 Fecha = "",
                                                 Id = _Ing.IngresoID,
@@ -494,7 +494,7 @@ namespace AppNeg
                             var listaEgr = (from _Egre in _DetaEgresos
                                             select new
                                             {
-                                                TipoEdicion = CNEnumeraciones.mpObtenerValorAsignado(CNEnumeraciones.enTipoEdicionMovCuentasEnIngEgr.Egreso),
+                                                TipoEdicion = CNEnumeraciones.mpObtenerValorAsignado(CNEnumeraciones.enTipoEdicionMovCuentasEnIngEgr.enEdicionEnEgresos),
                                                 ProcesoEdicion = CNEnumeraciones.mpObtenerValorAsignado((CNEnumeraciones.enProcesos)_Proceso),
                                                 Fecha = "",
                                                 Id = _Egre.EgresoID,

@@ -4,7 +4,7 @@ namespace AppNeg
     /// Holds every named option set as a nested enum, so callers refer to them as
     /// CNEnumeraciones.enX. The class has no state or members of its own.
     /// </summary>
-    public class CNEnumeraciones
+    public partial class CNEnumeraciones
     {
         /// <summary>
         /// Empty constructor. Creating an instance is never needed to reach the nested enums.
@@ -1291,5 +1291,29 @@ namespace AppNeg
             /// </summary>
             enVisualizarNotasTodosLosPeriodos = 2,
         }
+        /// <summary>
+        /// The number an option of any of these sets stands for, as sent to the procedures.
+        /// </summary>
+        public static int mpObtenerValorAsignado(System.Enum valor)
+        {
+            return System.Convert.ToInt32(valor);
+        }
+        /// <summary>
+        /// Codes of student, enrolment and relative states and of list orders, compared with the
+        /// text columns of the rows.
+        /// </summary>
+        public const string gcSIAPPConcluido = "SI";
+        public const string gcParienteTipoIDPadre = "P";
+        public const string gcParienteTipoIDMadre = "M";
+        public const string gcEstadoRetirado = "R";
+        public const string gcEstadoAlumnoIDNuevo = "N";
+        public const string gcEstadoAlumnoIDAntiguo = "A";
+        public const string gcEstadoAlumnoLibre = "L";
+        public const string gcEstadoAlumnoSemiLibre = "SL";
+        public const string gcEstadoAlumnoParcial = "PA";
+        public const string gcOrdenadoPorCodigoDesc = PeldeZa.CNConstantes.gcOrdenadoPorCodigoDesc;
+        public const string gcOrdenadoPorSeccionDesc = PeldeZa.CNConstantes.gcOrdenadoPorSeccionDesc;
+        public const string gcOrdenadoPorCicloDesc = "CICLO DESC";
+        public const string gcEmpresaSAC = "SAC";
     }
 }

@@ -48,4 +48,18 @@ namespace AppNeg
         public const string AUL_AULA_INS = "spAUL_Aula_Ins";
         public const string AUL_AULA_UPD = "spAUL_Aula_Upd";
     }
+
+    /// <summary>
+    /// Option sets compared with integer state columns.
+    /// </summary>
+    public static class Enumerados
+    {
+        /// <summary>
+        /// EstadoOperacionID of a payment declaration.
+        /// </summary>
+        public enum enumAdmDeclaracionesPago
+        {
+            OperacionPendiente = 1,
+        }
+    }
 }
