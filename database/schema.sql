@@ -291,7 +291,7 @@ language sql stable as $$
            (select count(distinct e.documentomaterialid)::int
             from alumnocarreradocumento e join documentomaterial d on d.documentomaterialid = e.documentomaterialid
             where e.alumnoid = $1 and e.carreraid = c.carreraid and e.empresaid = $3
-              and d.documentacioncompleta and d.estadoid = 'A')
+              and d.documentacioncompleta)
     from (select distinct m.carreraid from matricula m
           where m.alumnoid = $1 and m.empresaid = $3 and ($2 = 0 or m.carreraid = $2)) c
     order by c.carreraid

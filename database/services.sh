@@ -44,9 +44,13 @@ stop() {
 }
 
 start() {
+    if [ -n "$(ls -A "$dir" 2>/dev/null)" ] && [ ! -e "$dir/.apptim-services" ]; then
+        echo "services.sh: $dir is not empty and not ours" >&2; exit 1
+    fi
     stop
     rm -rf "$dir"
     mkdir -p "$dir/pg" "$dir/www" "$dir/attendance"
+    touch "$dir/.apptim-services"
     [ "$(id -u)" = 0 ] && chown postgres "$dir/pg"
     chmod 700 "$dir/pg"
     local pg_port=${PG_PORT:-$(free_port)} sql_port=${SQLSERVER_PORT:-$(free_port)}
