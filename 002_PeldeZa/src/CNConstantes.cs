@@ -6,5 +6,6 @@ namespace PeldeZa
     public static partial class CNConstantes
     {
         public const string EspaciosEnBlanco = " ";
+        public const string gCsTipoUsuarioPersonal = "P";
     }
 }

@@ -1755,6 +1755,64 @@ namespace PeldeZa
             }
         }
 
+        private string nombresCompletosPersonal;
+        public string NombresCompletosPersonal
+        {
+            get
+            {
+                return this.nombresCompletosPersonal;
+            }
+            set
+            {
+                this.nombresCompletosPersonal = value;
+            }
+        }
+
+        private string especialidad;
+        public string Especialidad
+        {
+            get
+            {
+                return this.especialidad;
+            }
+            set
+            {
+                this.especialidad = value;
+            }
+        }
+
+        private bool flagEstado;
+        /// <summary>
+        /// True for active staff; the active-staff list keeps only these rows.
+        /// </summary>
+        public bool FlagEstado
+        {
+            get
+            {
+                return this.flagEstado;
+            }
+            set
+            {
+                this.flagEstado = value;
+            }
+        }
+
+        private bool esAdministrativo;
+        /// <summary>
+        /// True for office staff, as opposed to teachers.
+        /// </summary>
+        public bool EsAdministrativo
+        {
+            get
+            {
+                return this.esAdministrativo;
+            }
+            set
+            {
+                this.esAdministrativo = value;
+            }
+        }
+
     }
 
 

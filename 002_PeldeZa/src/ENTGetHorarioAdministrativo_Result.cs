@@ -166,5 +166,10 @@ namespace PeldeZa {
         this.colorPersonaARGB = value;
       }
     }
+
+    /// <summary>
+    /// Weekday number of the slot as text, 0 = Sunday, as mpDiaDeSemana counts.
+    /// </summary>
+    public string NroOrden { get; set; }
   }
 }

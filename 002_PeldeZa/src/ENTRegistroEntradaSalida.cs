@@ -105,5 +105,11 @@ namespace PeldeZa
             set { _EmpresaID = value; }
         }
 
+        /// <summary>
+        /// Pending change for this row: 2 stores it as a new mark, 3 saves its comment on the
+        /// existing mark.
+        /// </summary>
+        public int Action { get; set; }
+
     }
 }

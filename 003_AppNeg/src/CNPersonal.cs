@@ -286,11 +286,11 @@ namespace AppNeg
             using (IDbConnection conexioDapper = new SqlConnection(CNConexiones.mpConnetionDinamycDap(appSession.EmpresaID)))
             {
                 var param = new { FlagEstado = 0, EmpresaID = appSession.EmpresaID };
-                // Only the listed fields are copied, so other properties come back at their
-                // defaults. Active rows are kept by filtering FlagEstado in memory after the
-                // query.
-                _PersonalAll = conexioDapper.Query<ENTGetPersonalAll_Result>("EXEC GetPersonalAll @FlagEstado, @EmpresaID", param, commandType: CommandType.StoredProcedure)
-                                                .Select(item => new ENTGetPersonalAll_Result { PersonalID = item.PersonalID, NombresCompletosPersonal = item.NombresCompletosPersonal, Especialidad = item.Especialidad, Sexo = item.Sexo, Direccion = item.Direccion, FechaNacimiento = item.FechaNacimiento, FlagEstado = item.FlagEstado, NroDocumento = item.NroDocumento, TelefonoMovil = item.TelefonoMovil, NombreProfesion = item.NombreProfesion, AniosExperiencia = item.AniosExperiencia, FechaEntrada = item.FechaEntrada, FechaSalida = item.FechaSalida })
+                // The procedure is called by its name with the parameters. Only the listed fields
+                // are copied, so other properties come back at their defaults. Active rows are
+                // kept by filtering FlagEstado in memory after the query.
+                _PersonalAll = conexioDapper.Query<ENTGetPersonalAll_Result>("GetPersonalAll", param, commandType: CommandType.StoredProcedure)
+                                                .Select(item => new ENTGetPersonalAll_Result { PersonalID = item.PersonalID, UsuarioID = item.UsuarioID, ApellidoPaterno = item.ApellidoPaterno, ApellidoMaterno = item.ApellidoMaterno, NombresPersonal = item.NombresPersonal, NombresCompletosPersonal = item.NombresCompletosPersonal, Especialidad = item.Especialidad, Sexo = item.Sexo, Direccion = item.Direccion, FechaNacimiento = item.FechaNacimiento, FlagEstado = item.FlagEstado, NroDocumento = item.NroDocumento, TelefonoMovil = item.TelefonoMovil, NombreProfesion = item.NombreProfesion, AniosExperiencia = item.AniosExperiencia, FechaEntrada = item.FechaEntrada, FechaSalida = item.FechaSalida })
                                                 .Where(p => p.FlagEstado == true).ToList();
             }
 

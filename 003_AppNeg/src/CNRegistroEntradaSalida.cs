@@ -125,7 +125,7 @@ namespace AppNeg
                         .Select(g => g.First())
                         .OrderBy(l => l.UsuarioID)
                         .ToList()
-                        .Where(p => p.NroDocID == _NroDocID).ToList();
+                        .Where(p => p.NroDocumento == _NroDocID).ToList();
 
             if (_Listado2.Count >= 1)
             {
@@ -508,7 +508,7 @@ namespace AppNeg
                 codigoAlumnoAvanza
             };
 
-            var UrlApi = "http://attendance-api.example/marcacion/api/v1/marcar";
+            var UrlApi = System.Configuration.ConfigurationManager.AppSettings["UrlApiMarcacionDRAMEVO"] ?? "http://attendance-api.example/marcacion/api/v1/marcar";
 
             var ASistencia = new RespuestaApiMarcacionDRAMEVO();
             using (var client = new HttpClient())

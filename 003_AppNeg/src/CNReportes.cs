@@ -1,7 +1,6 @@
 namespace AppNeg
 {
     using PeldeZa;
-    using CPE; //Importamos la capa del cpe
     using Dapper;
     using Mapster;
     using System;
