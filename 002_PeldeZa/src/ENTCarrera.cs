@@ -59,6 +59,7 @@ namespace PeldeZa
         /// </summary>
         private bool _Seleccionada;
         private string _DescriTipoCarrera;
+        private short _EspecialidadID;
 
         public short CarreraID { get { return _CarreraID; } set { _CarreraID = value; } }
         public string CodigoCarrera { get { return _CodigoCarrera; } set { _CodigoCarrera = value; } }
@@ -101,6 +102,7 @@ namespace PeldeZa
         public int PlanEstudiosSesionID { get { return _PlanEstudiosSesionID; } set { _PlanEstudiosSesionID = value; } }
         public bool Seleccionada { get { return _Seleccionada; } set { _Seleccionada = value; } }
         public string DescriTipoCarrera { get { return _DescriTipoCarrera; } set { _DescriTipoCarrera = value; } }
+        public short EspecialidadID { get { return _EspecialidadID; } set { _EspecialidadID = value; } }
         #endregion
     }
 }

@@ -21,5 +21,9 @@ namespace PeldeZa
         public byte CantXDefecto { get; set; }
         public string EstadoID { get; set; }
         public bool Seleccionado { get; set; }
+        /// <summary>
+        /// 1 for a document in use; the pending-documents report keeps only those.
+        /// </summary>
+        public long Estado { get; set; }
     }
 }

@@ -4,7 +4,6 @@ using System.Collections.Generic;
 using System.Linq;
 using PeldeZa;
 using System.Data.SqlClient;
-using Helper;
 
 namespace AppNeg
 {

@@ -2,12 +2,10 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using PeldeZa;
-using CPE.PE;
 using Dapper;
 using System.Data;
 using System.Data.SqlClient;
 using static AppNeg.CNEnumeraciones;
-using static AppNeg.CNTipoDocumentoPersonal;
 using static System.Convert;
 
 namespace AppNeg

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using CPE.PE;
 
 using System.Drawing.Imaging;
 using System.Linq;

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using PeldeZa;
 using TalreNia;
 using CPE;
-using CNEnumeraciones;
 using Mapster;
 using System.Data.Entity.Infrastructure;
 

@@ -1,5 +1,4 @@
 using PeldeZa;
-using CPE.Entity.Response;
 using System;
 using System.Collections.Generic;
 using System.Data;

@@ -6,7 +6,6 @@ using System.Collections.Generic;
 using System.Net.Mail;
 
 using PeldeZa;
-using CPE.Biometricos;
 
 using System.Data;
 using AppNeg;

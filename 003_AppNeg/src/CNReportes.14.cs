@@ -5,7 +5,7 @@ using System.Linq;
 
 namespace AppNeg
 {
-    public class CNReportes
+    public partial class CNReportes
     {
         /// <summary>
         /// Flattens debt rows into one row per distinct combination of career, semester, shift,

@@ -13,12 +13,8 @@ using CPE;
 
 namespace AppNeg
 {
-    public class CNReportes
+    public partial class CNReportes
     {
-        #region "APPSession"
-        public AppSession appSession { get; set; }
-
-        #endregion
 
 
         #region "- WorkFlow-Servicio de Registro Notas"

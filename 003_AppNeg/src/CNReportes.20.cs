@@ -11,10 +11,8 @@ using System.Data;
 
 namespace AppNeg
 {
-    public class CNReportes
+    public partial class CNReportes
     {
-        public AppSession appSession { get; set; }  //muy importante: permite acceder a las variables de session y hacerla publica a toda la clase.
-                                                    //todos los objetos que procedan de esta clase tendran la variables de sesion.
 
         public List<ENTGetRegistroNotaConvalidacion_Result> mpObtenerRegistroNotasConvalidacion(short _PeriodoID, byte _SemestreID, short _CarreraID, short _MateriaID, byte _TurnoID, string _SeccionID, int _AlumnoID, List<ENTGetRegistroNotaConvalidacion_Result> _RegistroNotasConvalidacion)
         {

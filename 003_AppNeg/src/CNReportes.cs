@@ -41,14 +41,14 @@ namespace AppNeg
         }
 
         /// <summary>
-        /// Returns the first record for the given collaborator name on the given date, compared
+        /// Returns the first record for the given user code on the given date, compared
         /// without the time of day, or null if there is none. Convert.ToDateTime throws on a Fecha
         /// that cannot be parsed.
         /// </summary>
         private ENTGetRegistroEntradaSalidaXFechaUsuarioAgrupado_Result FindEntryExitRecord(List<ENTGetRegistroEntradaSalidaXFechaUsuarioAgrupado_Result> _Lista, string _NombreColaborador, DateTime _Fecha)
         {
             ENTGetRegistroEntradaSalidaXFechaUsuarioAgrupado_Result portatodos_result = null;
-            List<ENTGetRegistroEntradaSalidaXFechaUsuarioAgrupado_Result> list = _Lista.Where<ENTGetRegistroEntradaSalidaXFechaUsuarioAgrupado_Result>(p => p.NombresCompletosColaborador == _NombreColaborador && System.Convert.ToDateTime(p.Fecha).Date == _Fecha.Date).ToList<ENTGetRegistroEntradaSalidaXFechaUsuarioAgrupado_Result>();
+            List<ENTGetRegistroEntradaSalidaXFechaUsuarioAgrupado_Result> list = _Lista.Where<ENTGetRegistroEntradaSalidaXFechaUsuarioAgrupado_Result>(p => p.UsuarioID == _NombreColaborador && System.Convert.ToDateTime(p.Fecha).Date == _Fecha.Date).ToList<ENTGetRegistroEntradaSalidaXFechaUsuarioAgrupado_Result>();
             if (list.Count > 0)
             {
                 portatodos_result = new ENTGetRegistroEntradaSalidaXFechaUsuarioAgrupado_Result();
@@ -58,12 +58,12 @@ namespace AppNeg
         }
 
         /// <summary>
-        /// Returns the first schedule entry for the section and block, or null if there is none.
+        /// Returns the first schedule entry for the student and weekday, or null if there is none.
         /// </summary>
         private ENTGetHorarioAlumno_Result FindSchedule(List<ENTGetHorarioAlumno_Result> _Lista, int _SeccionID, int _BloqueID)
         {
             ENTGetHorarioAlumno_Result portatodos_result = null;
-            List<ENTGetHorarioAlumno_Result> list = _Lista.Where<ENTGetHorarioAlumno_Result>(p => p.SeccionID == _SeccionID && p.BloqueID == _BloqueID).ToList<ENTGetHorarioAlumno_Result>();
+            List<ENTGetHorarioAlumno_Result> list = _Lista.Where<ENTGetHorarioAlumno_Result>(p => p.AlumnoID == _SeccionID && p.DiaID == _BloqueID).ToList<ENTGetHorarioAlumno_Result>();
             if (list.Count > 0)
             {
                 portatodos_result = new ENTGetHorarioAlumno_Result();
@@ -74,12 +74,12 @@ namespace AppNeg
 
         /// <summary>
         /// Returns 0 when no class hour matches. SingleOrDefault throws if two entries share the
-        /// same Hora.
+        /// same SesionID.
         /// </summary>
         private byte FindSessionId(byte _Hora, List<ENTHorasClases> _ListaHorasClase)
         {
             byte num = 0;
-            ENTHorasClases clases = _ListaHorasClase.Where<ENTHorasClases>(p => p.Hora == _Hora).SingleOrDefault<ENTHorasClases>();
+            ENTHorasClases clases = _ListaHorasClase.Where<ENTHorasClases>(p => p.SesionID == _Hora).SingleOrDefault<ENTHorasClases>();
             if (clases != null)
             {
                 num = System.Convert.ToByte(clases.SesionID);
@@ -213,13 +213,13 @@ namespace AppNeg
             // value, or null, returns both kinds. Every branch sorts by CarreraID as a string.
             if (_EstadoID == "PENDIENTE")
             {
-                return list2.Where<ENTGetDocumentosAlumnoPendientes_Result>(p => p.EstadoFaltanteOK == "PENDIENTE").OrderBy<ENTGetDocumentosAlumnoPendientes_Result, string>(p => p.CarreraID).ToList<ENTGetDocumentosAlumnoPendientes_Result>();
+                return list2.Where<ENTGetDocumentosAlumnoPendientes_Result>(p => p.EstadoFaltanteOK == "PENDIENTE").OrderBy<ENTGetDocumentosAlumnoPendientes_Result, string>(p => p.CarreraID.ToString()).ToList<ENTGetDocumentosAlumnoPendientes_Result>();
             }
             if (_EstadoID == "OBLIGATORIO")
             {
-                return list2.Where<ENTGetDocumentosAlumnoPendientes_Result>(p => p.EstadoFaltanteOK == "OBLIGATORIO").OrderBy<ENTGetDocumentosAlumnoPendientes_Result, string>(p => p.CarreraID).ToList<ENTGetDocumentosAlumnoPendientes_Result>();
+                return list2.Where<ENTGetDocumentosAlumnoPendientes_Result>(p => p.EstadoFaltanteOK == "OBLIGATORIO").OrderBy<ENTGetDocumentosAlumnoPendientes_Result, string>(p => p.CarreraID.ToString()).ToList<ENTGetDocumentosAlumnoPendientes_Result>();
             }
-            return list2.OrderBy<ENTGetDocumentosAlumnoPendientes_Result, string>(p => p.CarreraID).ToList<ENTGetDocumentosAlumnoPendientes_Result>();
+            return list2.OrderBy<ENTGetDocumentosAlumnoPendientes_Result, string>(p => p.CarreraID.ToString()).ToList<ENTGetDocumentosAlumnoPendientes_Result>();
         }
 
         public List<ENTGetBoletaEgreso_Result> mpCargarBoletaEgreso(string _TipoDocumento, string _SerieDoc, string _NumeroDoc, string _TipoEgreso, char _ContCred, int _PersonaID)

@@ -1,0 +1,9 @@
+namespace PeldeZa
+{
+    /// <summary>
+    /// Adds nothing; every column comes from uspGetInformacionMadreAlumno.
+    /// </summary>
+    public class ENTGetInformacionMadreAlumno_Result : uspGetInformacionMadreAlumno
+    {
+    }
+}

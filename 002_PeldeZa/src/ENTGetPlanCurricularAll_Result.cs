@@ -1,0 +1,9 @@
+namespace PeldeZa
+{
+    /// <summary>
+    /// Adds nothing; every column comes from uspGetPlanCurricularAll.
+    /// </summary>
+    public class ENTGetPlanCurricularAll_Result : uspGetPlanCurricularAll
+    {
+    }
+}
