@@ -1,8 +1,8 @@
 namespace PeldeZa
 {
     /// <summary>
-    /// One career of one curriculum plan, as GetPlanCurricularCarrerasAll returns it; a plan
-    /// with several careers gives several rows.
+    /// One career of a curricular plan; the plan and career columns map onto ENTPlanCurricular
+    /// and ENTCarrera by name.
     /// </summary>
     public class ENTGetPlanCurricularCarrerasAll
     {
@@ -12,5 +12,6 @@ namespace PeldeZa
         public short CarreraID { get; set; }
         public string CodigoCarrera { get; set; }
         public string NombreCarrera { get; set; }
+        public string NombreAbreviado { get; set; }
     }
 }

@@ -4,7 +4,7 @@ namespace AppNeg
     /// Holds every named option set as a nested enum, so callers refer to them as
     /// CNEnumeraciones.enX. The class has no state or members of its own.
     /// </summary>
-    public class CNEnumeraciones
+    public partial class CNEnumeraciones
     {
         /// <summary>
         /// Empty constructor. Creating an instance is never needed to reach the nested enums.
