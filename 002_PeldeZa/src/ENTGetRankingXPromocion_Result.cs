@@ -55,5 +55,19 @@ namespace PeldeZa
 
         private string vNombreCarrera; public string NombreCarrera { get { return vNombreCarrera; } set { vNombreCarrera = value; } }
 
+        private int vAlumnoPromocionID; public int AlumnoPromocionID { get { return vAlumnoPromocionID; } set { vAlumnoPromocionID = value; } }
+
+        private string vAlumno; public string Alumno { get { return vAlumno; } set { vAlumno = value; } }
+
+        /// <summary>
+        /// 1 when the student counts for the ranking.
+        /// </summary>
+        private int vClasificaAlumno; public int ClasificaAlumno { get { return vClasificaAlumno; } set { vClasificaAlumno = value; } }
+
+        /// <summary>
+        /// 0 for an enrolment in force.
+        /// </summary>
+        private int vEstadoMatricula; public int EstadoMatricula { get { return vEstadoMatricula; } set { vEstadoMatricula = value; } }
+
     }
 }

@@ -234,7 +234,7 @@ namespace AppNeg
                 _RegistroFeriado = false;
                 // Matching uses exact DateTime equality, so holiday, entry and permit dates must
                 // carry no time part to match the generated dates.
-                var _Feriado = _ListaFeriado.Where(u => u.mpFeriadoDia == item).ToList();
+                var _Feriado = _ListaFeriado.Where(u => u.FechaFeriado == item).ToList();
                 if (_Feriado.Count > 0)
                 {
                     _RegistroFeriado = true;
