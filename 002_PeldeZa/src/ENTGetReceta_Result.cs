@@ -26,6 +26,10 @@ namespace PeldeZa
         public Boolean SeleccionadoSN { get; set; }
         public Boolean SeleccionadoDemoSN { get; set; }
         public Boolean SeleccionadoTallerSN { get; set; }
+        /// <summary>
+        /// "I" for an inactive recipe.
+        /// </summary>
+        public string EstadoID { get; set; }
 
     }
 }

@@ -13,5 +13,13 @@ namespace PeldeZa
 
         public String TipoID { get; set; }
         public int ID { get; set; }
+        /// <summary>
+        /// Set when the entry holds a grade; null otherwise.
+        /// </summary>
+        public String Nota { get; set; }
+        /// <summary>
+        /// Set when the entry holds an attendance; null otherwise.
+        /// </summary>
+        public String Asistencia { get; set; }
     }
 }

@@ -288,5 +288,10 @@ namespace PeldeZa
             get { return this.fechaPedido; }
             set { this.fechaPedido = value; }
         }
+
+        /// <summary>
+        /// Position of the row in the session plan; the list is returned sorted by it.
+        /// </summary>
+        public int Orden { get; set; }
     }
 }

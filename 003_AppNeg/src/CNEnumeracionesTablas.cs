@@ -56,6 +56,14 @@ namespace AppNeg
         }
 
         /// <summary>
+        /// How an income is looked up.
+        /// </summary>
+        public static class ingresoTipoBusqueda
+        {
+            public static string mpGetSegunID() { return "ID"; }
+        }
+
+        /// <summary>
         /// States the company's system gives to payment-plan installments.
         /// </summary>
         public static class DatosSistemaEmpresa

@@ -46,7 +46,7 @@ namespace AppNeg
 
             // For any other generation type the template list stays empty, and the method returns
             // a table with columns but no rows.
-            if (_TipoGeneracionPlan == CNEnumeraciones.enTipoPlanPago.Plantilla)
+            if (_TipoGeneracionPlan == CNEnumeraciones.enTipoPlanPago.enConPlantillaPlanPago)
             {
                  lPlantillaDetalle = _CNPlantillaPlanPago.mpObtenerPlantillaDetallePlanPagoPorID(_PlantillaID).ToList();
            

@@ -350,7 +350,7 @@ namespace AppNeg
 
         /// <summary>
         /// Web form of the official report. It adds the institution's registration fields from
-        /// CNSistema and uses the web roster. enEFSRT has two modes: enRegular excludes EFSRT
+        /// CNSistema and uses the web roster. enEFSRT has two modes: enNO excludes EFSRT
         /// subjects and any other value keeps only them. Returns null with a queued error when a
         /// regular or full roster is empty.
         /// </summary>
@@ -471,7 +471,7 @@ namespace AppNeg
             lDetalleGrupos = cnPlanEstudios.mpObtenerDetallePlanEstudiosTodosCampos(_PeriodoID, _SemestreID, _CarreraID, 0, _TurnoID, _SeccionID);
             // Unlike the desktop form, the header is always filled from the first group row that
             // remains after this filter. It is filled only if that row exists.
-            if (efsrt == enEFSRT.enRegular)
+            if (efsrt == enEFSRT.enNO)
             {
                 lDetalleGrupos = lDetalleGrupos.Where(c => c.TipoMateriaID != cnSistema.cgEFSRT).ToList();
             }
@@ -510,7 +510,7 @@ namespace AppNeg
             List<ENTGetPlanEstudiosDetalleXCamposTodos_Result> ldetalleT = lDetalleTodosCampos.GroupBy(l => l.MateriaID).Select(g => g.First()).ToList();
             
 
-            if (efsrt == enEFSRT.enRegular)
+            if (efsrt == enEFSRT.enNO)
             {
                 ldetalleT = ldetalleT.Where(x => x.TipoMateriaID != cnSistema.cgEFSRT).ToList();
             }

@@ -46,7 +46,7 @@ namespace AppNeg
             var dt = new CNReportes(appSession);
             // Zero ids and an empty document number are passed to get the full list before
             // filtering in memory.
-            gListaProveedorCliente = dt.mpObtenerClienteProveedor(0, 0, string.Empty).Where(x => x.TipoDocumentoID == 4).ToList();
+            gListaProveedorCliente = dt.mpObtenerClienteProveedor(0, 0, string.Empty).Where(x => x.TipoDocumentoID == "4").ToList();
 
             return gListaProveedorCliente.Where(x => x.EstadoID == "A" || x.EstadoID == "F").ToList();
             
