@@ -20,10 +20,10 @@ namespace PeldeZa
         /// </summary>
         public byte CantXDefecto { get; set; }
         public string EstadoID { get; set; }
-        public bool Seleccionado { get; set; }
         /// <summary>
         /// 1 for a document in use; the pending-documents report keeps only those.
         /// </summary>
         public long Estado { get; set; }
+        public bool Seleccionado { get; set; }
     }
 }
