@@ -109,5 +109,13 @@ namespace PeldeZa
         public DateTime FechaHoraIngresoAlumno { get { return _FechaHoraIngresoAlumno; } set { _FechaHoraIngresoAlumno = value; } }
         public string PorcentejaAsistencia { get { return _PorcentejaAsistencia; } set { _PorcentejaAsistencia = value; } }
         public string PorcentejaInasistencia { get { return _PorcentejaInasistencia; } set { _PorcentejaInasistencia = value; } }
+        /// <summary>
+        /// Specialty of the career; a career and a specialty together pick the group.
+        /// </summary>
+        public short EspecialidadID { get; set; }
+        /// <summary>
+        /// True for a student who withdrew; the attendance reports leave those out.
+        /// </summary>
+        public bool bitRetirado { get; set; }
     }
 }
