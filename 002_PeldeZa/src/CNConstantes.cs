@@ -24,5 +24,6 @@ namespace PeldeZa
         public const string cgCACTituloBimestre = "BIMESTRE";
         public const string cgCACTituloTrimestre = "TRIMESTRE";
         public const string cgValorSeleccionar = "0";
+        public const string gCsTipoUsuarioPersonal = "P";
     }
 }

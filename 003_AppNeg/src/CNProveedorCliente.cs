@@ -2,12 +2,10 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using PeldeZa;
-using CPE.PE;
 using Dapper;
 using System.Data;
 using System.Data.SqlClient;
 using static AppNeg.CNEnumeraciones;
-using static AppNeg.CNTipoDocumentoPersonal;
 using static System.Convert;
 
 namespace AppNeg
@@ -48,7 +46,7 @@ namespace AppNeg
             var dt = new CNReportes(appSession);
             // Zero ids and an empty document number are passed to get the full list before
             // filtering in memory.
-            gListaProveedorCliente = dt.mpObtenerClienteProveedor(0, 0, string.Empty).Where(x => x.TipoDocumentoID == 4).ToList();
+            gListaProveedorCliente = dt.mpObtenerClienteProveedor(0, 0, string.Empty).Where(x => x.TipoDocumentoID == "4").ToList();
 
             return gListaProveedorCliente.Where(x => x.EstadoID == "A" || x.EstadoID == "F").ToList();
             
