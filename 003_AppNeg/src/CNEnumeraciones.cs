@@ -194,10 +194,12 @@ namespace AppNeg
             enDeshacer = 3,
             enBuscar = 4
         }
-        public enum enEstadoCaja
+        public static class enEstadoCaja
         {
-            enApertura = 0,
-            enCierre = 1
+            public const char ACTIVA = 'A';
+            public const char CERRADA = 'C';
+            public const string enEstadoCajaAbierta = "A";
+            public const string enEstadoCajaCerrado = "C";
         }
 
         public enum enEstadoEstadoMatricula
@@ -1290,6 +1292,21 @@ namespace AppNeg
             /// enVisualizarNotasTodosLosPeriodos (2) covers both open and closed periods.
             /// </summary>
             enVisualizarNotasTodosLosPeriodos = 2,
+        }
+        public static class enTipoUsuario
+        {
+            public const string enTipoUsuarioAlumno = "A";
+        }
+        public static class enTipoPersonalColaborador
+        {
+            public const string enTipoPersonalColaboradorDocente = "D";
+            public const string enTipoPersonalColaboradorNoDocente = "C";
+        }
+        public static class enSistemVerifyPass
+        {
+            public const string enSenhaCambiadaCorrectamente = "La contraseña se cambió correctamente.";
+            public const string enSenhasNuevasNoCoinciden = "La nueva contraseña y su confirmación no coinciden.";
+            public const string enSenhasPasswordActualNoValido = "La contraseña actual no es válida.";
         }
     }
 }

@@ -177,6 +177,12 @@ namespace AppNeg
             }
         }
 
+        //Listas de referencia que describen los codigos de las filas
+        public static List<PeldeZa.ENTTablaGenerica> pTablaGenerica { get; set; } = new List<PeldeZa.ENTTablaGenerica>();
+        public static List<PeldeZa.ENTTipoDocumento> pTipoDocumento { get; set; } = new List<PeldeZa.ENTTipoDocumento>();
+        public static List<PeldeZa.Ubigeo> pUbigeo { get; set; } = new List<PeldeZa.Ubigeo>();
+        public static List<PeldeZa.ENTMedioPago> pMedioMovimiento { get; set; } = new List<PeldeZa.ENTMedioPago>();
+
         public PeldeZa.AppSession appSession { get => appSession_; set => appSession_ = value; }
 
         public PeldeZa.AppSession mpDatosyPermisosUsuario(int _UsuarioID, string _EmpresaID)

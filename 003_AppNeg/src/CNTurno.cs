@@ -40,7 +40,7 @@ namespace AppNeg
                 ).ToList();
 
             }
-            listaTurnoAll = listaTurnoAll.Where(p => p.EstadoID == 1).ToList<ENTGetTurnoAll_Result>();
+            listaTurnoAll = listaTurnoAll.Where(p => p.EstadoID == "1").ToList<ENTGetTurnoAll_Result>();
 
             foreach (ENTGetTurnoAll_Result _turno in listaTurnoAll)
             {

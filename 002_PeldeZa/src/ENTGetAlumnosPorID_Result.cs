@@ -1,0 +1,9 @@
+namespace PeldeZa
+{
+    /// <summary>
+    /// Adds nothing; every column comes from uspGetAlumnosPorID.
+    /// </summary>
+    public class ENTGetAlumnosPorID_Result : uspGetAlumnosPorID
+    {
+    }
+}

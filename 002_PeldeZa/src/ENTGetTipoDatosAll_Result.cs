@@ -1,0 +1,9 @@
+namespace PeldeZa
+{
+    /// <summary>
+    /// Adds nothing; every column comes from uspGetTipoDatosAll.
+    /// </summary>
+    public class ENTGetTipoDatosAll_Result : uspGetTipoDatosAll
+    {
+    }
+}
