@@ -95,5 +95,10 @@ namespace PeldeZa
             get { return strEmpresaID; }
             set { strEmpresaID = value; }
         }
+
+        /// <summary>
+        /// Whether the payment means serves for collections or payments; null when the row does not say.
+        /// </summary>
+        public Boolean? XEsParaCobranzaOPagos { get; set; }
     }
 }

@@ -17,6 +17,7 @@ namespace PeldeZa
         private string _Descripcion;
         private string _DescripcionAux;
         private int _OrdenID;
+        private bool _XActivo = true;
 
         #endregion
 
@@ -50,6 +51,15 @@ namespace PeldeZa
         {
             get { return _OrdenID; }
             set { _OrdenID = value; }
+        }
+
+        /// <summary>
+        /// An entry is active unless it is marked otherwise.
+        /// </summary>
+        public bool XActivo
+        {
+            get { return _XActivo; }
+            set { _XActivo = value; }
         }
 
         #endregion

@@ -1308,5 +1308,17 @@ namespace AppNeg
             public const string enSenhasNuevasNoCoinciden = "La nueva contraseña y su confirmación no coinciden.";
             public const string enSenhasPasswordActualNoValido = "La contraseña actual no es válida.";
         }
+        public enum enEstacionCaja
+        {
+            NoCaja = 0,
+            Receptora = 1,
+            Interna = 2
+        }
+        public enum enMovimientoContable
+        {
+            Ingreso = 1,
+            Egreso = 2,
+            IngresoEgreso = 3
+        }
     }
 }

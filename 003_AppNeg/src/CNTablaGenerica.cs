@@ -162,9 +162,9 @@ namespace AppNeg
                     dtTipoAula.Columns.Add("Descripcion");
                     dtTipoAula.Columns.Add("CampoID");
 
-                    // Rows follow TGENOrden, not the description, so the stored order field
+                    // Rows follow OrdenID, not the description, so the stored order field
                     // controls the display order.
-                    foreach (ENTTGEN ogt in hard.mpObtenerTiposAula().OrderBy(x => x.TGENOrden))
+                    foreach (ENTTGEN ogt in hard.mpObtenerTiposAula().OrderBy(x => x.OrdenID))
                     {
                         DataRow dr = dtTipoAula.NewRow();
                         dr["Descripcion"] = ogt.Descripcion.Trim();
@@ -181,7 +181,7 @@ namespace AppNeg
                     dtTipoDuracionCiclo.Columns.Add("Descripcion");
                     dtTipoDuracionCiclo.Columns.Add("CampoID");
 
-                    foreach (ENTTGEN ogt in hard.mpObtenerTipoDuracionCiclo().OrderBy(x => x.TGENOrden))
+                    foreach (ENTTGEN ogt in hard.mpObtenerTipoDuracionCiclo().OrderBy(x => x.OrdenID))
                     {
                         DataRow dr = dtTipoDuracionCiclo.NewRow();
                         dr["Descripcion"] = ogt.Descripcion.Trim();
@@ -198,7 +198,7 @@ namespace AppNeg
                     dtUbicacionAula.Columns.Add("Descripcion");
                     dtUbicacionAula.Columns.Add("CampoID");
 
-                    foreach (ENTTGEN ogt in hard.mpObtenerTiposUbicacionAula().OrderBy(x => x.TGENOrden))
+                    foreach (ENTTGEN ogt in hard.mpObtenerTiposUbicacionAula().OrderBy(x => x.OrdenID))
                     {
                         DataRow dr = dtUbicacionAula.NewRow();
                         dr["Descripcion"] = ogt.Descripcion.Trim();
@@ -871,7 +871,7 @@ namespace AppNeg
                     DataTable dtEstadosM = new DataTable();
                     dtEstadosM.Columns.Add("Descripcion");
                     dtEstadosM.Columns.Add("CampoID");
-                    foreach (ENTTGEN estado in hard.mpObtenerEstadoMateria().OrderBy(x => x.TGENOrden))
+                    foreach (ENTTGEN estado in hard.mpObtenerEstadoMateria().OrderBy(x => x.OrdenID))
                     {
                         DataRow dr = dtEstadosM.NewRow();
                         dr["Descripcion"] = estado.Descripcion.Trim();
@@ -886,7 +886,7 @@ namespace AppNeg
                     DataTable dtTiposM = new DataTable();
                     dtTiposM.Columns.Add("Descripcion");
                     dtTiposM.Columns.Add("CampoID");
-                    foreach (ENTTGEN tipoM in hard.mpObtenerTiposMateria().OrderBy(x => x.TGENOrden))
+                    foreach (ENTTGEN tipoM in hard.mpObtenerTiposMateria().OrderBy(x => x.OrdenID))
                     {
                         DataRow dr = dtTiposM.NewRow();
                         dr["Descripcion"] = tipoM.Descripcion.Trim();
@@ -901,7 +901,7 @@ namespace AppNeg
                     DataTable dtGradoInstruccion = new DataTable();
                     dtGradoInstruccion.Columns.Add("Descripcion");
                     dtGradoInstruccion.Columns.Add("GradoInstruccionID");
-                    // This list is sorted by GradoInstruccionID, not by TGENOrden.
+                    // This list is sorted by GradoInstruccionID, not by OrdenID.
                     foreach (ENTGradoInstruccion gradoins in hard.mpObtenerGradoInstruccion().OrderBy(x => x.GradoInstruccionID))
                     {
                         DataRow dr = dtGradoInstruccion.NewRow();
@@ -934,7 +934,7 @@ namespace AppNeg
                     DataTable dtTipoDocumentoEmpresas = new DataTable();
                     dtTipoDocumentoEmpresas.Columns.Add("Descripcion");
                     dtTipoDocumentoEmpresas.Columns.Add("CampoID");
-                    foreach (ENTTGEN obj in hard.mpObtenerTipoDocumentoEmpresa().OrderBy(x => x.TGENOrden))
+                    foreach (ENTTGEN obj in hard.mpObtenerTipoDocumentoEmpresa().OrderBy(x => x.OrdenID))
                     {
                         DataRow dr = dtTipoDocumentoEmpresas.NewRow();
                         dr["Descripcion"] = obj.Descripcion.Trim();
@@ -949,7 +949,7 @@ namespace AppNeg
                     DataTable dtTipoDocumentoPersonaEmpresas = new DataTable();
                     dtTipoDocumentoPersonaEmpresas.Columns.Add("Descripcion");
                     dtTipoDocumentoPersonaEmpresas.Columns.Add("CampoID");
-                    foreach (ENTTGEN obj in hard.mpObtenerTipoDocumentoPersonaEmpresa().OrderBy(x => x.TGENOrden))
+                    foreach (ENTTGEN obj in hard.mpObtenerTipoDocumentoPersonaEmpresa().OrderBy(x => x.OrdenID))
                     {
                         DataRow dr = dtTipoDocumentoPersonaEmpresas.NewRow();
                         dr["Descripcion"] = obj.Descripcion.Trim();
@@ -983,7 +983,7 @@ namespace AppNeg
                     DataTable dtTipoGestionCarrera = new DataTable();
                     dtTipoGestionCarrera.Columns.Add("Descripcion");
                     dtTipoGestionCarrera.Columns.Add("CampoID");
-                    foreach (ENTTGEN tipo in hard.mpObtenerTipoGestionCarrera().OrderBy(x => x.TGENOrden))
+                    foreach (ENTTGEN tipo in hard.mpObtenerTipoGestionCarrera().OrderBy(x => x.OrdenID))
                     {
                         DataRow dr = dtTipoGestionCarrera.NewRow();
                         dr["Descripcion"] = tipo.Descripcion.Trim();
@@ -998,7 +998,7 @@ namespace AppNeg
                     DataTable dtTipoPlan = new DataTable();
                     dtTipoPlan.Columns.Add("Descripcion");
                     dtTipoPlan.Columns.Add("CampoID");
-                    foreach (ENTTGEN tipoP in hard.mpObtenerTipoPlanEstudios().OrderBy(x => x.TGENOrden))
+                    foreach (ENTTGEN tipoP in hard.mpObtenerTipoPlanEstudios().OrderBy(x => x.OrdenID))
                     {
                         DataRow dr = dtTipoPlan.NewRow();
                         dr["Descripcion"] = tipoP.Descripcion.Trim();
@@ -1177,9 +1177,9 @@ namespace AppNeg
                     dtTurno.Columns.Add("TurnoID");
 
                     CNTurno cnTurno = new CNTurno(appSession);
-                    // Turno is sorted by TurnoOrden. TurnoSolo below inserts at 0 and reverses the
+                    // Turno is sorted by TurnoID. TurnoSolo below inserts at 0 and reverses the
                     // source order instead.
-                    List<ENTTurno> lstTurnos = cnTurno.mpObtenerTurnosAll().OrderBy(x => x.TurnoOrden).ToList();
+                    List<ENTTurno> lstTurnos = cnTurno.mpObtenerTurnosAll().OrderBy(x => x.TurnoID).ToList();
                     foreach (ENTTurno tDatos in lstTurnos)
                     {
                         DataRow dr = dtTurno.NewRow();
@@ -2228,7 +2228,7 @@ namespace AppNeg
 
                     // Filtro1 is the identifier of the generic table. Entries with Valor2
                     // different from 0 are left out, and the rest are sorted by Orden.
-                    foreach (ENTTablaGenerica tgRenta4TaCatIlc in mpDevolverDescripcionValorTGBD(Filtro1).Where(x => x.Valor2 == 0).OrderBy(x => x.Orden))
+                    foreach (ENTTablaGenerica tgRenta4TaCatIlc in mpDevolverDescripcionValorTGBD(Filtro1).Where(x => x.Valor2 == "0").OrderBy(x => x.Orden))
                     {
                         DataRow vr4Ta = dtTGRenta4TaCatIlc.NewRow();
                         vr4Ta["Descripcion"] = tgRenta4TaCatIlc.Descripcion.Trim();

@@ -122,6 +122,7 @@ namespace AppNeg
         IndicadorCompetencia,
         GradoInstruccion,
         Cargos,
-        CondicionVenta
+        CondicionVenta,
+        TodasLasTablas
     }
 }
