@@ -4,7 +4,7 @@ namespace AppNeg
     /// Holds every named option set as a nested enum, so callers refer to them as
     /// CNEnumeraciones.enX. The class has no state or members of its own.
     /// </summary>
-    public class CNEnumeraciones
+    public partial class CNEnumeraciones
     {
         /// <summary>
         /// Empty constructor. Creating an instance is never needed to reach the nested enums.
@@ -1292,33 +1292,6 @@ namespace AppNeg
             /// enVisualizarNotasTodosLosPeriodos (2) covers both open and closed periods.
             /// </summary>
             enVisualizarNotasTodosLosPeriodos = 2,
-        }
-        public static class enTipoUsuario
-        {
-            public const string enTipoUsuarioAlumno = "A";
-        }
-        public static class enTipoPersonalColaborador
-        {
-            public const string enTipoPersonalColaboradorDocente = "D";
-            public const string enTipoPersonalColaboradorNoDocente = "C";
-        }
-        public static class enSistemVerifyPass
-        {
-            public const string enSenhaCambiadaCorrectamente = "La contraseña se cambió correctamente.";
-            public const string enSenhasNuevasNoCoinciden = "La nueva contraseña y su confirmación no coinciden.";
-            public const string enSenhasPasswordActualNoValido = "La contraseña actual no es válida.";
-        }
-        public enum enEstacionCaja
-        {
-            NoCaja = 0,
-            Receptora = 1,
-            Interna = 2
-        }
-        public enum enMovimientoContable
-        {
-            Ingreso = 1,
-            Egreso = 2,
-            IngresoEgreso = 3
         }
     }
 }
