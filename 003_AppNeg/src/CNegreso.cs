@@ -12,7 +12,7 @@ using AppNeg;
 using CPE;
 
 using System.Windows.Forms;
-using CPE.Enumeraciones;
+using static CPE.Enumeraciones;
 
 
 

@@ -12,6 +12,89 @@ namespace AppNeg
     {
 
         /// <summary>
+        /// Sends an issued document (invoice, receipt or, when _NotaCredito names a series, credit
+        /// note) with its lines to the invoicing service. Returns the service's fields on success, or
+        /// only errors when the service reports any.
+        /// </summary>
+        public Respuesta mpEnviarSunatNubefact(CPE.DATOSEMPRESA datosEmpresa, CPE.DATOSCLIENTE datosCliente, PeldeZa.ENTNotaCredito _NotaCredito, PeldeZa.ENTGetIngresoEgresoElectronico_Result cabecera, System.Collections.Generic.List<PeldeZa.ENTGetIngresoEgresoElectronico_Result> detalle)
+        {
+            CNTipoDocumento oCNTipoDocumento = new CNTipoDocumento(appSession);
+            PeldeZa.ENTTipoDocumento oENTTipoDocumento = oCNTipoDocumento.mpObtenerTipoDocumento(cabecera.TipoDocumentoID);
+            Respuesta oRespuesta = new Respuesta();
+
+            Invoice comprobante = new Invoice();
+            comprobante.operacion = "generar_comprobante";
+            switch (System.Convert.ToString((object)oENTTipoDocumento.TipoDocumentoGob))
+            {
+                case "01":
+                    comprobante.tipo_de_comprobante = 1;
+                    break;
+                case "03":
+                    comprobante.tipo_de_comprobante = 2;
+                    break;
+                case "07":
+                    comprobante.tipo_de_comprobante = 3;
+                    break;
+                default:
+                    comprobante.tipo_de_comprobante = 4;
+                    break;
+            }
+            comprobante.serie = cabecera.SerieDoc;
+            comprobante.numero = Convert.ToInt32(cabecera.NumeroDoc);
+            comprobante.sunat_transaction = 1;
+            comprobante.cliente_tipo_de_documento = ((int)datosCliente.TipoDocumentoCliente).ToString();
+            comprobante.cliente_numero_de_documento = datosCliente.NroDocumentoCliente;
+            comprobante.cliente_denominacion = datosCliente.RazonSocialCliente;
+            comprobante.cliente_direccion = datosCliente.DireccionCliente;
+            comprobante.fecha_de_emision = cabecera.FechaDocumento;
+            comprobante.moneda = 1;
+            comprobante.porcentaje_de_igv = cabecera.PorIgv;
+            comprobante.total_gravada = cabecera.BaseImponible;
+            comprobante.total_igv = Convert.ToDouble(cabecera.MontoIgv);
+            comprobante.total = Convert.ToDouble(cabecera.MontoTotal);
+            comprobante.enviar_automaticamente_a_la_sunat = true;
+            comprobante.enviar_automaticamente_al_cliente = false;
+            if (_NotaCredito != null && !string.IsNullOrEmpty(_NotaCredito.SerieNotaCredito))
+            {
+                // NroDocRef names the document the note modifies, as serie-numero.
+                string[] lDocRef = Convert.ToString(cabecera.NroDocRef).Split('-');
+                if (lDocRef.Length == 2)
+                {
+                    comprobante.documento_que_se_modifica_tipo = lDocRef[0].StartsWith("F") ? 1 : 2;
+                    comprobante.documento_que_se_modifica_serie = lDocRef[0];
+                    comprobante.documento_que_se_modifica_numero = Convert.ToInt32(lDocRef[1]);
+                }
+                comprobante.tipo_de_nota_de_credito = cabecera.TipoNCID;
+                comprobante.motivo = _NotaCredito.MotivoNotaCredito;
+            }
+            comprobante.items = new System.Collections.Generic.List<Items>();
+            foreach (PeldeZa.ENTGetIngresoEgresoElectronico_Result linea in detalle)
+            {
+                comprobante.items.Add(new Items
+                {
+                    unidad_de_medida = "ZZ",
+                    codigo = linea.CodigoArticulo.ToString(),
+                    descripcion = linea.Descripcion,
+                    cantidad = linea.Cantidad,
+                    valor_unitario = linea.PrecioSinIgv,
+                    precio_unitario = linea.MonACobrarPrecio,
+                    subtotal = linea.BaseImponibleDetalle,
+                    tipo_de_igv = 1,
+                    igv = linea.MontoIgvDetalle,
+                    total = linea.MontoCobrado
+                });
+            }
+
+            string payload = JsonConvert.SerializeObject(comprobante, Formatting.Indented);
+            byte[] bytes = Encoding.Default.GetBytes(payload);
+            string utf8String = Encoding.UTF8.GetString(bytes);
+            string respuesta = PostWithToken(datosEmpresa.SunatApi, utf8String, datosEmpresa.SunatToken);
+
+            oRespuesta = JsonConvert.DeserializeObject<Respuesta>(respuesta);
+            return oRespuesta;
+        }
+
+        /// <summary>
         /// Asks the invoicing service for the tax authority's status of an issued document,
         /// identified only by type, series and number. Returns the service's fields on success, or
         /// only errors when the service reports any.

@@ -1,5 +1,3 @@
-using CPE.Comprobante.Administracion.Configuracion;
-using CPE.Comprobante.Administracion.Proceso;
 using System.IO;
 using System.Net;
 using System.Text;

@@ -10,8 +10,6 @@ using Newtonsoft.Json.Linq;
 
 using PeldeZa;
 using System.Transactions;
-using AppNeg.Optica;
-using AppNeg.ConsoleApp;
 using System.Data.Entity;
 namespace AppNeg
 {
