@@ -551,6 +551,11 @@ namespace PeldeZa
                 this.usuarioAltaIDField = value;
             }
         }
+
+        /// <summary>
+        /// Expense the line refers to, when it belongs to another document.
+        /// </summary>
+        public int EgresoIDDocRef { get; set; }
     }
 
 }

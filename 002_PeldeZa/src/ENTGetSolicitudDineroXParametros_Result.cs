@@ -57,5 +57,9 @@ namespace PeldeZa
         public decimal Importe { get; set; }
         public string NombresPersonaSolicitante { get; set; }
         public string DescriTipoMovimiento { get; set; }
+        /// <summary>
+        /// Kind of movement, matched against TipoObjetoID of the generic rows.
+        /// </summary>
+        public string TipoMovimiento { get; set; }
     }
 }

@@ -18,6 +18,7 @@ namespace PeldeZa
         public byte Orden { get; set; }
         public string DescripcionAux { get; set; }
         public bool Visible { get; set; }
+        public string TipoObjetoID { get; set; }
         public string EmpresaID { get; set; }
     }
 }

@@ -126,8 +126,8 @@ namespace AppNeg
 
             }
 
-            // Visible is compared with an exact "S", so "s" or a padded value is left out.
-            listaUbigeo = listaUbigeo.Where(p => p.Visible == "S").ToList<ENTGetUbigeo_Result>();
+            // Only rows marked visible are kept.
+            listaUbigeo = listaUbigeo.Where(p => p.Visible == true).ToList<ENTGetUbigeo_Result>();
 
             // The grouping keeps whichever row comes first for each country, so the name shown
             // depends on the order the procedure returns.
@@ -164,7 +164,7 @@ namespace AppNeg
 
             }
 
-            listaUbigeo = listaUbigeo.Where(p => p.Visible == "S").ToList<ENTGetUbigeo_Result>();
+            listaUbigeo = listaUbigeo.Where(p => p.Visible == true).ToList<ENTGetUbigeo_Result>();
 
             foreach (ENTGetUbigeo_Result ubigeo in listaUbigeo.GroupBy(q => new { q.PaisID }).Select(e => e.First()).OrderBy(s => s.Nombre).ToList())
             {

@@ -19,7 +19,7 @@ namespace AppNeg
             {
                 // Unlike the other lookups, the "NEW" row is not left out, and a duplicate match
                 // makes SingleOrDefault throw.
-                PeldeZa.TablaGenerica _listaDatos = CNLogin.pTablaGenerica.Where(x => x.Identificador == CNIdentificadorTablaGenerica.TipoDocumentoIdentidad && x.CampoID == Convert.ToString(TipoDocumentoID)).SingleOrDefault();
+                PeldeZa.ENTTablaGenerica _listaDatos = CNLogin.pTablaGenerica.Where(x => x.Identificador == CNIdentificadorTablaGenerica.TipoDocumentoIdentidad && x.CampoID == Convert.ToString(TipoDocumentoID)).SingleOrDefault();
                 if (_listaDatos != null)
                 {
                     DescriTipoDocumento = _listaDatos.Descripcion;

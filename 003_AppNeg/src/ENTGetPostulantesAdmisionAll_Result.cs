@@ -26,12 +26,12 @@ namespace AppNeg
             get
             {
                 //Buscando la descripcion.
-                TablaGenerica entTablaGenerica = CNLogin.pTablaGenerica.Where(t =>
-                 ((TablaGenerica)t).Identificador == R30.HITablaIdentificador.TipoDocumentoIdentidad
-                & ((TablaGenerica)t).CampoID != R30.HITablaCampoID.CampoIdFoto
-                & ((TablaGenerica)t).CampoID != R30.HITablaCampoID.CampoIDAll
-                & ((TablaGenerica)t).CampoTitulo == false
-                & ((TablaGenerica)t).CampoID == TipoDocumentoID.ToString()
+                ENTTablaGenerica entTablaGenerica = CNLogin.pTablaGenerica.Where(t =>
+                 ((ENTTablaGenerica)t).Identificador == R30.HITablaIdentificador.TipoDocumentoIdentidad
+                & ((ENTTablaGenerica)t).CampoID != R30.HITablaCampoID.CampoIdFoto
+                & ((ENTTablaGenerica)t).CampoID != R30.HITablaCampoID.CampoIDAll
+                & ((ENTTablaGenerica)t).CampoTitulo == false
+                & ((ENTTablaGenerica)t).CampoID == TipoDocumentoID.ToString()
                 ).SingleOrDefault();
 
                 if (entTablaGenerica != null)
@@ -80,10 +80,10 @@ namespace AppNeg
             get
             {
                 //Buscando la descripcion.
-                TablaGenerica entTablaGenerica = CNLogin.pTablaGenerica.Where(t =>
-                 ((TablaGenerica)t).Identificador == R30.HITablaIdentificador.IdiomasMaternoPostulante
-                & (((TablaGenerica)t).CampoID == Convert.ToString(this.IdiomaMaternoID)
-                & ((TablaGenerica)t).CampoID != R30.HITablaCampoID.IDAll)
+                ENTTablaGenerica entTablaGenerica = CNLogin.pTablaGenerica.Where(t =>
+                 ((ENTTablaGenerica)t).Identificador == R30.HITablaIdentificador.IdiomasMaternoPostulante
+                & (((ENTTablaGenerica)t).CampoID == Convert.ToString(this.IdiomaMaternoID)
+                & ((ENTTablaGenerica)t).CampoID != R30.HITablaCampoID.IDAll)
                 ).SingleOrDefault();
 
                 if (entTablaGenerica != null)
@@ -103,10 +103,10 @@ namespace AppNeg
             get
             {
                 //Buscando la descripcion.
-                TablaGenerica entTablaGenerica = CNLogin.pTablaGenerica.Where(t =>
-                 ((TablaGenerica)t).Identificador == R30.HITablaIdentificador.MedioComunicacionPostulante
-                & (((TablaGenerica)t).CampoID == Convert.ToString(this.MedioComunicacionID)
-                & ((TablaGenerica)t).CampoID != R30.HITablaCampoID.IDAll)
+                ENTTablaGenerica entTablaGenerica = CNLogin.pTablaGenerica.Where(t =>
+                 ((ENTTablaGenerica)t).Identificador == R30.HITablaIdentificador.MedioComunicacionPostulante
+                & (((ENTTablaGenerica)t).CampoID == Convert.ToString(this.MedioComunicacionID)
+                & ((ENTTablaGenerica)t).CampoID != R30.HITablaCampoID.IDAll)
                 ).SingleOrDefault();
 
                 if (entTablaGenerica != null)

@@ -85,7 +85,7 @@ namespace AppNeg
             }
             else
             {
-                return _listaRoles.Where(x => x.ModoLic == "1".Trim()).ToList();
+                return _listaRoles.Where(x => x.ModoLic == 1).ToList();
             }
             
         }
