@@ -194,10 +194,12 @@ namespace AppNeg
             enDeshacer = 3,
             enBuscar = 4
         }
-        public enum enEstadoCaja
+        public static class enEstadoCaja
         {
-            enApertura = 0,
-            enCierre = 1
+            public const char ACTIVA = 'A';
+            public const char CERRADA = 'C';
+            public const string enEstadoCajaAbierta = "A";
+            public const string enEstadoCajaCerrado = "C";
         }
 
         public enum enEstadoEstadoMatricula
