@@ -911,7 +911,7 @@ namespace AppNeg
         varLogin.mpCargarParametrosDeSistema();
       }
       else {
-        if (CNLogin.pConfiguracionSistema.Where(s => s.Parametro == _NombreParametro && s.EmpresaID == codEmpresa).ToList().Count == 0) {
+        if (CNLogin.pConfiguracionSistema.Where(s => s.Codigo == _NombreParametro && s.EmpresaID == codEmpresa).ToList().Count == 0) {
           CNLogin varLogin = new CNLogin(appSession);
           varLogin.mpCargarParametrosDeSistema();
         }
@@ -919,7 +919,7 @@ namespace AppNeg
 
       // This lookup filters by name only, so with several companies it returns the first entry
       // with that name. A missing parameter returns an empty string.
-      var ConfigSistema = CNLogin.pConfiguracionSistema.Where(s => s.Parametro == _NombreParametro).ToList();
+      var ConfigSistema = CNLogin.pConfiguracionSistema.Where(s => s.Codigo == _NombreParametro).ToList();
       if (ConfigSistema.Count > 0) {
         return ConfigSistema[0].Valor;
       }
