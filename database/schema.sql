@@ -189,7 +189,7 @@ create table agendadetalledia (
     referencia            varchar(200),
     confirmadosn          varchar(1) not null default 'N',
     observaciones         varchar(500),
-    estadoid              varchar(1) not null default 'A'
+    estadoid              varchar(1) not null default '1'
 );
 
 create table feriado (

@@ -438,6 +438,7 @@ namespace PeldeZa
             get { return horaFinSesion; }
             set { horaFinSesion = value; }
         }
+        public string Estado { get; set; }
         #endregion
     }
 }

@@ -370,6 +370,7 @@ namespace AppNeg
                                         data.TipoAulaID = Convert.ToString(item.TipoAulaID).Trim();
                                         data.UbicacionID = Convert.ToString(item.UbicacionID).Trim();
                                         data.ConfirmadoSN = Convert.ToString(item.ConfirmadoSN);
+                                        data.Estado = item.EstadoID;
                                         data.ReferenciaAula = Convert.ToString(item.Referencia == null ? string.Empty : item.Referencia).Trim();
                                         data.DireccionAula = Convert.ToString(item.DireccionAula == null ? string.Empty : item.DireccionAula).Trim();
                                         data.Observaciones = Convert.ToString(item.Observaciones == null ? string.Empty : item.Observaciones).Trim();
