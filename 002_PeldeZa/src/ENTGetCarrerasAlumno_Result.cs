@@ -577,6 +577,8 @@ namespace PeldeZa
             }
         }
 
+        public string TipoDocumentoInstitucion { get; set; }
+
         public string DocumentoAReemplazar
         {
             get

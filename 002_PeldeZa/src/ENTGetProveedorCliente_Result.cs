@@ -234,5 +234,7 @@ namespace PeldeZa
                 this.estadoID = value;
             }
         }
+
+        public string CampoID { get; set; }
     }
 }

@@ -25,7 +25,7 @@ namespace PeldeZa
 		private bool _Bachiller;
 		private bool _Titulado;
 		private string _NombrePeriodoIngreso;
-		private string _TrabajaSN;
+		private bool? _TrabajaSN;
 		private string _EmpresaID;
 		private string _Empresa;
 		/// <summary>
@@ -149,13 +149,14 @@ namespace PeldeZa
 			set { _NombrePeriodoIngreso = value;}
 		}
 		/// <summary>
-		/// TrabajaSN is held as a string, while the other SN members in this class are bool;
-		/// callers must not assume a bool here.
+		/// TrabajaSN is null when the question was not answered.
 		/// </summary>
-		public string TrabajaSN {
+		public bool? TrabajaSN {
 			get { return _TrabajaSN; }
 			set { _TrabajaSN = value;}
 		}
+		public bool? IsCursandoLicenciatura { get; set; }
+		public bool? IsGradoMenorLicenciatura { get; set; }
 		public string EmpresaID {
 			get { return _EmpresaID; }
 			set { _EmpresaID = value;}

@@ -122,29 +122,29 @@ namespace AppNeg
                 }
                 // These hard-coded lists tolerate duplicate codes: the first match wins, and if
                 // nothing matches the label stays unset.
-                var data = _ubigeoList.Where(x => x.TGEN_Codigo == item.TipoDocumentoInstitucion).ToList();
+                var data = _ubigeoList.Where(x => x.CampoID == item.TipoDocumentoInstitucion).ToList();
                 if (data.Count > 0)
                 {
                     item.DescriTipoDocumento = data[0].Descripcion;
                 }
-                var dataNivel = _nivelFormativoList.Where(x => x.TGEN_Codigo == item.NivelFormativoID).ToList();
+                var dataNivel = _nivelFormativoList.Where(x => x.NivelFormativoID == item.NivelFormativoID).ToList();
                 if (dataNivel.Count > 0)
                 {
                     item.DescriNivelFormativo = dataNivel[0].Descripcion;
                 }
-                var dataModalidadSustentacion = _modalidadSusteList.Where(x => x.TGEN_Codigo == item.ModalidadSustentacionID).ToList();
+                var dataModalidadSustentacion = _modalidadSusteList.Where(x => x.ModalidadSustentacionID == item.ModalidadSustentacionID).ToList();
                 if (dataModalidadSustentacion.Count > 0)
                 {
                     item.DescriModalidadSustentacion = dataModalidadSustentacion[0].Descripcion;
                 }
-                var dataTiposustentacion = _tipoSusteList.Where(x => x.TGEN_Codigo == item.TipoSustentacionID).ToList();
+                var dataTiposustentacion = _tipoSusteList.Where(x => x.TipoSustentacionID == item.TipoSustentacionID).ToList();
                 if (dataTiposustentacion.Count > 0)
                 {
                     item.DescriTipoSustentacion = dataTiposustentacion[0].Descripcion;
                 }
                 // Unlike the lists above, a duplicated code in this table makes SingleOrDefault
                 // throw.
-                var data2 = tablaGenericaList.SingleOrDefault(x => x.TGEN_Codigo == item.ModalidadServicioID);
+                var data2 = tablaGenericaList.SingleOrDefault(x => x.CampoID == item.ModalidadServicioID);
                 if (data2 != null)
                 {
                     item.DescriModalidadServicio = data2.Descripcion;
@@ -276,13 +276,13 @@ namespace AppNeg
                 
                     foreach (var item in analisisAlumnosCarreras)
                     {
-                        item.DescriTipoSustentacion = _tipoSusteList.Where(x => x.TGEN_Codigo == item.TipoSustentacionID)
+                        item.DescriTipoSustentacion = _tipoSusteList.Where(x => x.TipoSustentacionID == item.TipoSustentacionID)
                             .Select(x => x.Descripcion).FirstOrDefault();
-                        item.DescriModalidadSustentacion = _modalidadSusteList.Where(x => x.TGEN_Codigo == item.ModalidadSustentacionID)
+                        item.DescriModalidadSustentacion = _modalidadSusteList.Where(x => x.ModalidadSustentacionID == item.ModalidadSustentacionID)
                             .Select(x => x.Descripcion).FirstOrDefault();
-                        item.DescriNivelFormativo = _nivelFormativoList.Where(x => x.TGEN_Codigo == item.NivelFormativoID)
+                        item.DescriNivelFormativo = _nivelFormativoList.Where(x => x.NivelFormativoID == item.NivelFormativoID)
                             .Select(x => x.Descripcion).FirstOrDefault();
-                        var data2 = dataDB.Where(x => x.TGEN_Codigo == item.ModalidadServicioID).Select(x => x.Descripcion).FirstOrDefault();
+                        var data2 = dataDB.Where(x => x.CampoID == item.ModalidadServicioID).Select(x => x.Descripcion).FirstOrDefault();
                         item.DescriModalidadServicio = data2;
                     }
 

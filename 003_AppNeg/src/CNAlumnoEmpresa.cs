@@ -396,7 +396,7 @@ namespace AppNeg
                   .Select(d => new ENTPeriodo()
                   {
                       PeriodoID = d.PeriodoID,
-                      Nombre = d.NombrePeriodoEgreso
+                      NombrePeriodo = d.NombrePeriodoEgreso
                   })
                   .GroupBy(d => d.PeriodoID)
                   .Select(d => d.FirstOrDefault())
@@ -407,7 +407,7 @@ namespace AppNeg
                   .Select(d => new ENTPeriodo()
                   {
                       PeriodoID = d.PeriodoID,
-                      Nombre = d.NombrePeriodoEgreso
+                      NombrePeriodo = d.NombrePeriodoEgreso
                   })
                   .GroupBy(d => d.PeriodoID)
                   .Select(d => d.FirstOrDefault())

@@ -65,14 +65,14 @@ namespace AppNeg
                 // Category and attention-type descriptions both look up TipoIncidenciaID, and take
                 // the first match when several exist. With no match the description is left as it
                 // came from the query.
-                var itemCat = categorias.Where(x => x.TipoCategoriaID == c.TipoIncidenciaID).ToList();
+                var itemCat = categorias.Where(x => x.CategoriaID == c.TipoIncidenciaID).ToList();
 
                 if(itemCat.Count > 0)
                 {
                     c.DescripcionTipoIncidencia = itemCat[0].DescripcionCategoria;
                 }
 
-                var itemTipoA = tipoAtencion.Where(x => x.TipoAtencionID == c.TipoIncidenciaID).ToList();
+                var itemTipoA = tipoAtencion.Where(x => x.AnotacionID == c.TipoIncidenciaID).ToList();
 
                 if (itemTipoA.Count > 0)
                 {
@@ -137,14 +137,14 @@ namespace AppNeg
             respuesta = respuesta.Where(c => c.EstadoID == "A").ToList();
             foreach (var c in respuesta)
             {
-                var itemCat = categorias.Where(x => x.TipoCategoriaID == c.TipoIncidenciaID).ToList();
+                var itemCat = categorias.Where(x => x.CategoriaID == c.TipoIncidenciaID).ToList();
 
                 if (itemCat.Count > 0)
                 {
                     c.DescripcionTipoIncidencia = itemCat[0].DescripcionCategoria;
                 }
 
-                var itemTipoA = tipoAtencion.Where(x => x.TipoAtencionID == c.TipoIncidenciaID).ToList();
+                var itemTipoA = tipoAtencion.Where(x => x.AnotacionID == c.TipoIncidenciaID).ToList();
 
                 if (itemTipoA.Count > 0)
                 {
@@ -241,14 +241,14 @@ namespace AppNeg
 
             foreach (var c in respuesta)
             {
-                var itemCat = categorias.Where(x => x.TipoCategoriaID == c.TipoIncidenciaID).ToList();
+                var itemCat = categorias.Where(x => x.CategoriaID == c.TipoIncidenciaID).ToList();
 
                 if (itemCat.Count > 0)
                 {
                     c.DescripcionTipoIncidencia = itemCat[0].DescripcionCategoria;
                 }
 
-                var itemTipoA = tipoAtencion.Where(x => x.TipoAtencionID == c.TipoIncidenciaID).ToList();
+                var itemTipoA = tipoAtencion.Where(x => x.AnotacionID == c.TipoIncidenciaID).ToList();
 
                 if (itemTipoA.Count > 0)
                 {

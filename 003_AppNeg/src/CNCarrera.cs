@@ -659,7 +659,7 @@ namespace AppNeg
             switch (this.appSession.EmpresaID)
             {
                 case "02":
-                    tipoNotas = g.mpObtenerTipoNotaTORMETO(); break;
+                    tipoNotas = g.mpObtenerTipoNotaPCA(); break;
                 case "31":
                     tipoNotas = g.mpObtenerTipoNotaTelrelix(); break;
                 case "10":
@@ -670,13 +670,13 @@ namespace AppNeg
                     tipoNotas = g.mpObtenerTipoNotaJALLETEC(); break;
                 case "88":
                 case "89":
-                    tipoNotas = g.mpObtenerTipoNotaTORMETO();
+                    tipoNotas = g.mpObtenerTipoNotaPCA();
                     // For these codes only the entry with CampoID "99" is kept.
                     tipoNotas = tipoNotas.Where(c => c.CampoID == "99").ToList(); break;
                 case "66":
                 case "67":
-                    tipoNotas = g.mpObtenerTipoNotaTORMETO();
-                    tipoNotas = g.mpObtenerTipoNotaTORMETO();
+                    tipoNotas = g.mpObtenerTipoNotaPCA();
+                    tipoNotas = g.mpObtenerTipoNotaPCA();
                     break;
             }
             return tipoNotas;

@@ -107,7 +107,7 @@ namespace AppNeg
             listar = listar.Where(pendiente => (pendiente.EstadoOperacionID == (int)Enumerados.enumAdmDeclaracionesPago.OperacionPendiente)).ToList();
             foreach (var item in listar)
             {
-                var rsBanco = listaBancos.Where(banco => (banco.TGEN_ID == item.BancoID)).SingleOrDefault();
+                var rsBanco = listaBancos.Where(banco => (banco.CampoID == item.BancoID.ToString())).SingleOrDefault();
                 if (rsBanco != null)
                 {
                     item.DescriBanco = rsBanco.Descripcion;
@@ -137,7 +137,7 @@ namespace AppNeg
             listar = listar.Where(pendiente => (pendiente.EstadoOperacionID == (int)Enumerados.enumAdmDeclaracionesPago.OperacionPendiente)).ToList();
             foreach (var item in listar)
             {
-                var rsBanco = listaBancos.Where(banco => (banco.TGEN_ID == item.BancoID)).SingleOrDefault();
+                var rsBanco = listaBancos.Where(banco => (banco.CampoID == item.BancoID.ToString())).SingleOrDefault();
                 if (rsBanco != null)
                 {
                     item.DescriBanco = rsBanco.Descripcion;

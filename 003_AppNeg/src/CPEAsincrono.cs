@@ -9,6 +9,7 @@ using System.Data;
 using System.Text;
 using System.Threading.Tasks;
 using static CPE.Enumeraciones;
+using TipoDocumento = CPE.Enumeraciones.TipoDocumento;
 using System.Net.Http;
 
 namespace AppNeg
