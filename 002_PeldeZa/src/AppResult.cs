@@ -40,7 +40,14 @@ namespace PeldeZa
             /// </summary>
             NONE = 0,
             OK = 1,
-            ERROR = 2
+            ERROR = 2,
+            Ok = OK,
+            Success = OK,
+            Error = ERROR,
+            ErrorServidor = ERROR,
+            OcurrioUnError = ERROR,
+            Conflict = 3,
+            SinRegistros = 4
         }
     }
 }

@@ -15,5 +15,9 @@ namespace PeldeZa
         public const string JobTurnoNocturno = "Nocturno";
         public const string JobTurnoDiurno = "Diurno";
         public const string JobTurnoFinde = "Fin de semana";
+        public const string TRAMITE_ESTADO_PENDIENTE = "0";
+        public const string DECLARACIONPAGO_ESTADO_PENDIENTE = "P";
+        public const string Caracter_COMILLASIMPLE = "'";
+        public const string TABLA_RECURSO = "LMS_Recursos";
     }
 }

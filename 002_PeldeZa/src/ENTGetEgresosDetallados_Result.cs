@@ -556,6 +556,11 @@ namespace PeldeZa
         /// Expense the line refers to, when it belongs to another document.
         /// </summary>
         public int EgresoIDDocRef { get; set; }
+        public int? PlanPagoID { get; set; }
+        public string ConceptoID { get; set; }
+        public byte NroCuota { get; set; }
+        public string Descripcion { get; set; }
+        public decimal MonAPagarPrecio { get; set; }
     }
 
 }

@@ -346,5 +346,6 @@ namespace PeldeZa
                 this.NombreArchivoConExtensionField = value;
             }
         }
+        public bool EsPublico { get; set; }
     }
 }

@@ -315,5 +315,6 @@ namespace PeldeZa
                 this.vLeccionAbierta = value;
             }
         }
+        public bool EsFavorito { get; set; }
     }
 }

@@ -47,5 +47,6 @@ namespace PeldeZa
             }
         }
         private string _NombreArchivoConExtension = String.Empty;
+        public string RecursoTablaCampoID { get; set; }
     }
 }

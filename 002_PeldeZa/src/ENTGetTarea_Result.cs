@@ -68,5 +68,6 @@ namespace PeldeZa
         public string NotaAlumno { get; set; }
         public bool NotaGuardada { get; set; }
         public string EstadoID { get; set; }
+        public bool VisibleTarea { get; set; }
     }
 }

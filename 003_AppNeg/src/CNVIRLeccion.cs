@@ -86,7 +86,7 @@ namespace AppNeg
         /// </summary>
         public List<ENTGetLeccion_Result> ObtenerLeccionasParaImportar( short materiaID)
         {
-            using (IDbConnection dbcs = new SqlConnection(CNConexiones.Connection_SICOA))
+            using (IDbConnection dbcs = new SqlConnection(CNConexiones.mpConnetionDinamycDap(appSession.EmpresaID)))
             {
                 dbcs.Open();
 
@@ -151,7 +151,7 @@ namespace AppNeg
         /// </summary>
         public List<ENTGetLeccion_Result> mpDapperGetLeccion(string empresaID, Int16 periodoID, Int16 carreraID, Int16 semestreID, Int16 materiaID, Int16 turnoID, Int16 seccionID, int leccionID)
         {
-            using (IDbConnection dbcs = new SqlConnection(CNConexiones.Connection_SICOA))
+            using (IDbConnection dbcs = new SqlConnection(CNConexiones.mpConnetionDinamycDap(appSession.EmpresaID)))
             {
                 dbcs.Open();
 

@@ -92,7 +92,7 @@ namespace AppNeg
                     empresaID = appSession.EmpresaID
                 };
                 return db.Query<ENTGetQuiz_Result>("USPR_Quiz_GetListaQuizDocente", parametros,
-                    commandType: CommandType.StoredProcedure).ToList().Where(f => f.EstadoIdQuiz == "U" || f.EstadoIdQuiz == "P").ToList();
+                    commandType: CommandType.StoredProcedure).ToList().Where(f => f.EstadoID == "U" || f.EstadoID == "P").ToList();
             }
         }
 
@@ -118,7 +118,7 @@ namespace AppNeg
                 // The procedure returns one row per answer option. Grouping keeps one row per
                 // question, so points and order are counted once per question, not once per
                 // option.
-                var preguntas = datos.GroupBy(f => f.QuizPreguntaID).Select(f => f.FirstOrDefault()).OrderBy(f => f.Orden).ToList();
+                var preguntas = datos.GroupBy(f => f.QuizPreguntaID).Select(f => f.FirstOrDefault()).OrderBy(f => f.OrdenID).ToList();
 
                 //Numeracion correlativa de las preguntas
                 int orden = 1;
@@ -292,7 +292,7 @@ namespace AppNeg
                 // check and the option checks below.
                 if (datos[0].TipoQuizID == "C")//CUESTIONARIO
                 {
-                    datosFiltrados.AddRange(datos.GroupBy(f => f.QuizPreguntaID).Select(f => f.FirstOrDefault()).OrderBy(f => f.Orden).ToList());
+                    datosFiltrados.AddRange(datos.GroupBy(f => f.QuizPreguntaID).Select(f => f.FirstOrDefault()).OrderBy(f => f.OrdenID).ToList());
                     // The quiz must be worth at least 20 points in total. For example, questions
                     // worth 5, 5 and 8 (18) fail.
                     if ((Decimal)datosFiltrados.Sum(f => f.Puntaje) < Convert.ToDecimal("20"))

@@ -116,7 +116,7 @@ namespace AppNeg
                             {
                                 // For open questions ("AB") the title is built from the student's
                                 // free text, for example "Paris ) Capital of France?".
-                                item.TituloOpcion = respondida.RespuestaTexto + " ) " + item.Pregunta;
+                                item.TituloOpcion = respondida.RespuestaTexto + " ) " + item.TituloPregunta;
                             }
                         }
                         if (alumno != null)
@@ -130,7 +130,7 @@ namespace AppNeg
                             {
                                 // For other types the title gets the question appended only when
                                 // the student answered it, for example "B) Capital of France?".
-                                item.TituloOpcion = item.TituloOpcion + ") " + item.Pregunta;
+                                item.TituloOpcion = item.TituloOpcion + ") " + item.TituloPregunta;
                             }
 
                             item.PuntajeObtenidoEnPregunta = respondida.PuntajeRespuesta;
@@ -139,11 +139,11 @@ namespace AppNeg
                     }
 
                     // Max throws on an empty list, so preguntasYRespuestas must not be empty.
-                    var maxOrden = preguntasYRespuestas.Max(x => x.Orden);
+                    var maxOrden = preguntasYRespuestas.Max(x => x.OrdenID);
                     // Every Orden is shifted by the largest Orden, so with a maximum of 5 an Orden
                     // of 3 becomes 8. Convert.ToInt16 throws OverflowException if a sum passes
                     // 32767.
-                    preguntasYRespuestas.ForEach(x => x.Orden = Convert.ToInt16(maxOrden + x.Orden));
+                    preguntasYRespuestas.ForEach(x => x.OrdenID = Convert.ToInt16(maxOrden + x.OrdenID));
                     var preguntasAbiertas = preguntasYRespuestas.Where(x => x.TipoPreguntaID == "AB").ToList();
 
                     // Every row that shares an open question's QuizPreguntaID is given that
@@ -243,7 +243,7 @@ namespace AppNeg
             // period, semester, career, subject, shift and section. After that only quizzes in
             // state "I" are kept.
             var lstQuiz = cnQuiz.mpObtenerCuestionariosDocente(0, 0, periodoID, semestreID, carreraID, materiaID, turnoID, seccionID).ToList();
-            lstQuiz = lstQuiz.Where(x => x.EstadoQuizID == "I").ToList();
+            lstQuiz = lstQuiz.Where(x => x.EstadoID == "I").ToList();
 
             string quizIDs = string.Empty;
 

@@ -12,6 +12,8 @@ using AppNeg;
 using CPE;
 
 using System.Windows.Forms;
+using static CPE.Enumeraciones;
+using TipoDocumento = CPE.Enumeraciones.TipoDocumento;
 
 
 
@@ -506,7 +508,7 @@ namespace AppNeg
         /// stores the note's header and lines, and transmits to the tax authority when the issuer
         /// is set up for it. Returns the new EgresoID, or 0 with messages in appSession.ErrorMsg.
         /// </summary>
-        public int mpNotaDeCreditoEmisionElectronica(Enumeraciones.TipoAfectacionGeneral _TipoAfectacionIGV, int _IngresoID, ENTEgreso _ECabe, List<ENTEgresoDetalle> lEDeta,DATOSCLIENTE _DatosCliente,ENTIngreso _Ingreso, List<ENTIngresoDetalle> _IngresoDetalle, Enumeraciones.MotivoNotaCreditoNotaDebito motivoNotaCredito, short _SucursalID, string _EmpresaID)
+        public int mpNotaDeCreditoEmisionElectronica(TipoAfectacionGeneral _TipoAfectacionIGV, int _IngresoID, ENTEgreso _ECabe, List<ENTEgresoDetalle> lEDeta,DATOSCLIENTE _DatosCliente,ENTIngreso _Ingreso, List<ENTIngresoDetalle> _IngresoDetalle, MotivoNotaCreditoNotaDebito motivoNotaCredito, short _SucursalID, string _EmpresaID)
         {
             CNSistema lSistema = new CNSistema(appSession);
             CNTipoDocumento lObjTipoDocu = new CNTipoDocumento(appSession);
