@@ -87,5 +87,10 @@ namespace PeldeZa
                 _HorasAsistidas = value;
             }
         }
+        public DateTime FechaGeneracion { get; set; }
+        public string TipoAsistenciaID { get; set; }
+        public int PersonalID { get; set; }
+        public byte SemestreID { get; set; }
+        public string SeccionID { get; set; }
     }
 }

@@ -327,5 +327,7 @@ namespace PeldeZa
             get { return _nombreArchivoSustento; }
             set { _nombreArchivoSustento = value; }
         }
+        public short TipoTramiteID { get; set; }
+        public int PersonaIDAprobatoria { get; set; }
     }
 }

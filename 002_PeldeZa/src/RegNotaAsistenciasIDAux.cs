@@ -13,5 +13,13 @@ namespace PeldeZa
 
         public String TipoID { get; set; }
         public int ID { get; set; }
+
+        /// <summary>
+        /// Whether the ID is a grade record ("N"); otherwise it is an attendance record.
+        /// </summary>
+        public bool EsNota
+        {
+            get { return TipoID == "N"; }
+        }
     }
 }

@@ -128,7 +128,7 @@ namespace AppNeg
 
                 // If a state, type or document code has no entry in its lookup list, its
                 // description is left unset instead of causing an error.
-                _TablaGenerica = listaEstadoTramite.Where(x => x.Valor1 == _Tramite.EstadoTramiteID).SingleOrDefault();
+                _TablaGenerica = listaEstadoTramite.Where(x => x.CampoID == _Tramite.EstadoTramiteID).SingleOrDefault();
                 if (_TablaGenerica != null)
                 {
                     _Tramite.DescripcionEstadoTramite = _TablaGenerica.Descripcion;
@@ -140,7 +140,7 @@ namespace AppNeg
                     _Tramite.DescripcionMotivo = _TramiteTipo.Descripcion;
                 }
 
-                _TablaGenericaTipoDocumento = listaTipoDocumento.Where(x => x.Valor1 == _Tramite.TipoDocumentoID).SingleOrDefault();
+                _TablaGenericaTipoDocumento = listaTipoDocumento.Where(x => x.CampoID == _Tramite.TipoDocumentoID).SingleOrDefault();
                 if (_TablaGenericaTipoDocumento != null)
                 {
                     _Tramite.DescripcionTipoDocumento = _TablaGenericaTipoDocumento.Descripcion;
@@ -149,13 +149,13 @@ namespace AppNeg
                 // Staff rows are not deduplicated here. ToList and the first match are used so
                 // that a person listed more than once does not throw, unlike the SingleOrDefault
                 // calls in the other list methods.
-                _Personal = listaPersonal.Where(x => x.PersonaID == _Tramite.PersonaIDEncargada).ToList();
+                _Personal = listaPersonal.Where(x => x.PersonalID == _Tramite.PersonaIDEncargada).ToList();
                 if (_Personal.Count > 0)
                 {
                     _Tramite.NombrePersonaEncargada = _Personal[0].NombreCompletoPersonal;
                 }
 
-                _Personal = listaPersonal.Where(x => x.PersonaID == _Tramite.PersonaIDAprobatoria).ToList();
+                _Personal = listaPersonal.Where(x => x.PersonalID == _Tramite.PersonaIDAprobatoria).ToList();
                 if (_Personal.Count > 0)
                 {
                     _Tramite.NombrePersonaAprobatoria = _Personal[0].NombreCompletoPersonal;
@@ -206,7 +206,7 @@ namespace AppNeg
             List<ENTGetPersonalAll_Result> listaPersonal = new CNPersonal(appSession).mpObtenerPersonalAll();
             // Keeps the first row per PersonaID. Without this, the SingleOrDefault lookups below
             // would throw when the staff list holds a person twice.
-            listaPersonal = listaPersonal.GroupBy(p => p.PersonaID).Select(grp => grp.FirstOrDefault()).OrderBy(p => p.PersonaID).ToList();
+            listaPersonal = listaPersonal.GroupBy(p => p.PersonalID).Select(grp => grp.FirstOrDefault()).OrderBy(p => p.PersonalID).ToList();
 
             CNTablaGenerica _NegTablaGenerica = new CNTablaGenerica(appSession);
             List<ENTTablaGenerica> listaTipoDocumento = _NegTablaGenerica.mpDevolverDescripcionValorTGBD("BECA000071");
@@ -245,7 +245,7 @@ namespace AppNeg
                     _Tramite.NombreCarrera = _Carrera.NombreCarrera;
                 }
 
-                _TablaGenerica = listaEstadoTramite.Where(x => x.Valor1 == _Tramite.EstadoTramiteID).SingleOrDefault();
+                _TablaGenerica = listaEstadoTramite.Where(x => x.Valor == _Tramite.EstadoTramiteID).SingleOrDefault();
                 if (_TablaGenerica != null)
                 {
                     _Tramite.DescripcionEstadoTramite = _TablaGenerica.Descripcion;
@@ -257,19 +257,19 @@ namespace AppNeg
                     _Tramite.DescripcionMotivo = _TramiteTipo.Descripcion;
                 }
 
-                _TablaGenericaTipoDocumento = listaTipoDocumento.Where(x => x.Valor1 == _Tramite.TipoDocumentoID).SingleOrDefault();
+                _TablaGenericaTipoDocumento = listaTipoDocumento.Where(x => x.Valor == _Tramite.TipoDocumentoID).SingleOrDefault();
                 if (_TablaGenericaTipoDocumento != null)
                 {
                     _Tramite.DescripcionTipoDocumento = _TablaGenericaTipoDocumento.Descripcion;
                 }
 
-                _EncargadaRevision = listaPersonal.Where(x => x.PersonaID == _Tramite.PersonaIDEncargada).SingleOrDefault();
+                _EncargadaRevision = listaPersonal.Where(x => x.PersonalID == _Tramite.PersonaIDEncargada).SingleOrDefault();
                 if (_EncargadaRevision != null)
                 {
                     _Tramite.NombrePersonaEncargada = _EncargadaRevision.NombreCompletoPersonal;
                 }
 
-                _EncargadaAprobatoria = listaPersonal.Where(x => x.PersonaID == _Tramite.PersonaIDAprobatoria).SingleOrDefault();
+                _EncargadaAprobatoria = listaPersonal.Where(x => x.PersonalID == _Tramite.PersonaIDAprobatoria).SingleOrDefault();
                 if (_EncargadaAprobatoria != null)
                 {
                     _Tramite.NombrePersonaAprobatoria = _EncargadaAprobatoria.NombreCompletoPersonal;
@@ -329,7 +329,7 @@ namespace AppNeg
             List<ENTGetPersonalAll_Result> listaPersonal = new CNPersonal(appSession).mpObtenerPersonalAll();
             // Deduplicated for the same reason as in the per-student query: SingleOrDefault below
             // requires one row per PersonaID.
-            listaPersonal = listaPersonal.GroupBy(p => p.PersonaID).Select(grp => grp.FirstOrDefault()).OrderBy(p => p.PersonaID).ToList();
+            listaPersonal = listaPersonal.GroupBy(p => p.PersonalID).Select(grp => grp.FirstOrDefault()).OrderBy(p => p.PersonalID).ToList();
 
             foreach (ENTGetTramite_Result tramite in listaTramites)
             {
@@ -345,7 +345,7 @@ namespace AppNeg
                     tramite.NombreCarrera = _Carrera.NombreCarrera;
                 }
 
-                _TablaGenerica = listaEstadoTramite.Where(x => x.Valor1 == tramite.EstadoTramiteID).SingleOrDefault();
+                _TablaGenerica = listaEstadoTramite.Where(x => x.Valor == tramite.EstadoTramiteID).SingleOrDefault();
                 if (_TablaGenerica != null)
                 {
                     tramite.DescripcionEstadoTramite = _TablaGenerica.Descripcion;
@@ -357,20 +357,20 @@ namespace AppNeg
                     tramite.DescripcionMotivo = _TramiteTipo.Descripcion;
                 }
 
-                _TablaGenericaTipoDocumento = listaTipoDocumento.Where(x => x.Valor1 == tramite.TipoDocumentoID).SingleOrDefault();
+                _TablaGenericaTipoDocumento = listaTipoDocumento.Where(x => x.Valor == tramite.TipoDocumentoID).SingleOrDefault();
                 if (_TablaGenericaTipoDocumento != null)
                 {
                     tramite.DescripcionTipoDocumento = _TablaGenericaTipoDocumento.Descripcion;
                 }
 
 
-                _Persona = listaPersonal.Where(x => x.PersonaID == tramite.PersonaIDEncargada).SingleOrDefault();
+                _Persona = listaPersonal.Where(x => x.PersonalID == tramite.PersonaIDEncargada).SingleOrDefault();
                 if (_Persona != null)
                 {
                     tramite.NombrePersonaEncargada = _Persona.NombreCompletoPersonal;
                 }
 
-                _Persona = listaPersonal.Where(x => x.PersonaID == tramite.PersonaIDAprobatoria).SingleOrDefault();
+                _Persona = listaPersonal.Where(x => x.PersonalID == tramite.PersonaIDAprobatoria).SingleOrDefault();
                 if (_Persona != null)
                 {
                     tramite.NombrePersonaAprobatoria = _Persona.NombreCompletoPersonal;
