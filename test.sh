@@ -5,6 +5,9 @@ set -euo pipefail
 cd "$(dirname "$0")"
 dotnet build AppTim.sln -c Release -nologo -v q
 export MONO_IOMAP=all
+# The database, the SQL Server stand-in, the company list and the attendance API (database/services.sh).
+database/services.sh start >/dev/null
+trap 'database/services.sh stop' EXIT
 runner=$(ls "${NUGET_PACKAGES:-$HOME/.nuget/packages}"/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe)
 out=tests/AppTim.Tests/bin/Release/net48
 rc=0

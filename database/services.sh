@@ -1,5 +1,5 @@
 #!/usr/bin/env bash
-# Starts (or stops) what the tests need, on free ports of 127.0.0.1; installs nothing:
+# Starts (or stops) what the tests need, on ports of 127.0.0.1; installs nothing:
 #   - a private PostgreSQL 15 cluster (Debian's, run as user postgres) with database/schema.sql loaded
 #     into the database "dorviren";
 #   - the company list (database/empresas.sh) served by python3 -m http.server;
@@ -11,7 +11,8 @@
 #   URL_API_MARCACION (appSettings UrlApiMarcacionDRAMEVO), ATTENDANCE_DATA, ATTENDANCE_MARKS.
 # Usage: database/services.sh start|stop
 #   SERVICES_DIR (default /tmp/apptim-services) holds the cluster, logs, pids and env file; start wipes
-#   it. PG_PORT, SQLSERVER_PORT, EMPRESAS_PORT, ATTENDANCE_PORT fix a port instead of a free one.
+#   it. PG_PORT, SQLSERVER_PORT, EMPRESAS_PORT, ATTENDANCE_PORT name other ports than the defaults
+#   (51432, 51433, 51480, 51481), which the App.config files of the program and the tests point at.
 #   EMPRESAS lists the company IDs of the company list (default: the kiosk's company IDs).
 set -euo pipefail
 root=$(cd "$(dirname "$0")/.." && pwd)
@@ -21,7 +22,6 @@ db=dorviren
 
 # Runs a command as user postgres when this script runs as root.
 as_postgres() { if [ "$(id -u)" = 0 ]; then runuser -u postgres -- "$@"; else "$@"; fi; }
-free_port() { python3 -c 'import socket; s=socket.socket(); s.bind(("127.0.0.1", 0)); print(s.getsockname()[1])'; }
 wait_port() {  # port seconds name
     for _ in $(seq $(( $2 * 5 ))); do
         python3 -c 'import socket,sys; socket.create_connection(("127.0.0.1", int(sys.argv[1])), 1)' "$1" 2>/dev/null && return 0
@@ -53,8 +53,8 @@ start() {
     touch "$dir/.apptim-services"
     [ "$(id -u)" = 0 ] && chown postgres "$dir/pg"
     chmod 700 "$dir/pg"
-    local pg_port=${PG_PORT:-$(free_port)} sql_port=${SQLSERVER_PORT:-$(free_port)}
-    local emp_port=${EMPRESAS_PORT:-$(free_port)} att_port=${ATTENDANCE_PORT:-$(free_port)}
+    local pg_port=${PG_PORT:-51432} sql_port=${SQLSERVER_PORT:-51433}
+    local emp_port=${EMPRESAS_PORT:-51480} att_port=${ATTENDANCE_PORT:-51481}
 
     # PostgreSQL: a new cluster, trusted on 127.0.0.1 only, its socket in its own folder.
     as_postgres "$bin/initdb" -D "$dir/pg" -U postgres -A trust -E UTF8 --locale=C.UTF-8 >"$dir/initdb.log"
