@@ -41,13 +41,22 @@ namespace PeldeZa
             NONE = 0,
             OK = 1,
             ERROR = 2,
+            /// <summary>
+            /// The same codes under the names other callers use.
+            /// </summary>
             Ok = OK,
             Success = OK,
             Error = ERROR,
-            ErrorServidor = ERROR,
             OcurrioUnError = ERROR,
-            Conflict = 3,
-            SinRegistros = 4
+            ErrorServidor = ERROR,
+            /// <summary>
+            /// The operation found nothing to work on.
+            /// </summary>
+            SinRegistros = 3,
+            /// <summary>
+            /// The operation clashes with data already stored.
+            /// </summary>
+            Conflict = 4
         }
     }
 }

@@ -1293,5 +1293,29 @@ namespace AppNeg
             /// </summary>
             enVisualizarNotasTodosLosPeriodos = 2,
         }
+        /// <summary>
+        /// The number an option of any of these sets stands for, as sent to the procedures.
+        /// </summary>
+        public static int mpObtenerValorAsignado(System.Enum valor)
+        {
+            return System.Convert.ToInt32(valor);
+        }
+        /// <summary>
+        /// Codes of student, enrolment and relative states and of list orders, compared with the
+        /// text columns of the rows.
+        /// </summary>
+        public const string gcSIAPPConcluido = "SI";
+        public const string gcParienteTipoIDPadre = "P";
+        public const string gcParienteTipoIDMadre = "M";
+        public const string gcEstadoRetirado = "R";
+        public const string gcEstadoAlumnoIDNuevo = "N";
+        public const string gcEstadoAlumnoIDAntiguo = "A";
+        public const string gcEstadoAlumnoLibre = "L";
+        public const string gcEstadoAlumnoSemiLibre = "SL";
+        public const string gcEstadoAlumnoParcial = "PA";
+        public const string gcOrdenadoPorCodigoDesc = PeldeZa.CNConstantes.gcOrdenadoPorCodigoDesc;
+        public const string gcOrdenadoPorSeccionDesc = PeldeZa.CNConstantes.gcOrdenadoPorSeccionDesc;
+        public const string gcOrdenadoPorCicloDesc = "CICLO DESC";
+        public const string gcEmpresaSAC = "SAC";
     }
 }
