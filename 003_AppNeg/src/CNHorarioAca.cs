@@ -6,7 +6,7 @@ using System.Net.Http;
 using PeldeZa;
 using TalreNia;
 using CPE;
-using CNEnumeraciones;
+using static AppNeg.CNEnumeraciones;
 using System.Data.Entity.Infrastructure;
 using Mapster;
 namespace AppNeg

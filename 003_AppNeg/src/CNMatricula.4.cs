@@ -12,9 +12,8 @@ using CAIDE = PeldeZa;
 
 namespace AppNeg
 {
-    public class CNMatricula
+    public partial class CNMatricula
     {
-        public AppSession appSession { get; set; }
         #region
         public List<ENTGetMateriasParaMatricular_Result> mpMateriasParaMatricularGrupal(short periodoID, byte semestreID, short carreraID, byte turnoID, string seccionID, List<ENTAlumno> listaAlumnosID)
         {

@@ -8,7 +8,7 @@ using System.Linq;
 
 namespace AppNeg
 {
-    public class CNMatricula
+    public partial class CNMatricula
     {
         /// <summary>
         /// Public list kept on the instance; callers share it for the object's lifetime.

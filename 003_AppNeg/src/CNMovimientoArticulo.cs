@@ -5,7 +5,6 @@ using System.Data.SqlClient;
 using System.Linq;
 using PeldeZa;
 using Dapper;
-using AppEnum;
 
 namespace AppNeg
 {

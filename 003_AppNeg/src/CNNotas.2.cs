@@ -6,7 +6,6 @@ using Dapper;
 using System.Data.SqlClient;
 using System.Data;
 using System.Windows.Forms;
-using CPE.Microservices.Email;
 
 namespace AppNeg
 {

@@ -11,9 +11,8 @@ namespace AppNeg
     /// Reads grades, attendance and schedule data for one company, taken from appSession, which
     /// must be set before any call.
     /// </summary>
-    public class CNNotas
+    public partial class CNNotas
     {
-        public AppSession appSession { get; set; }
 
         /// <summary>
         /// alumnoID of 0 or less means the whole section; above 0 limits grades and attendance to

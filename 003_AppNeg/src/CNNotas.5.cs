@@ -1,5 +1,5 @@
 using PeldeZa;
-using CNEnumeraciones;
+using static AppNeg.CNEnumeraciones;
 using System;
 using System.Collections.Generic;
 using System.Data.SqlClient;

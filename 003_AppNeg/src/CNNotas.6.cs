@@ -2,7 +2,6 @@
 
 using PeldeZa;
 using CPE;
-using CPT;
 using Dapper;
 using System;
 using System.Collections.Generic;
@@ -20,10 +19,6 @@ namespace AppNeg
     {
         #region Propiedades
 
-        ///<summary>
-        ///Propiedad con informacion de usuario y base de datos
-        ///</summary>
-        public AppSession appSession { get; set; }
 
         #endregion Propiedades
 

@@ -1,0 +1,9 @@
+namespace PeldeZa
+{
+    /// <summary>
+    /// Adds nothing; every column comes from uspGetNotasMateriasAlumnoHistorico.
+    /// </summary>
+    public class ENTGetNotasMateriasAlumnoHistorico_Result : uspGetNotasMateriasAlumnoHistorico
+    {
+    }
+}
