@@ -20,6 +20,11 @@ namespace PeldeZa
         /// </summary>
         public byte CantXDefecto { get; set; }
         public string EstadoID { get; set; }
+        /// <summary>
+        /// 1 for a document in use; the pending-documents report keeps only those.
+        /// </summary>
+        public long Estado { get; set; }
         public bool Seleccionado { get; set; }
+        public bool DocumentacionCompleta { get; set; }
     }
 }
