@@ -33,7 +33,7 @@ namespace AppNeg
         {
             TalreNia.DORVIRENEntities loContext;
 
-            loContext = new TalreNia.DORVIRENEntities(CNConexiones.mpConnetionDinamyc(appSession.CodEmpresa));
+            loContext = new TalreNia.DORVIRENEntities(CNConexiones.mpConnetionDinamyc(appSession.EmpresaID));
 
             // Loads every row in HorarioAca with no company or branch filter.
             var result = from tb in loContext.HorarioAca select tb;
@@ -64,17 +64,17 @@ namespace AppNeg
             {
                 try
                 {
-                    TalreNia.DORVIRENEntities loContext = new TalreNia.DORVIRENEntities(CNConexiones.mpConnetionDinamyc(appSession.CodEmpresa));
+                    TalreNia.DORVIRENEntities loContext = new TalreNia.DORVIRENEntities(CNConexiones.mpConnetionDinamyc(appSession.EmpresaID));
 
                     // An ID of 0 means insert. Other IDs are cast to Int16 for the update, so
                     // values above 32767 throw an OverflowException.
                     if (_HorarioAca.HorarioAcaID == 0)
                     {
-                        loContext.uspHorarioAcaInsert(_HorarioAca.NombreHorario, _HorarioAca.FechaInicio, _HorarioAca.FechaFin, appSession.UsuarioID, appSession.SucursalID, appSession.CodEmpresa);
+                        loContext.uspHorarioAcaInsert(_HorarioAca.NombreHorario, _HorarioAca.FechaInicio, _HorarioAca.FechaFin, appSession.UsuarioID, appSession.SucursalID, appSession.EmpresaID);
                     }
                     else
                     {
-                        loContext.uspHorarioAcaUpdate(Convert.ToInt16(_HorarioAca.HorarioAcaID), _HorarioAca.NombreHorario, _HorarioAca.FechaInicio, _HorarioAca.FechaFin, appSession.UsuarioID, appSession.CodEmpresa);
+                        loContext.uspHorarioAcaUpdate(Convert.ToInt16(_HorarioAca.HorarioAcaID), _HorarioAca.NombreHorario, _HorarioAca.FechaInicio, _HorarioAca.FechaFin, appSession.UsuarioID, appSession.EmpresaID);
                     }
 
                     loContext.Dispose();

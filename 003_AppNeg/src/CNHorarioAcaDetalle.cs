@@ -31,9 +31,9 @@ namespace AppNeg
         {
             TalreNia.DORVIRENEntities loContext;
 
-            loContext = new TalreNia.DORVIRENEntities(CNConexiones.mpConnetionDinamyc(appSession.CodEmpresa));
+            loContext = new TalreNia.DORVIRENEntities(CNConexiones.mpConnetionDinamyc(appSession.EmpresaID));
 
-            var result = loContext.uspGetHorarioAcaDetalle(_HorarioAcaID, appSession.CodEmpresa).ToList();
+            var result = loContext.uspGetHorarioAcaDetalle(_HorarioAcaID, appSession.EmpresaID).ToList();
 
             List<PeldeZa.ENTGetHorarioAcaDetalle_Result> _lista = TypeAdapter.Adapt<List<PeldeZa.ENTGetHorarioAcaDetalle_Result>>(result);
 
@@ -43,17 +43,17 @@ namespace AppNeg
         }
 
         /// <summary>
-        /// Groups by Sesion and keeps only that field, so an input of sessions 1,1,2 gives two rows
+        /// Groups by SesionID and keeps only that field, so an input of sessions 1,1,2 gives two rows
         /// with every other property at its default. An empty list gives an empty result.
         /// </summary>
         public List<PeldeZa.ENTGetHorarioAcaDetalle_Result> mpObtenerDatosHorarioDetalleDistinct(List<PeldeZa.ENTGetHorarioAcaDetalle_Result> _List)
         {
             var result =
             from d in _List
-            group d by new { d.Sesion } into g
+            group d by new { d.SesionID } into g
             select new PeldeZa.ENTGetHorarioAcaDetalle_Result
             {
-                Sesion = g.Key.Sesion
+                SesionID = g.Key.SesionID
             };
 
             return result.ToList();

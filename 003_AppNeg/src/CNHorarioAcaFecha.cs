@@ -34,9 +34,9 @@ namespace AppNeg
         {
             TalreNia.DORVIRENEntities loContext;
 
-            loContext = new TalreNia.DORVIRENEntities(CNConexiones.mpConnetionDinamyc(appSession.CodEmpresa));
+            loContext = new TalreNia.DORVIRENEntities(CNConexiones.mpConnetionDinamyc(appSession.EmpresaID));
 
-            var result = loContext.uspGetHorarioAcaFechaGrupo(_FechaGrupoID, _HorarioAcaID, appSession.CodEmpresa).ToList();
+            var result = loContext.uspGetHorarioAcaFechaGrupo(_FechaGrupoID, _HorarioAcaID, appSession.EmpresaID).ToList();
 
             List<PeldeZa.ENTGetHorarioAcaFechaGrupo_Result> _lista = TypeAdapter.Adapt<List<PeldeZa.ENTGetHorarioAcaFechaGrupo_Result>>(result);
 
