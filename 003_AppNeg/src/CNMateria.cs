@@ -54,9 +54,9 @@ namespace AppNeg
                 entMateriaTemp.NombreCapacidadTerminal = lstMateriasTemp[i].NombreCapacidadTerminal;
                 entMateriaTemp.ResumenObjetivo = lstMateriasTemp[i].ResumenObjetivo;
                 entMateriaTemp.ObjetivoCapacidad = lstMateriasTemp[i].ObjetivoCapacidad;
-                // Matches on TablaIDSecundario. If several types share the ID, the first one wins.
+                // Matches on CampoID. If several types share the ID, the first one wins.
                 // If none match, NombreTipoMateria keeps its default.
-                List<ENTTGEN> tmpTiposMateria = lstTiposMateria.Where(tipoMat => tipoMat.TablaIDSecundario == entMateriaTemp.TipoMateriaID).ToList();
+                List<ENTTGEN> tmpTiposMateria = lstTiposMateria.Where(tipoMat => tipoMat.CampoID == entMateriaTemp.TipoMateriaID).ToList();
                 if (tmpTiposMateria.Count > 0)
                 {
                     entMateriaTemp.NombreTipoMateria = tmpTiposMateria[0].Descripcion;
@@ -100,7 +100,7 @@ namespace AppNeg
             entMateriaTemp.ObjetivoCapacidad = entMateriasTemp.ObjetivoCapacidad;
             entMateriaTemp.HorasTeoricas = entMateriasTemp.HorasTeoricas;
             entMateriaTemp.HorasPracticas = entMateriasTemp.HorasPracticas;
-            List<ENTTGEN> tmpTiposMateria = lstTiposMateria.Where(tipoMat => tipoMat.TablaIDSecundario == entMateriaTemp.TipoMateriaID).ToList();
+            List<ENTTGEN> tmpTiposMateria = lstTiposMateria.Where(tipoMat => tipoMat.CampoID == entMateriaTemp.TipoMateriaID).ToList();
             if (tmpTiposMateria.Count > 0)
             {
                 entMateriaTemp.NombreTipoMateria = tmpTiposMateria[0].Descripcion;

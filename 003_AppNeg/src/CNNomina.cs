@@ -113,7 +113,7 @@ namespace AppNeg
             {
                 try
                 {
-                    CNSQL funcSql = new CNSQL();
+                    SqlBuilder funcSql = new SqlBuilder();
                     CNFunciones funcGral = new CNFunciones(appSession);
                     using (SqlConnection sqlConnNetD = new SqlConnection(CNConexiones.mpConnetionDinamycDap(appSession.EmpresaID)))
                     {
@@ -187,7 +187,7 @@ namespace AppNeg
                             string SQLAcademicoALS = string.Empty;
                             // Only real students count here: AlumnoID 0 and additional students
                             // are excluded. CodReferencia must be non-null, or Trim throws.
-                            List<ENTNominaAcademica> nominaAlumno = nominaAca.Where(q => q.AlumnoID != 0 && q.AlumnoAdicional == false).ToList();
+                            List<ENTNominaAcademica> nominaAlumno = nominaAca.Where(q => q.AlumnoID != 0 && Convert.ToBoolean(q.AlumnoAdicional) == false).ToList();
                             foreach (var element in nominaAlumno)
                             {
                                 // Each student becomes one exec line, and all of them are sent in

@@ -53,9 +53,9 @@ namespace AppNeg
             ENTTGEN objENTTGENAuxEStadoMateria = null;
             foreach (var item in lstRetorno)
             {
-                // SingleOrDefault throws if two status entries share one TGENID; a status with no
+                // SingleOrDefault throws if two status entries share one CampoID; a status with no
                 // entry leaves DescripcionEstadoMateria unchanged.
-                objENTTGENAuxEStadoMateria = objLstENTTGEN.Where(x => x.TGENID == item.EstadoMateriaID).SingleOrDefault();
+                objENTTGENAuxEStadoMateria = objLstENTTGEN.Where(x => x.CampoID == item.EstadoMateriaID).SingleOrDefault();
                 if (objENTTGENAuxEStadoMateria != null)
                 {
                     item.DescripcionEstadoMateria = objENTTGENAuxEStadoMateria.Descripcion;

@@ -54,7 +54,7 @@ namespace AppNeg
                                select grp.FirstOrDefault()
                                   ).ToList();
                 lstAsistenciasTMP = (from g in lstAsistencias
-                                     group g by new { g.PeriodoID, g.SemestreID, g.CarreraID, g.MateriaID, g.TurnoID, g.SeccionID, g.Fecha, g.AlumnoID } into grp
+                                     group g by new { g.PeriodoID, g.SemestreID, g.CarreraID, g.MateriaID, g.TurnoID, g.SeccionID, g.FechaSesion, g.AlumnoID } into grp
                                      select grp.FirstOrDefault()
                                   ).ToList();
             }
@@ -65,7 +65,7 @@ namespace AppNeg
                                select grp.FirstOrDefault()
                                   ).ToList();
                 lstAsistenciasTMP = (from g in lstAsistencias
-                                     group g by new { g.PeriodoID, g.SemestreID, g.CarreraID, g.MateriaID, g.TurnoID, g.SeccionID, g.Fecha } into grp
+                                     group g by new { g.PeriodoID, g.SemestreID, g.CarreraID, g.MateriaID, g.TurnoID, g.SeccionID, g.FechaSesion } into grp
                                      select grp.FirstOrDefault()
                                   ).ToList();
             }

@@ -108,8 +108,8 @@ namespace AppNeg
 
             foreach (var item in aResultado)
             {
-                // SingleOrDefault throws if two status entries share the same integer value.
-                ENTTGEN oENTTGEN = aListadoEstadoMateria.Where(x => x.ValorEnteroTG == item.EstadoMateriaID).SingleOrDefault();
+                // SingleOrDefault throws if two status entries share the same CampoID.
+                ENTTGEN oENTTGEN = aListadoEstadoMateria.Where(x => x.CampoID == item.EstadoMateriaID).SingleOrDefault();
 
                 if (oENTTGEN != null)
                 {
