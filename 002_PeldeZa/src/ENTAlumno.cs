@@ -177,5 +177,6 @@ namespace PeldeZa
             set { _descriTipoDocumento = value; }
         }
 
+        public short PeriodoID { get; set; }
     }
 }

@@ -476,5 +476,6 @@ namespace PeldeZa
             }
             set { _NombreTurno = value; }
         }
+        public short PeriodoID { get; set; }
     }
 }

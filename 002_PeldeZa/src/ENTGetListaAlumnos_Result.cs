@@ -361,5 +361,6 @@ namespace PeldeZa
             set { _Nombres = value; }
         }
         #endregion
+        public bool MateriaEnCargo { get; set; }
     }
 }

@@ -276,5 +276,6 @@ namespace PeldeZa
             get { return fechaCierreGrupo; }
             set { fechaCierreGrupo = value; }
         }
+        public byte EstadoMatriculaID { get; set; }
     }
 }

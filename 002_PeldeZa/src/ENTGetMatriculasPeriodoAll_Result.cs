@@ -8,7 +8,6 @@ namespace PeldeZa
     /// </summary>
     public class ENTGetMatriculasPeriodoAll_Result : ENTGetAlumnosAll_Result
     {
-        public short PeriodoID { get; set; }
         public short CarreraID { get; set; }
         public short PlanCurricularID { get; set; }
         public byte SemestreID { get; set; }
@@ -26,5 +25,10 @@ namespace PeldeZa
         public string NombrePaisNacionalidad { get; set; }
         public string DescriTipoDocumento { get; set; }
         public string TituloCiclo { get; set; }
+        public short PensunDetalleCicloID { get; set; }
+        public string CondicionMatriculaID { get; set; }
+        public string DescriCondicionMatricula { get; set; }
+        public short MateriaID { get; set; }
+        public string NombreMateria { get; set; }
     }
 }

@@ -224,5 +224,7 @@ namespace PeldeZa
                 _EstadoIDPolizaAlumno = value;
             }
         }
+        public short PeriodoID { get; set; }
+        public short? MateriaID { get; set; }
     }
 }

@@ -100,7 +100,7 @@ namespace AppNeg
 
                 // Withdrawn enrollments are dropped after the procedure returns, so the procedure
                 // itself still returns them.
-                listaMatriculasAlumno = listaMatriculasAlumno.Where(ma => ma.EstadoMatriculaID != (byte)CNEnumeraciones.enEstadoMatricula.emRetirado).ToList();
+                listaMatriculasAlumno = listaMatriculasAlumno.Where(ma => ma.EstadoMatriculaID != (byte)CNEnumeraciones.enEstadoMatricula.enRetirados).ToList();
 
             }
 
@@ -149,7 +149,7 @@ namespace AppNeg
 
                 // Keeps only withdrawn enrollments. The other two overloads call the same
                 // procedure and differ only in this filter.
-                listaMatriculasAlumno = listaMatriculasAlumno.Where(ma => ma.EstadoMatriculaID == (byte)CNEnumeraciones.enEstadoMatricula.emRetirado).ToList();
+                listaMatriculasAlumno = listaMatriculasAlumno.Where(ma => ma.EstadoMatriculaID == (byte)CNEnumeraciones.enEstadoMatricula.enRetirados).ToList();
             }
             return listaMatriculasAlumno;
         }
@@ -228,7 +228,7 @@ namespace AppNeg
             {
                 // When a subject is given, each student appears only once, using the first row
                 // returned for that AlumnoID. The result is then sorted by ApeMaterno.
-                _ListaAlumnosTemporarlAux = _ListaAlumnosTemporarl.ToList().GroupBy(a => a.AlumnoID).Select(a => a.FirstOrDefault()).OrderBy(x => x.ApeMaterno).ToList();
+                _ListaAlumnosTemporarlAux = _ListaAlumnosTemporarl.ToList().GroupBy(a => a.AlumnoID).Select(a => a.FirstOrDefault()).OrderBy(x => x.ApellidoMaterno).ToList();
             }
 
             // OBTENIENDO LAS POLIZAS

@@ -354,13 +354,13 @@ namespace AppNeg
             }
             // Withdrawn enrollments are dropped before the name lookups, so the later loop only
             // fills in names for rows that are returned.
-            lLista = lLista.Where(m => m.EstadoMatriculaID != (int)CNEnumeraciones.enEstadoMatricula.enRetirado).ToList();
+            lLista = lLista.Where(m => m.EstadoMatriculaID != (int)CNEnumeraciones.enEstadoMatricula.enRetirados).ToList();
 
             foreach (var item in lLista)
             {
                 // A row is flagged as returning only when period, program and student all match
                 // one returning record; a match on the student alone is not enough.
-                if (lReingresantes.Where(m => m.PeriodoID == item.PeriodoID &&
+                if (lReingresantes.Where(m => m.PeriodoActual == item.PeriodoID &&
                                             m.CarreraID == item.CarreraID &&
                                             m.AlumnoID == item.AlumnoID).Any())
                 {
@@ -413,7 +413,7 @@ namespace AppNeg
                 {
                     item.NombrePaisNacionalidad = lPaisAlum[0].PaisNombre;
                 }
-                var lTipoDocumentos = lTipoDocumento.Where(m => m.ValorSistemaID == item.TipoDocumentoID).ToList();
+                var lTipoDocumentos = lTipoDocumento.Where(m => m.CampoID == Convert.ToString(item.TipoDocumentoID)).ToList();
                 if (lTipoDocumentos.Count > 0)
                 {
                     item.DescriTipoDocumento = lTipoDocumentos[0].Descripcion;
@@ -422,14 +422,14 @@ namespace AppNeg
                 // The stage title wins when one exists; otherwise the title is built from the
                 // program type's description and the semester, e.g. a description plus SemestreID
                 // 3 gives "<description> - SEMESTRE 3".
-                var lPensunDetalleCicloLista = lPensunDetalleCiclos.Where(m => m.PensumDetalleCicloID == item.PensumDetalleCicloID).ToList();
+                var lPensunDetalleCicloLista = lPensunDetalleCiclos.Where(m => m.PensunDetalleCicloID == item.PensunDetalleCicloID).ToList();
                 if (lPensunDetalleCicloLista.Count > 0)
                 {
                     item.TituloCiclo = lPensunDetalleCicloLista[0].Titulo;
                 }
                 else if (NombreCarrera != null)
                 {
-                    var discTablaGenerica = lDiscTablaGenerica.Where(m => m.ValorSistemaID == NombreCarrera.TipoCarreraID).ToList();
+                    var discTablaGenerica = lDiscTablaGenerica.Where(m => m.CampoID == NombreCarrera.TipoCarreraID).ToList();
                     if (discTablaGenerica.Count > 0)
                     {
                         item.TituloCiclo = discTablaGenerica[0].Descripcion + " - SEMESTRE " + item.SemestreID;
@@ -442,7 +442,7 @@ namespace AppNeg
                     }
                 }
 
-                var DescriCondicionMatricula = lCondicionMatricula.Where(m => m.ValorSistemaID == item.CondicionMatriculaID).SingleOrDefault();
+                var DescriCondicionMatricula = lCondicionMatricula.Where(m => m.CampoID == item.CondicionMatriculaID).SingleOrDefault();
                 if (DescriCondicionMatricula != null)
                 {
                     item.DescriCondicionMatricula = DescriCondicionMatricula.Descripcion;
