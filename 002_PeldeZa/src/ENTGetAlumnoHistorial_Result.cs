@@ -54,5 +54,6 @@ namespace PeldeZa
         /// decision happens outside this class.
         /// </summary>
         public int NotaMinimaAprobatoria { get; set; }
+        public decimal? PromedioFinal { get; set; }
     }
 }

@@ -313,5 +313,8 @@ namespace PeldeZa
             set { descriEstadoMatricula = value; }
         }
 
+        public string SeccionIDInscrita { get; set; }
+        public string TipoGestion { get; set; }
+        public string CondicionMatricula { get; set; }
     }
 }

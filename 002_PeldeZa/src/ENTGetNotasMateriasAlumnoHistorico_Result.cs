@@ -5,5 +5,10 @@ namespace PeldeZa
     /// </summary>
     public class ENTGetNotasMateriasAlumnoHistorico_Result : uspGetNotasMateriasAlumnoHistorico
     {
+        public decimal? PromedioFinal { get; set; }
+        public byte EstadoNota { get; set; }
+        public bool SoloEnPlanEstudios { get; set; }
+        public byte SemestreMateria { get; set; }
+        public int ActaID { get; set; }
     }
 }

@@ -78,5 +78,6 @@ namespace PeldeZa
         /// Defaults to false when the field is not filled in.
         /// </summary>
         public bool FinalizadoSN { get; set; }
+        public bool SoloEnPlanEstudios { get; set; }
     }
 }

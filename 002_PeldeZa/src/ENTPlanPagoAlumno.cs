@@ -271,5 +271,13 @@ namespace PeldeZa
             }
             set { sDescriEstadoPlanPago = value; }
         }
+        public int AlumnoPlanID { get; set; }
+        public short ConceptoID { get; set; }
+        public byte ProgramacionPagoCuota { get; set; }
+        public int NumCobro { get; set; }
+        public DateTime FechaPago { get; set; }
+        public decimal PorcAumPag { get; set; }
+        public bool AplicaparaBeca { get; set; }
+        public byte TCambioPagoID { get; set; }
     }
 }

@@ -178,6 +178,7 @@ namespace AppNeg
         {
             enSI = 0,
             enNO = 1,
+            Matricula = 2,
         }
         public enum enEstabecerModuloOTotalCreditos
         {
@@ -1131,6 +1132,7 @@ namespace AppNeg
         {
             enReportePorGrupo = 0,
             enReportePorAlumno = 1,
+            enReporteActaPromedio = 2,
         }
         /// <summary>
         /// Opciones de reporte de Agenda
