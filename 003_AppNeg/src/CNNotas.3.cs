@@ -11,9 +11,8 @@ namespace AppNeg
     /// Reads grades, attendance and schedule data for one company, taken from appSession, which
     /// must be set before any call.
     /// </summary>
-    public class CNNotas
+    public partial class CNNotas
     {
-        public AppSession appSession { get; set; }
 
         /// <summary>
         /// alumnoID of 0 or less means the whole section; above 0 limits grades and attendance to
@@ -55,7 +54,7 @@ namespace AppNeg
                                select grp.FirstOrDefault()
                                   ).ToList();
                 lstAsistenciasTMP = (from g in lstAsistencias
-                                     group g by new { g.PeriodoID, g.SemestreID, g.CarreraID, g.MateriaID, g.TurnoID, g.SeccionID, g.Fecha, g.AlumnoID } into grp
+                                     group g by new { g.PeriodoID, g.SemestreID, g.CarreraID, g.MateriaID, g.TurnoID, g.SeccionID, g.FechaSesion, g.AlumnoID } into grp
                                      select grp.FirstOrDefault()
                                   ).ToList();
             }
@@ -66,7 +65,7 @@ namespace AppNeg
                                select grp.FirstOrDefault()
                                   ).ToList();
                 lstAsistenciasTMP = (from g in lstAsistencias
-                                     group g by new { g.PeriodoID, g.SemestreID, g.CarreraID, g.MateriaID, g.TurnoID, g.SeccionID, g.Fecha } into grp
+                                     group g by new { g.PeriodoID, g.SemestreID, g.CarreraID, g.MateriaID, g.TurnoID, g.SeccionID, g.FechaSesion } into grp
                                      select grp.FirstOrDefault()
                                   ).ToList();
             }
