@@ -32,14 +32,14 @@ internal sealed class DateInputForm
         this.components = new Container();
         this.errorProvider = new ErrorProvider(this.components);
         this.maskedTextBoxDate = new MaskedTextBox();
-        this.errorProvider.BeginInit();
+        ((ISupportInitialize)this.errorProvider).BeginInit();
         this.maskedTextBoxDate.Location = new Point(0, 0);
         this.maskedTextBoxDate.Mask = "00/00/0000";
         this.maskedTextBoxDate.Name = "maskedTextBoxDate";
         this.maskedTextBoxDate.Size = new Size(100, 20);
         this.maskedTextBoxDate.TabIndex = 0;
         this.maskedTextBoxDate.ValidatingType = typeof(DateTime);
-        this.errorProvider.EndInit();
+        ((ISupportInitialize)this.errorProvider).EndInit();
     }
 }
 

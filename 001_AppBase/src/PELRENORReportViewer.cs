@@ -592,7 +592,7 @@ namespace AppBase
 
         public void mpRecargarCombo()
         {
-            if (pTabla != AppNeg.enTabla.Ninguna)
+            if (pTabla != AppNeg.enTabla.SinTabla)
             {
                 // pFiltro2 is used only together with pFiltro1; pFiltro1 alone selects the
                 // one-filter query, and with neither the full table is read.
