@@ -114,7 +114,7 @@ namespace DevExpress.XtraEditors
             get { return appearance; }
         }
 
-        /// <summary>Vertical keeps the width and lets the text wrap onto more lines.</summary>
+        /// <summary>Kept only: the label keeps its size and wraps its text within it.</summary>
         public LabelAutoSizeMode AutoSizeMode { get; set; }
 
         public DefaultBoolean AllowHtmlTextInToolTip { get; set; }
