@@ -1204,6 +1204,7 @@ namespace AppNeg
         {
             enContenidoMiniatura = 0,
             enContenidoFull = 1,
+            Voucher = 2,
         }
         /// <summary>
         /// Para establecer opción tipo generico/especifico en formulario Tasa Educativa

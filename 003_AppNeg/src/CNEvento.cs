@@ -517,9 +517,9 @@ namespace AppNeg
                         {
                             foreach (var itemAlumno in dataAlumno)
                             {
-                                var eventoEncontrado = respGeneral.ToList().Where(e => e.PlanEstudiosID == itemAlumno.PlanID).ToList();
+                                var eventoEncontrado = respGeneral.ToList().Where(e => e.PlanEstudiosID == itemAlumno.PlanEstudiosID).ToList();
                                 if (eventoEncontrado.Count > 0)
-                                    dataAvisos.Add(respGeneral.ToList().Where(p => p.PlanEstudiosID == itemAlumno.PlanID).ToList()[0]);
+                                    dataAvisos.Add(respGeneral.ToList().Where(p => p.PlanEstudiosID == itemAlumno.PlanEstudiosID).ToList()[0]);
 
                             }
                         }
