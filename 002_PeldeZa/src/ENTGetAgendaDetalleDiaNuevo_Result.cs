@@ -76,5 +76,7 @@ namespace PeldeZa
             get { return _AsistioSN; }
             set { _AsistioSN = value; }
         }
+        public string EstadoMateriaID { get; set; }
+        public string TipoFechaID { get; set; }
     }
 }

@@ -178,5 +178,9 @@ namespace PeldeZa
             set { descriEstadoMatricula = value; }
         }
 
+        public Nullable<DateTime> FechaFinSemestre { get; set; }
+
+        public String EstadoAlumnoID { get; set; }
+
     }
 }

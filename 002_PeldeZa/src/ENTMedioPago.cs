@@ -100,5 +100,7 @@ namespace PeldeZa
         /// Whether the payment means serves for collections or payments; null when the row does not say.
         /// </summary>
         public Boolean? XEsParaCobranzaOPagos { get; set; }
+
+        public String MonedaID { get; set; }
     }
 }

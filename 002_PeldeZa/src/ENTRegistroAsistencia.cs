@@ -90,5 +90,7 @@ namespace PeldeZa
         public short SucursalID { get { return _SucursalID; } set { _SucursalID = value; } }
 
         public string EmpresaID { get { return _EmpresaID; } set { _EmpresaID = value; } }
+
+        public int AplicativoIDEntrada { get; set; }
     }
 }

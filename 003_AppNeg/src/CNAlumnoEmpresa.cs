@@ -351,7 +351,7 @@ namespace AppNeg
                 // two separate rows with the same label.
                 var analisisSalario = datos
                     .Where(d => d.TrabajaSN == true)
-                    .GroupBy(d => new { d.TipoSalario, d.Salario })
+                    .GroupBy(d => new { TipoSalario = d.SalarioID, Salario = d.DescriSalario })
                     .Select(d => new AnalisisSalarioDTO()
                     {
                         TipoSalario = d.Key.Salario,

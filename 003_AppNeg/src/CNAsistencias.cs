@@ -455,8 +455,8 @@ namespace AppNeg
 
 			// These two lists, like cNAgenda and cNPensunDetalle, are loaded but not read again in
 			// this method.
-			List<ENTMateriaTema> materiaTemas = CNMateriaTema.mpObtenerTemasAll();
-			List<ENTPersonal> personales = cNPersonal.mpObtenerPersonalAll();
+			List<ENTGetMateriaTema_Result> materiaTemas = CNMateriaTema.mpObtenerTemasAll();
+			List<ENTGetPersonalAll_Result> personales = cNPersonal.mpObtenerPersonalAll();
 
 			var paramMatricula = new
 			{
@@ -634,8 +634,8 @@ namespace AppNeg
 
 			CNPensunDetalleCiclo cNPensunDetalle = new CNPensunDetalleCiclo(appSession);
 
-			List<ENTMateriaTema> materiaTemas = CNMateriaTema.mpObtenerTemasAll();
-			List<ENTPersonal> personales = cNPersonal.mpObtenerPersonalAll();
+			List<ENTGetMateriaTema_Result> materiaTemas = CNMateriaTema.mpObtenerTemasAll();
+			List<ENTGetPersonalAll_Result> personales = cNPersonal.mpObtenerPersonalAll();
 
 			matricAlumnoParam = CNMatricula.mpMatriculasAlumnoXParametrosAll(0, 0, 0, 0, string.Empty, 0);
 

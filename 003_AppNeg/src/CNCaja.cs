@@ -154,7 +154,7 @@ namespace AppNeg
 
                 // Only boxes whose state is the active state ID are kept. The procedure's result
                 // is filtered here in memory.
-                cajas = (db.Query<ENTGetCajasPorSucursal_Result>("MAN.spGetCajasPorSucursal", parametros, commandType: CommandType.StoredProcedure).Where(c=>c.EstadoID==CNParametrosSistema.mpRetornarEstadoIDActiva())).ToList();
+                cajas = (db.Query<ENTGetCajasPorSucursal_Result>("MAN.spGetCajasPorSucursal", parametros, commandType: CommandType.StoredProcedure).Where(c=>c.EstadoCajaID==CNParametrosSistema.mpRetornarEstadoIDActiva())).ToList();
             }
             return cajas;
         }
@@ -171,7 +171,7 @@ namespace AppNeg
             {
                 // Only assignments in the active state are returned. The filtering happens in
                 // memory after the full result comes back.
-                listaCajerosCajaticos.AddRange(db.Query<ENTGetCajaPersonaAll_Result>("MAN.spGetPersonalXTipoCajaAll", parametros, commandType: CommandType.StoredProcedure).Where(c=>c.EstadoID==CNParametrosSistema.mpRetornarEstadoIDActiva()).ToList());
+                listaCajerosCajaticos.AddRange(db.Query<ENTGetCajaPersonaAll_Result>("MAN.spGetPersonalXTipoCajaAll", parametros, commandType: CommandType.StoredProcedure).Where(c=>c.EstadoIDCajaPersona==CNParametrosSistema.mpRetornarEstadoIDActiva()).ToList());
 
             }
             return listaCajerosCajaticos;

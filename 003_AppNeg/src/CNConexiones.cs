@@ -60,6 +60,17 @@ namespace AppNeg
         public static string cnHostDireccionFotosAlumnos = mpUrlPersonasBlobStorage() + "/";
         public static string cnDefaultFotoAlumno = mpUrlPersonasInstitucioBlobStorage();
 
+        /// <summary>
+        /// The one fixed connection (not per company) of the database the lessons are imported
+        /// from: the connection string "SICOA" of the config file, empty when it is not set.
+        /// </summary>
+        public static string Connection_SICOA => System.Configuration.ConfigurationManager.ConnectionStrings["SICOA"]?.ConnectionString ?? string.Empty;
+        /// <summary>
+        /// EmpresaID of the institution whose enrolment report keeps only distance studies and
+        /// branch 2 and carries its own footer: appSettings "EmpresaIDQuavafen", empty when not set.
+        /// </summary>
+        public static string EMPRESAID_QUAVAFEN => System.Configuration.ConfigurationManager.AppSettings["EmpresaIDQuavafen"] ?? string.Empty;
+
         #endregion
 
         #region METODOS DINAMICOS POR BASE DE DATOS

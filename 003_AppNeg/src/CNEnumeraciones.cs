@@ -478,7 +478,8 @@ namespace AppNeg
             /// Two-letter members are used as they stand. Their values are 0 to 4.
             /// </summary>
             AC = 0, AJ = 1, IC = 2,
-            IJ = 3, MC = 4
+            IJ = 3, MC = 4,
+            MA = 5
         }
 
         /// <summary>
