@@ -280,5 +280,6 @@ namespace PeldeZa
         }
 
 
+        public string TipoEvaluacionID { get; set; }
     }
 }

@@ -117,5 +117,12 @@ namespace PeldeZa
         public int CantInasistencias { get; set; }
         public string NotaLetras { get; set; }
         public string TipoMateriaID { get; set; }
+        public int Orden { get; set; }
+        public int OrdenCriterio { get; set; }
+        public int OrdenClase { get; set; }
+        public string Semestre { get; set; }
+        public int SemestreOrden { get; set; }
+        public byte NumeroUnidad { get; set; }
+        public string TipoEvaluacionID { get; set; }
     }
 }

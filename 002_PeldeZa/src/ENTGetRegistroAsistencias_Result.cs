@@ -18,5 +18,8 @@ namespace PeldeZa
         public string NombresCompletosDocente { get; set; }
         public string NombreMateria { get; set; }
         public int Orden { get; set; }
+        public string ModoEstudioID { get; set; }
+        public string DescripcionModoEstudio { get; set; }
+        public string FotoAlumno { get; set; }
     }
 }

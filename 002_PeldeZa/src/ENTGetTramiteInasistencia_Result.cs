@@ -6,5 +6,6 @@ namespace PeldeZa
     /// </summary>
     public class ENTGetTramiteInasistencia_Result : ENTTramiteInasistencia
     {
+        public System.DateTime FechaSesion { get; set; }
     }
 }

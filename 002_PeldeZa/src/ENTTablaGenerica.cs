@@ -108,5 +108,9 @@ namespace PeldeZa
         }
 
         #endregion
+        /// <summary>
+        /// Identifier of the generic-table catalogue 090 (study modes).
+        /// </summary>
+        public const string enCatalogo090ModalidadEstudio = "0090";
     }
 }

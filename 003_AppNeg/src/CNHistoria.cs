@@ -250,7 +250,7 @@ namespace AppNeg
                     // SingleOrDefault returns null when the period is missing, and then reading
                     // NombrePeriodo throws.
                     _x.NombrePeriodo = listaPeriodos.Where(c => c.PeriodoID == lstHistoria.Min(p => p.PeriodoID)).SingleOrDefault().NombrePeriodo;
-                    _x.NotaFinal = Convert.ToInt32(lstHistoria.Max(m => m.NotaFinal));
+                    _x.NotaFinal = Convert.ToInt32(lstHistoria.Max(m => m.NotaFinalSemestre));
                     _x.HistoricoAlumnoID = lstHistoria[lstHistoria.Count - 1].HistoricoAlumnoID;
                 }
                 else

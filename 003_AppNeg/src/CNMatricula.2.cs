@@ -67,7 +67,7 @@ namespace AppNeg
                 // The cycle title prefers the plan's own name for the programme and semester;
                 // otherwise it is built from the study mode, e.g. mode "Presencial", semester 2
                 // gives "Presencial Semestre2" (no space before the number).
-                var _NombreCiclos = _NombresCiclo.Where(c => c.CarreraID == _item.CarreraID && c.SemestreID == _item.SemestreID).ToList();
+                var _NombreCiclos = _NombresCiclo.Where(c => c.CarreraID == _item.CarreraID && c.CicloID == _item.SemestreID).ToList();
                 if (_NombreCiclos.Count > 0)
                 {
                     _item.TituloCiclo = _NombreCiclos[0].Titulo;

@@ -144,7 +144,7 @@ namespace AppNeg
             }
             // Collapses to one row per subject, ordered by semester order then subject name; this
             // must follow the copying above so the kept row carries the shared values.
-            lstRetorno = lstRetorno.GroupBy(x => new { x.SemestreID, x.CarreraID, x.MateriaID, x.TurnoID, x.SeccionID, x.MateriaNombre, x.SemestreOrden }).Select(x => x.FirstOrDefault()).OrderBy(x => x.SemestreOrden).ThenBy(x => x.MateriaNombre).ToList();
+            lstRetorno = lstRetorno.GroupBy(x => new { x.SemestreID, x.CarreraID, x.MateriaID, x.TurnoID, x.SeccionID, x.NombreMateria, x.SemestreOrden }).Select(x => x.FirstOrDefault()).OrderBy(x => x.SemestreOrden).ThenBy(x => x.NombreMateria).ToList();
 
             // Picks one row per semester group, skipping withdrawn enrollments, to supply the
             // general average; groups whose rows are all withdrawn keep their unrounded

@@ -207,7 +207,7 @@ namespace AppNeg
             var aNewList =
                 from r in aResultado.GroupBy(x => new { x.UnidadID, x.MateriaID, x.NotaFinal }).Select(y => y.FirstOrDefault()).OrderBy(z => z.UnidadID).ToList()
                 where r.PromedioGeneral != 0
-                group r by new { r.SeccionID, r.MatriculaID, r.AlumnoID, r.NotaFinal, r.NombreAlumno } into p
+                group r by new { r.SeccionID, r.MatriculaID, r.AlumnoID, r.NotaFinal, r.NombresAlumno } into p
                 select p.FirstOrDefault();
 
             foreach (var p in aNewList.ToList())
