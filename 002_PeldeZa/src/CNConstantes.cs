@@ -57,5 +57,6 @@ namespace PeldeZa
         public const string XCategoriaeSpecialidad3 = "6";
         public const string XCategoriaeSpecialidad4 = "7";
         public const string cgXTOD = "TODOS";
+        public const string mMENSAJE_NOTAS_NO_GRABAR = "No hay notas para grabar.";
     }
 }

@@ -63,5 +63,8 @@ namespace PeldeZa
         }
 
         #endregion
+        public byte UnidadID { get; set; }
+        public int IndicadorCompetenciaID { get; set; }
+        public string Valor { get; set; }
     }
 }

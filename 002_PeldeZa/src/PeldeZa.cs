@@ -73,6 +73,8 @@ namespace PeldeZa
         public string DescripcionCriterio { get; set; }
 
 
+        public System.DateTime FechaRegistro { get; set; }
+        public string Mes { get; set; }
     }
     public class ENTGetRegistroNotas_Result
     {

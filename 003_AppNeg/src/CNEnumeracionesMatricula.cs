@@ -48,5 +48,13 @@ namespace AppNeg
         {
             public const string enSI = "S";
         }
+
+        /// <summary>
+        /// Enrolment states as the EstadoMatriculaID column of the grade rows holds them.
+        /// </summary>
+        public static class enEstadoSolicitudMatricula
+        {
+            public const string Retirado = "03";
+        }
     }
 }

@@ -175,7 +175,7 @@ namespace AppNeg
 
                         // Withdrawn enrollments show blank attendance rather than the subject's
                         // percentages.
-                        if (aItem.EstadoMatriculaID == (int)CEnums.enEstadoMatricula.enRetirado)
+                        if (aItem.EstadoMatriculaID == CNEnumeraciones.enEstadoSolicitudMatricula.Retirado)
                         {
                             aItem.PorcentajeAsistencia   = string.Empty;
                             aItem.PorcentajeInasistencia = string.Empty;
