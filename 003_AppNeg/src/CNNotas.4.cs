@@ -33,7 +33,7 @@ namespace AppNeg
             int i, b;
 
 
-            int periodoId = _PeriodoID;
+            short periodoId = _PeriodoID;
             List<ENTGetNotasAlumnosGen_Result> lista_Notas = negReportes.mpObtenerNotasAlumnosAlumnoYGrupoGen(periodoId, _SemestreID, _CarreraID, _MateriaID, _TurnoID, _SeccionID, _AlumnoID, _UnidadID, _RegistroNotasCompleto, _TipoReporte).ToList();
             List<ENTGetRegistroNotasSubsanacion_Result> listaNotasSub = negReportes.mpObtenerRegistroNotasSubsanacion(periodoId, _SemestreID, _CarreraID, _MateriaID, _TurnoID, _SeccionID, _AlumnoID, _UnidadID, _RegistroNotasSubsanacion).ToList();
             List<ENTGetRegistroNotaConvalidacion_Result> listaNotasConv = negNotasDetalle.mpObtenerRegistroNotasConvalidacion(periodoId, _SemestreID, _CarreraID, _MateriaID, _TurnoID, _SeccionID, _AlumnoID, _RegistroNotasConvalidacion);
