@@ -21,5 +21,13 @@ namespace PeldeZa
         /// Set when the entry holds an attendance; null otherwise.
         /// </summary>
         public String Asistencia { get; set; }
+
+        /// <summary>
+        /// Whether the ID is a grade record ("N"); otherwise it is an attendance record.
+        /// </summary>
+        public bool EsNota
+        {
+            get { return TipoID == "N"; }
+        }
     }
 }
