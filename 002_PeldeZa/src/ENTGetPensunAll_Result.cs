@@ -270,5 +270,7 @@ namespace PeldeZa
             get { return _HistoricoAlumnoID; }
             set { _HistoricoAlumnoID = value; }
         }
+
+        public String TipoDuracionID { get; set; }
     }
 }

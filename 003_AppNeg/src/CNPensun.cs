@@ -133,7 +133,7 @@ namespace AppNeg
                     }
                     else
                     {
-                        var lCiclos = lTipoDuracionCiclo.Where(c => c.Codigo == p.TipoDuracionID).ToList();
+                        var lCiclos = lTipoDuracionCiclo.Where(c => c.CampoID == p.TipoDuracionID).ToList();
                         if (lCiclos.Count > 0)
                         {
                             Fila.DescriCiclo = lCiclos[0].DescripcionAux.Trim() + " " + (i + 1).ToString();
@@ -311,7 +311,7 @@ namespace AppNeg
             {
                 // SingleOrDefault throws if two subject types share the same code; no match leaves
                 // the type description unset.
-                regTipoMateria = lTiposMaterias.Where(c => c.Codigo == Fila.TipoMateriaID).SingleOrDefault();
+                regTipoMateria = lTiposMaterias.Where(c => c.CampoID == Fila.TipoMateriaID).SingleOrDefault();
 
                 if (regTipoMateria != null)
                 {
@@ -398,7 +398,7 @@ namespace AppNeg
                             }
                             else
                             {
-                                var lCiclos = lTipoDuracionCiclo.Where(c => c.Codigo == p.TipoDuracionID).ToList();
+                                var lCiclos = lTipoDuracionCiclo.Where(c => c.CampoID == p.TipoDuracionID).ToList();
                                 if (lCiclos.Count > 0)
                                 {
                                     Fila.DescriCiclo = lCiclos[0].DescripcionAux.Trim() + " " + (i + 1).ToString();
@@ -434,7 +434,7 @@ namespace AppNeg
                         }
                         else
                         {
-                            var lCiclos = lTipoDuracionCiclo.Where(c => c.Codigo == p.TipoDuracionID).ToList();
+                            var lCiclos = lTipoDuracionCiclo.Where(c => c.CampoID == p.TipoDuracionID).ToList();
                             if (lCiclos.Count > 0)
                             {
                                 Fila.DescriCiclo = lCiclos[0].DescripcionAux.Trim() + " " + (i + 1).ToString();

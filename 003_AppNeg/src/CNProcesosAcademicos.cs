@@ -466,7 +466,7 @@ namespace AppNeg
             }
 
 
-            oActa.ListaAlumnos = lNomina.OrderBy(x => x.NombresCompletosAlumno).ToList();
+            oActa.ListaAlumnos = lNomina.OrderBy(x => x.NombresCompletosAlumno).ToList<PeldeZa.ENTGetNominaAcademica_Result>();
 
             lDetalleGrupos = cnPlanEstudios.mpObtenerDetallePlanEstudiosTodosCampos(_PeriodoID, _SemestreID, _CarreraID, 0, _TurnoID, _SeccionID);
             // Unlike the desktop form, the header is always filled from the first group row that
@@ -625,7 +625,7 @@ namespace AppNeg
         {
             ENTNomina oENTNomina = new ENTNomina();
             oENTNomina.ListaMateriaAlumno = new List<ENTGetMatriculaDetalleXIDMultiple_Result>();
-            oENTNomina.ListaAlumnos = new List<ENTGetNominaAcademica_Result>();
+            oENTNomina.ListaAlumnos = new List<PeldeZa.ENTGetNominaAcademica_Result>();
             oENTNomina.ListaMaterias = new List<ENTGetPlanEstudiosDetalleXCamposTodos_Result>();
 
             CNSistema gnSistema = new CNSistema(appSession);
@@ -666,7 +666,7 @@ namespace AppNeg
             lNomina = cnNomina.mlObtenerNomina(_PeriodoID, _SemestreID, _CarreraID, _TurnoID, _SeccionID);
 
             lNomina = lNomina.Where(c=>c.NroDocumento!=null).ToList();
-            oENTNomina.ListaAlumnos = lNomina.OrderBy(c => c.NombresCompletosAlumno).ToList();
+            oENTNomina.ListaAlumnos = lNomina.OrderBy(c => c.NombresCompletosAlumno).ToList<PeldeZa.ENTGetNominaAcademica_Result>();
 
             // The student IDs are joined with commas and the trailing comma is removed: 12, 45 and
             // 7 give "12,45,7". With no students, an empty string is passed on.

@@ -157,7 +157,7 @@ namespace AppNeg
                     _RegistroAsistenciasFinal = _RegistroAsistenciasFinal.Where(u => u.bitRetirado == false).ToList().OrderBy(u => u.FechaSesion).ToList();
                 }
             }
-            if (_Origen == CNAsistencias.enDesdeFormularioOReporte.enDesdeFormualario)
+            if (_Origen == CNAsistencias.enDesdeFormularioOReporte.enFormulario)
             {
                 List<ENTRegistroAsistenciaDetalle> _ListaEntidad = new List<ENTRegistroAsistenciaDetalle>();
                 foreach (var item in _RegistroAsistenciasFinal)

@@ -58,5 +58,31 @@ namespace AppNeg
             }
             return CadenaSQL;
         }
+
+        // Procedimientos almacenados del pensum (CommandType.StoredProcedure).
+        public const string PensunGetAll = "uspGetPensunAll";
+        public const string PensunGetXCarreraYSemestre = "uspGetPensunPorCarreraYSemestre";
+        public const string PensunGetDetalleXCarreraXPlan = "uspGetPensunDetalleCicloAll";
+        public const string PensunInsert = "uspPensunInsert";
+        public const string PensunUpdate = "uspPensunUpdate";
+        public const string PensunDetalleUpdateMencion = "uspPensunDetalleMencionUpdate";
+        public const string PensunDetalleUpdateOrden = "uspPensunDetalleOrdenUpdate";
+        public const string PensunDetalleUpdateMateria = "uspPensunDetalleUpdateMateria";
+
+        // Sentencias SQL del pensum (CommandType.Text), con sus valores como parametros.
+        public const string PensunDetalleGetOrden = "SELECT ISNULL(MAX(Orden), 0) FROM PensunDetalle WHERE PensunID = @pensunID AND SemestreID = @semestreID AND EmpresaID = @EmpresaID";
+        public const string PensunDetalleDelete = "EXEC uspPensunDetalleDelete @PensunDetalleID";
+        public const string FormulaCADTraerSemestresPensum = "SELECT ISNULL(CantidadSemestres, 0) FROM Pensun WHERE PensunID = @PensumID";
+        public const string PensumUpdateCantidadSemestres = "UPDATE Pensun SET CantidadSemestres = @CantidadSemestres WHERE PensunID = @PensumID AND EmpresaID = @EmpresaID";
+
+        public SentenciasSQL CadenaSQL { get; } = new SentenciasSQL();
+
+        public class SentenciasSQL
+        {
+            public string PensunDetalleCicloGetExiste = "SELECT COUNT(*) FROM PensunDetalle WHERE PensunID = @PensunID AND SemestreID = @SemestreID";
+            public string PensunDetalleDeleteSemestre = "DELETE FROM PensunDetalleCiclo WHERE PensunID = @PensunID AND CicloID = @SemestreID AND PlanCurricularID = (SELECT PlanCurricularID FROM Pensun WHERE PensunID = @PensunID AND CarreraID = @CarreraID)";
+            public string PensumGetXCarreraXPlan = "SELECT * FROM Pensun WHERE CarreraID = @CarreraID AND PlanCurricularID = @PlanCurricularID";
+            public string PensunDetalleUpdateSubCiclo = "UPDATE PensunDetalleSubCiclo SET NombrePensumSubCiclo = @Subciclo WHERE CarreraID = @CarreraID AND SemestreID = @SemestreID";
+        }
     }
 }
