@@ -48,10 +48,15 @@ namespace PeldeZa
             Success = OK,
             Error = ERROR,
             OcurrioUnError = ERROR,
+            ErrorServidor = ERROR,
             /// <summary>
             /// The operation found nothing to work on.
             /// </summary>
-            SinRegistros = 3
+            SinRegistros = 3,
+            /// <summary>
+            /// The operation clashes with data already stored.
+            /// </summary>
+            Conflict = 4
         }
     }
 }
