@@ -251,7 +251,7 @@ namespace AppNeg
                             item2.Observacion = "Feriado: " + _Feriado[0].MotivoFeriado;
                         }
 
-                        var _BuscarTramitePermiso = _ListaAlumnoConJustificaciones.Where(x => x.FechaInasistencia == item).ToList();
+                        var _BuscarTramitePermiso = _ListaAlumnoConJustificaciones.Where(x => x.Fecha == item).ToList();
                         if (_BuscarTramitePermiso.Count > 0)
                         {
                             // A permit description replaces the holiday text, and when both apply
@@ -284,7 +284,7 @@ namespace AppNeg
                 {
                     _Entidad.Observacion = "Feriado: " + _Feriado[0].MotivoFeriado;
                 }
-                var _BuscarTramitePermiso2 = _ListaAlumnoConJustificaciones.Where(x => x.FechaInasistencia == item).ToList();
+                var _BuscarTramitePermiso2 = _ListaAlumnoConJustificaciones.Where(x => x.Fecha == item).ToList();
                 if (_BuscarTramitePermiso2.Count > 0)
                 {
                     _Entidad.Observacion = _BuscarTramitePermiso2[0].Descripcion;
