@@ -169,12 +169,12 @@ namespace AppNeg
                 item.Contar = 1;
                 // SingleOrDefault throws if a lookup list holds the same ID twice. An ID with no
                 // match leaves the description unset.
-                var tab = ListMod.Where(x => x.ModalidadAdmisionID == item.ModalidadAdmisionID).SingleOrDefault();
+                var tab = ListMod.Where(x => x.TipoModalidadID == item.ModalidadAdmisionID).SingleOrDefault();
                 if (tab != null)
                 {
                     item.DescriModalidadAdmision = tab.DescriTipoModalidad;
                 }
-                var tab2 = ListModExo.Where(x => x.ModalidadAdmisionExoneracionID == item.ModalidadAdmisionExoneracionID).SingleOrDefault();
+                var tab2 = ListModExo.Where(x => x.TipoModalidadExoneracionID == item.ModalidadAdmisionExoneracionID).SingleOrDefault();
                 if (tab2 != null)
                 {
                     item.DescriModalidadExoneracion = tab2.DescriTipoModalidadExoneracion;
@@ -222,15 +222,15 @@ namespace AppNeg
                 entidades = connDapper.Query<ENTGetPostulanteDocumento_Result>("Admision.PostulanteDocumentoMatriculaConsultarSP", query, commandType: CommandType.StoredProcedure).ToList();
             }
 
-            var d1 = entidades.Where(x => x.TipoDocumentoID == enActualizarMatriculaReEnt).ToList();
+            var d1 = entidades.Where(x => x.TipoReEnt == enActualizarMatriculaReEnt).ToList();
             CNTablaGenerica cntablaGenerica = new CNTablaGenerica(appSession);
 
             // These parameter rows decide how many documents enable enrollment. Rows tagged with
             // enHabilitaMatriculaReEnt count toward full documentation, and rows tagged with
             // enHabilitaMatriculaLibre count toward free enrollment.
             List<ENTTablaGenerica> tg = cntablaGenerica.mpDevolverDescripcionValorTGBD(enParametrosDocumentosQueHabilitaMatricula);
-            List<ENTTablaGenerica> dhm = tg.Where(x => x.ValorTabla1 == enHabilitaMatriculaReEnt).ToList();
-            List<ENTTablaGenerica> dhm2 = tg.Where(x => x.ValorTabla1 == enHabilitaMatriculaLibre).ToList();
+            List<ENTTablaGenerica> dhm = tg.Where(x => x.Valor == enHabilitaMatriculaReEnt).ToList();
+            List<ENTTablaGenerica> dhm2 = tg.Where(x => x.Valor == enHabilitaMatriculaLibre).ToList();
 
             foreach (ENTGetPostulanteDocumento_Result det in d1)
             {

@@ -175,7 +175,7 @@ namespace AppNeg
 
                 // SingleOrDefault throws if more than one career shares the ID. If none matches,
                 // the career name is left unset.
-                var Carreras = lCarreras.Where(s => s.CarreraID == iENTRegistroAsistencia.EmpresaClienteID).SingleOrDefault();
+                var Carreras = lCarreras.Where(s => s.CarreraID == iENTRegistroAsistencia.CarreraID).SingleOrDefault();
                 if (Carreras != null)
                 {
                     iItem.NombreCarrera = Carreras.NombreCarrera;
@@ -229,7 +229,7 @@ namespace AppNeg
 
                 // Several pensum rows can share a cycle. Only the first match supplies
                 // DescriCiclo, and with no match the field stays as the query returned it.
-                List<ENTGetPensunAll_Result> ilPensum = lPensum.Where(x => x.CicloID == iENTRegistroAsistencia.PensumMaterias_CicloID).ToList();
+                List<ENTGetPensunAll_Result> ilPensum = lPensum.Where(x => x.SemestreID == iENTRegistroAsistencia.SemestreID).ToList();
 
                 if (ilPensum.Count > 0)
                 {
