@@ -147,5 +147,9 @@ namespace PeldeZa
         /// Gets or sets NombreUnidad.
         /// </summary>
         public string NombreUnidad { get; set; }
+        /// <summary>
+        /// Gets or sets EstadoID (1 active, 0 inactive).
+        /// </summary>
+        public int EstadoID { get; set; }
     }
 }

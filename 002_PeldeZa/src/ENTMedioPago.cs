@@ -100,5 +100,10 @@ namespace PeldeZa
         /// Whether the payment means serves for collections or payments; null when the row does not say.
         /// </summary>
         public Boolean? XEsParaCobranzaOPagos { get; set; }
+
+        /// <summary>
+        /// Whether the payment means is in use; only active ones take part in the cash closing.
+        /// </summary>
+        public Boolean Activo { get; set; }
     }
 }

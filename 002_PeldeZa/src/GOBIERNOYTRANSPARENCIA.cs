@@ -757,6 +757,8 @@ namespace PeldeZa
             get { return this._OrdenRegistro; }
             set { this._OrdenRegistro = value; }
         }
+
+        public short PensunDetCicloID { get; set; }
         #endregion
     }
     #endregion ENTGetPlanEstudiosDetalleXCamposTodos_Result

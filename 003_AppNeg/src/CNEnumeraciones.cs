@@ -1133,6 +1133,18 @@ namespace AppNeg
             enReportePorGrupo = 0,
             enReportePorAlumno = 1,
             enReporteActaPromedio = 2,
+            /// <summary>
+            /// Notas de una unidad: solo las filas de notas activas.
+            /// </summary>
+            Unidad = 3,
+        }
+        /// <summary>
+        /// EstadoID numerico de las filas de notas.
+        /// </summary>
+        public enum enEstado
+        {
+            Inactivo = 0,
+            Activo = 1,
         }
         /// <summary>
         /// Opciones de reporte de Agenda

@@ -33,7 +33,7 @@ namespace AppNeg
 
                 // Rows whose amount is exactly zero are dropped, so documents with no money for
                 // the day do not appear in the closing.
-                oListEstructuraTotal = oListEstructuraTotal.Where(z => z.Monto != 0).ToList();
+                oListEstructuraTotal = oListEstructuraTotal.Where(z => z.MontoIngreso != 0).ToList();
             }
 
             return oListEstructuraTotal;
@@ -109,8 +109,8 @@ namespace AppNeg
 
                         byte _Monedaid = Convert.ToByte(tipoMonedasList[k].CampoID);
 
-                        _Ingreso = objCNCaja.mpObtenerSaldosIngresosEgresos(_CajaID, CNEnumeraciones.enIngresoEgreso.Ingreso, Convert.ToDateTime(_Fecha), Convert.ToString(_TipoFondoID).Trim(), Convert.ToString(_MedioPagoID).Trim(), Convert.ToString(_Monedaid));
-                        _Egreso = objCNCaja.mpObtenerSaldosIngresosEgresos(_CajaID, CNEnumeraciones.enIngresoEgreso.Egreso, Convert.ToDateTime(_Fecha), Convert.ToString(_TipoFondoID).Trim(), Convert.ToString(_MedioPagoID).Trim(), Convert.ToString(_Monedaid));
+                        _Ingreso = objCNCaja.mpObtenerSaldosIngresosEgresos(_CajaID, Convert.ToString((int)CNEnumeraciones.enIngresoEgreso.Ingreso), Convert.ToDateTime(_Fecha), Convert.ToString(_TipoFondoID).Trim(), Convert.ToString(_MedioPagoID).Trim(), Convert.ToString(_Monedaid));
+                        _Egreso = objCNCaja.mpObtenerSaldosIngresosEgresos(_CajaID, Convert.ToString((int)CNEnumeraciones.enIngresoEgreso.Egreso), Convert.ToDateTime(_Fecha), Convert.ToString(_TipoFondoID).Trim(), Convert.ToString(_MedioPagoID).Trim(), Convert.ToString(_Monedaid));
 
                         ENTGetCierreCajaTotalEstructuraResult _miListCierreCajaTotales;
                         _miListCierreCajaTotales = new ENTGetCierreCajaTotalEstructuraResult();
@@ -131,7 +131,7 @@ namespace AppNeg
 
                         if (_Existe)
                         {
-                            _SaldoInicial = Convert.ToDecimal(objCNCaja.mpObtenerSaldosIniciales(_SucursalID, _CajaID, Convert.ToString(_TipoFondoID), Convert.ToString(_MedioPagoID).Trim(), Convert.ToChar(_Monedaid)));
+                            _SaldoInicial = Convert.ToDecimal(objCNCaja.mpObtenerSaldosIniciales(_SucursalID, _CajaID, Convert.ToString(_TipoFondoID), Convert.ToString(_MedioPagoID).Trim(), Convert.ToChar(_Monedaid), _Fecha));
                         }
                         else
                         {
@@ -298,7 +298,7 @@ namespace AppNeg
                 switch (_Orden)
                 {
                     case CNEnumeraciones.enOrdenReproteIngresoDetallado.enOrdenarPorFechaProceso:
-                        _ListBD = conn.Query<ENTGetIngresosDetallados_Result>("uspGetCobranzasDetalladoFecha", objParam, commandType: CommandType.StoredProcedure).OrderBy(z => z.FechaCreacion).ToList();
+                        _ListBD = conn.Query<ENTGetIngresosDetallados_Result>("uspGetCobranzasDetalladoFecha", objParam, commandType: CommandType.StoredProcedure).OrderBy(z => z.FechaAlta).ToList();
                         break;
                     case CNEnumeraciones.enOrdenReproteIngresoDetallado.enOrdenarPorFechaDocumento:
                         _ListBD = conn.Query<ENTGetIngresosDetallados_Result>("uspGetCobranzasDetalladoFecha", objParam, commandType: CommandType.StoredProcedure).OrderBy(z => z.NroDocumento).ToList();
@@ -336,7 +336,7 @@ namespace AppNeg
                     Items.DescriMedioPago = oEntGetTipoPago[0].Descripcion;
                 }
 
-                List<ENTTablaGenerica> oEntGetTipoTarj = _oListarTipoTarj.Where(x => x.CampoID == Items.TipoTarjetaID).ToList();
+                List<ENTTablaGenerica> oEntGetTipoTarj = _oListarTipoTarj.Where(x => x.CampoID == Convert.ToString(Items.TipoTarjetaID)).ToList();
                 if (oEntGetTipoTarj.Count > 0)
                 {
                     Items.DescriTipoTarjeta = oEntGetTipoTarj[0].Descripcion;
@@ -344,7 +344,7 @@ namespace AppNeg
 
                 // Annulled collections stay in the list but count as zero in paid amount and tax,
                 // so report totals leave them out.
-                if (Items.EstadoID == CNEnumeraciones.enEstado.Anulado)
+                if (Items.EstadoID == Convert.ToString((char)CNEnumeraciones.enEstadoGeneral.enAnulado))
                 {
                     Items.MontoPagado = 0.0000M;
                     Items.MontoIgv = 0.0000M;

@@ -364,7 +364,7 @@ namespace AppNeg
                         _oResult.PeriodoInicio = _objTemporal[0].FechaInicio;
                         _oResult.PeriodoFin = _objTemporal[0].FechaFin;
                         _oResult.AliasSeccion = _objTemporal[0].AliasSeccion;
-                        var _objTemporal2 = _lisPensun.Where(obj => obj.PensunDetCicloID == _objTemporal[0].PensunDetCicloID).ToList();
+                        var _objTemporal2 = _lisPensun.Where(obj => obj.PensunDetalleCicloID == _objTemporal[0].PensunDetCicloID).ToList();
                         if (_objTemporal2.Count > 0)
                         {
                             _oResult.TituloModulo = _objTemporal2[0].Titulo;
