@@ -210,6 +210,8 @@ namespace PeldeZa
         public string DescriTipoPago { get; set; }
         public string NombreTasa { get; set; }
         public string NombreCarrera { get; set; }
+        public byte Ciclo { get; set; }
+        public short PensunDetalleCiclosID { get; set; }
 
         /// <summary>
         /// Backing field for NombreTurno; assigned by both the getter and the setter, but the
