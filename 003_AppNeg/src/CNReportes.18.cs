@@ -54,7 +54,7 @@ namespace AppNeg
                 case CNEnumeraciones.enOrdenReproteEgresoDetallado.enFiltrarOrdenarPorFechaDocumento: vPagosCuota = vPagosCuota.OrderBy(i => i.FechaDocumento).ToList().Adapt<List<ENTGetEgresosDetallados_Result>>();
                     break;
                 /* Filtrar por Fecha de Cancelación */
-                case CNEnumeraciones.enOrdenReproteEgresoDetallado.enFiltrarOrdenarPorFechaCancelacion: vPagosCuota = vPagosCuota.OrderBy(i => i.FechaHoraCancelacion).ToList().Adapt<List<ENTGetEgresosDetallados_Result>>();
+                case CNEnumeraciones.enOrdenReproteEgresoDetallado.enFiltrarOrdenarPorFechaCancelacion: vPagosCuota = vPagosCuota.OrderBy(i => i.FechaCancelacion).ToList().Adapt<List<ENTGetEgresosDetallados_Result>>();
                     break;
             }
 
@@ -124,7 +124,7 @@ namespace AppNeg
                     // Bank names come from the generic table "I9" loaded once before the query.
                     // With duplicate codes, the first match wins, and an unknown code leaves
                     // NombreBanco unchanged.
-                    var vBuscarBanco = vTablaBanco.Where(i => i.Codigo == item.BancoID).ToList();
+                    var vBuscarBanco = vTablaBanco.Where(i => i.CampoID == item.BancoID).ToList();
                     if (vBuscarBanco.Count > 0)
                     {
                         item.NombreBanco = vBuscarBanco[0].Descripcion;
@@ -152,9 +152,9 @@ namespace AppNeg
             vTablaDetalle = vTablaDetalle.Where(i => i.NotaFinalSemestre != null).ToList();
 
             // One representative row per course, used only to iterate courses by name.
-            var vCursos = vTablaDetalle.GroupBy(i => new { i.CursoMallaID }).Select(g => g.First()).OrderBy(i => i.Curso).ToList();
+            var vCursos = vTablaDetalle.GroupBy(i => new { i.MateriaID }).Select(g => g.First()).OrderBy(i => i.NombreMateria).ToList();
 
-            foreach (var item in vTablaDetalle.GroupBy(i => new { i.AlumnoID }).Select(g => g.First()).OrderBy(i => i.Alumno).ToList())
+            foreach (var item in vTablaDetalle.GroupBy(i => new { i.AlumnoID }).Select(g => g.First()).OrderBy(i => i.NombresApellidosAlumno).ToList())
             {
                 decimal vPromedio = 0;
                 int vCantidad = 0;
@@ -162,7 +162,7 @@ namespace AppNeg
                 {
                     // When a student has several rows for one course, only the first returned
                     // row's grade is used.
-                    var vUltimaNota = vTablaDetalle.Where(i => i.CursoMallaID == itemSelect.CursoMallaID && i.AlumnoID == item.AlumnoID).ToList();
+                    var vUltimaNota = vTablaDetalle.Where(i => i.MateriaID == itemSelect.MateriaID && i.AlumnoID == item.AlumnoID).ToList();
                     if(vUltimaNota.Count > 0)
                     {
                         vPromedio += Convert.ToDecimal(vUltimaNota[0].NotaFinalSemestre);
