@@ -1,9 +1,11 @@
 namespace PeldeZa
 {
     /// <summary>
-    /// Adds nothing; every column comes from uspGetInformacionAlumno.
+    /// Every column comes from uspGetInformacionAlumno; NombrePaisNacionalidad is the country name
+    /// of PaisIDNacionalidad, filled in by the report.
     /// </summary>
     public class ENTGetInformacionAlumno_Result : uspGetInformacionAlumno
     {
+        public string NombrePaisNacionalidad { get; set; }
     }
 }

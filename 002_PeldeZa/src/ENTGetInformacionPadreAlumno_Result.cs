@@ -1,9 +1,11 @@
 namespace PeldeZa
 {
     /// <summary>
-    /// Adds nothing; every column comes from uspGetInformacionPadreAlumno.
+    /// Every column comes from uspGetInformacionPadreAlumno; DescriUbigeoDireccionPadre is the full place name of
+    /// UbigeoID, filled in by the report.
     /// </summary>
     public class ENTGetInformacionPadreAlumno_Result : uspGetInformacionPadreAlumno
     {
+        public string DescriUbigeoDireccionPadre { get; set; }
     }
 }

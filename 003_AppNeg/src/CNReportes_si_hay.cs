@@ -410,7 +410,7 @@ namespace AppNeg
             }
 
             // The result is ordered by operation date, whatever order the procedure returned.
-            _Out = _Out.OrderBy(x => x.FechaOperacion).ToList();
+            _Out = _Out.OrderBy(x => x.FechaProceso).ToList();
 
             return _Out;
         }
@@ -439,7 +439,7 @@ namespace AppNeg
             {
                 // Runs GetMedioPago_SPs as a command-text call with no parameters and buffered
                 // results.
-                _ListaMedioDePago = db.Query<ENTMedioPago>(@"GetMedioPago_SPs", null, null, true).ToList();
+                _ListaMedioDePago = db.Query<ENTMedioPago>(@"GetMedioPago_SPs", (object)null, null, true).ToList();
             }
 
             foreach (ENTGetIngresoEgresoElectronico_Result _Desc in _Out)
@@ -454,7 +454,7 @@ namespace AppNeg
             }
             // This result is ordered by the creating user, unlike the date-range version, which
             // orders by operation date.
-            _Out = _Out.OrderBy(x => x.UsuarioCreacionID).ToList();
+            _Out = _Out.OrderBy(x => x.UsuarioAltaID).ToList();
 
             return _Out;
         }
