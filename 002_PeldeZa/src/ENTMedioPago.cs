@@ -102,5 +102,10 @@ namespace PeldeZa
         public Boolean? XEsParaCobranzaOPagos { get; set; }
 
         public String MonedaID { get; set; }
+
+        /// <summary>
+        /// Whether the payment means is in use; only active ones take part in the cash closing.
+        /// </summary>
+        public Boolean Activo { get; set; }
     }
 }

@@ -162,7 +162,7 @@ namespace AppNeg
                     @filtroListaMaterias = filtroListaMaterias,
                     @EmpresaID = appSession.EmpresaID
                 };
-                lst = connectionDapper.Query<ENTGetMateriasMatriculadasAlumnoXIDMultiple_Result>(mzConstantes.mpsGetMateriasMatriculadasAlumnoXIDMultiple_Result, _Params, commandType: CommandType.StoredProcedure).ToList();
+                lst = connectionDapper.Query<ENTGetMateriasMatriculadasAlumnoXIDMultiple_Result>("uspGetMateriasMatriculadasAlumnoXIDMultiple", _Params, commandType: CommandType.StoredProcedure).ToList();
             }
             finally
             {

@@ -221,11 +221,11 @@ namespace AppNeg
                                     else
                                     {
                                         // Title fallback order: the stage name from the pensum,
-                                        // then the cycle-duration label matching TipoDuracionCiclo
-                                        // under "PLANESTUD", then plain "Semestre" plus the
+                                        // then the cycle-duration label matching the plan's
+                                        // TipoPlanID, then plain "Semestre" plus the
                                         // number. For example, semester 3 with no matches gives
                                         // "Semestre 3".
-                                        var listEstapaTipo = listTipoDuracionCiclo.Where(x => x.EstadoID == "PLANESTUD" && x.Numero == detalle.TipoDuracionCiclo).ToList();
+                                        var listEstapaTipo = listTipoDuracionCiclo.Where(x => x.CampoID == Convert.ToString(detalle.TipoPlanID).Trim()).ToList();
                                         if (listEstapaTipo.Count > 0)
                                         {
                                             agenda.Titulo = listEstapaTipo[0].DescripcionAux + " " + Convert.ToString(detalle.SemestreID).Trim();
