@@ -87,7 +87,7 @@ namespace AppNeg
         {
             CNSistema obtCNSistema = new CNSistema(appSession);
             CNCarrera obtCNCarrera = new CNCarrera(appSession);
-            byte notaMinimaAprobatoria = obtCNCarrera.mpObtenerNotaMinimaAprobatoria(carreraID);
+            byte notaMinimaAprobatoria = Convert.ToByte(obtCNCarrera.mpObtenerNotaMinimaAprobatoria(carreraID));
             List<ENTGetNotasMateriasAlumnoHistorico_Result> listaMaterias = new List<ENTGetNotasMateriasAlumnoHistorico_Result>();
             using (var cnx = new SqlConnection(CNConexiones.mpConnetionDinamycDap(appSession.EmpresaID)))
             {

@@ -65,7 +65,7 @@ namespace AppNeg
 
                     return con.Query<PeldeZa.ENTGetMateriasVigentesAlumno_Result>("dbo.spGetMateriasVigentesAlumno", query, null, true, null, CommandType.StoredProcedure)
                         .ToList()
-                        .Where(m => m.PeriodoID == Convert.ToByte(oCNPeriodo.oEntPeriodoPersonalizado.PeriodoActualID))
+                        .Where(m => m.PeriodoID == Convert.ToByte(oCNPeriodo.mpCargarPeriodoActivo().PeriodoID))
                         .ToList();                    
                 }
             }
