@@ -104,5 +104,7 @@ namespace PeldeZa
         public string DescriTipoCarrera { get { return _DescriTipoCarrera; } set { _DescriTipoCarrera = value; } }
         public short EspecialidadID { get { return _EspecialidadID; } set { _EspecialidadID = value; } }
         #endregion
+        /// <summary>TipoCarreraID of a pre-career programme.</summary>
+        public const string enTipoCarreraPrecarrera = "PC";
     }
 }

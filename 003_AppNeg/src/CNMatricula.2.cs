@@ -222,7 +222,7 @@ namespace AppNeg
             // creating a second one for the same session day.
             if (_ListaRegistroAsistencias.Count > 0)
             {
-                var DateTemp = _ListaRegistroAsistencias[0].FechaHoraMarcacionDocente;
+                var DateTemp = (DateTime?)_ListaRegistroAsistencias[0].FechaHoraMarcacionDocente;
                 // A missing start time or one in year 1 (DateTime.MinValue read from the database)
                 // both mean the teacher has not opened this session yet, so the start is stamped
                 // now and the roster is written this time.

@@ -46,7 +46,7 @@ namespace AppNeg
 
             if (_RegistroAsistencias.Count == 0)
             {
-                _RegistroAsistencias = negAsistencias.mpTraerRegistroAsistenciasCabeceraDetalle(periodoId, _SemestreID, _CarreraID, _MateriaID, _TurnoID, _SeccionID, _AlumnoID);
+                _RegistroAsistencias = negAsistencias.mpTraerRegistroAsistenciasCabeceraDetalle(periodoId, _SemestreID, _CarreraID, _MateriaID, _TurnoID, _SeccionID, _AlumnoID, null, "S");
             }
 
             ENTPeriodo ultimoPeriodoRecuperacion;

@@ -67,7 +67,7 @@ namespace AppNeg
                 oUnidadENT = new ENTUnidad();
                 oUnidadENT.UnidadID     = Convert.ToByte( i+1 );
 
-                if (appSession.EmpresaID == (int)CEnums.enEmpresa.encolegios)
+                if (appSession.EmpresaID == ((int)CEnums.enEmpresa.encolegios).ToString("00"))
                 {
                     // The "0" prefix is literal, so unit 10 is named "Trimestre 010".
                     oUnidadENT.NombreUnidad = "Trimestre 0" + oUnidadENT.UnidadID.ToString();

@@ -91,7 +91,7 @@ namespace AppNeg
         {
             try
             {
-                using (CNAlumno co = new CNAlumno(appSession))
+                CNAlumno co = new CNAlumno(appSession);
                 {
                     //Obtener el alumno
                     var alumno = co.mpObtenerAlumnoPorID(respondidas[0].AlumnoID);

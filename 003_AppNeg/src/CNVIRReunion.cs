@@ -293,7 +293,7 @@ namespace AppNeg
                 {
                     // Only justifications dated on or after the session date count for this
                     // session. Earlier ones are ignored.
-                    var x = listAlumnosJustificaciones.Where(f => f.FechaJustificacion >= lFechaSesionAux).ToList();
+                    var x = listAlumnosJustificaciones.Where(f => f.Fecha >= lFechaSesionAux).ToList();
                     using (SqlConnection con = new SqlConnection(CNConexiones.mpConnetionDinamycDap(appSession.EmpresaID)))
                     {
                         con.Open();
