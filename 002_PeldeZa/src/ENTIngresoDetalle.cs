@@ -151,5 +151,23 @@ namespace PeldeZa
             get;
             set;
         }
+
+        public byte IGV
+        {
+            get;
+            set;
+        }
+
+        public string UnidadMedida
+        {
+            get;
+            set;
+        }
+
+        public short OrdenImpresion
+        {
+            get;
+            set;
+        }
     }
 }
