@@ -6,6 +6,7 @@ using System.Data;
 using System.Data.SqlClient;
 using System.Globalization;
 using System.Linq;
+using StringTable = AppNeg.Localizer;
 
 namespace AppNeg
 {
@@ -599,8 +600,8 @@ namespace AppNeg
 
             appSession.ErrorMsg.Clear();
 
-            fechaMinima = horarioGenerado.Min(t => t.Fecha);
-            fechaMaxima = horarioGenerado.Max(t => t.Fecha);
+            fechaMinima = horarioGenerado.Min(t => t.Fecha).Value;
+            fechaMaxima = horarioGenerado.Max(t => t.Fecha).Value;
             // When all items fall on a single date, only the first item's times are checked, and
             // more than one item on that date is rejected.
             if (fechaMinima == fechaMaxima)
@@ -648,7 +649,7 @@ namespace AppNeg
             // Every new item is compared with every existing one for the same teacher on the same
             // day. The bounds are inclusive, so 08:00–10:00 and 10:00–11:00 count as a clash. Only
             // the first clash is reported before returning.
-            foreach (ENTGetHorarioAcademico_Result objItem in horarioGenerado.SelectMany(s1 => lstHorario, (s1, s2) => new { s1, s2 }).Where(t => t.s2.DocenteID == t.s1.DocenteID && t.s2.Fecha.Value.Date == t.s1.Fecha.Date && ((t.s1.HoraInicio >= t.s2.HoraInicio && t.s1.HoraInicio <= t.s2.HoraFin) || (t.s1.HoraFin >= t.s2.HoraInicio && t.s1.HoraFin <= t.s2.HoraFin) || (t.s2.HoraInicio <= t.s1.HoraInicio && t.s2.HoraFin >= t.s1.HoraInicio) || (t.s2.HoraInicio <= t.s1.HoraFin && t.s2.HoraFin >= t.s1.HoraFin))).Select(x => x.s2))
+            foreach (ENTGetHorarioAcademico_Result objItem in horarioGenerado.SelectMany(s1 => lstHorario, (s1, s2) => new { s1, s2 }).Where(t => t.s2.DocenteID == t.s1.DocenteID && t.s2.Fecha.Value.Date == t.s1.Fecha.Value.Date && ((t.s1.HoraInicio >= t.s2.HoraInicio && t.s1.HoraInicio <= t.s2.HoraFin) || (t.s1.HoraFin >= t.s2.HoraInicio && t.s1.HoraFin <= t.s2.HoraFin) || (t.s2.HoraInicio <= t.s1.HoraInicio && t.s2.HoraFin >= t.s1.HoraInicio) || (t.s2.HoraInicio <= t.s1.HoraFin && t.s2.HoraFin >= t.s1.HoraFin))).Select(x => x.s2))
             {
                 // The message describes the existing item that clashes, not the new one.
                 appSession.ErrorMsg.Add(StringTable.ayp(-2019972090) + objItem.NombreCompletoDocente + StringTable.ayp(-2019972076) + objItem.Fecha.Value.ToShortDateString() + StringTable.ayp(-2019971640) + objItem.NombreAula + StringTable.ayp(-2019971625) + objItem.HoraInicioFin + StringTable.ayp(-2019971609) + objItem.AliasSeccion + StringTable.ayp(-2019971591) + objItem.NombreMateria);
@@ -657,7 +658,7 @@ namespace AppNeg
 
             // Room clashes use the same inclusive overlap test but keep looping, so every clashing
             // existing item adds a message.
-            foreach (ENTGetHorarioAcademico_Result objItem2 in horarioGenerado.SelectMany(s1 => lstHorario, (s1, s2) => new { s1, s2 }).Where(t => t.s2.AulaID == t.s1.AulaID && t.s2.Fecha.Value.Date == t.s1.Fecha.Date && ((t.s1.HoraInicio >= t.s2.HoraInicio && t.s1.HoraInicio <= t.s2.HoraFin) || (t.s1.HoraFin >= t.s2.HoraInicio && t.s1.HoraFin <= t.s2.HoraFin) || (t.s2.HoraInicio <= t.s1.HoraInicio && t.s2.HoraFin >= t.s1.HoraInicio) || (t.s2.HoraInicio <= t.s1.HoraFin && t.s2.HoraFin >= t.s1.HoraFin))).Select(x => x.s2))
+            foreach (ENTGetHorarioAcademico_Result objItem2 in horarioGenerado.SelectMany(s1 => lstHorario, (s1, s2) => new { s1, s2 }).Where(t => t.s2.AulaID == t.s1.AulaID && t.s2.Fecha.Value.Date == t.s1.Fecha.Value.Date && ((t.s1.HoraInicio >= t.s2.HoraInicio && t.s1.HoraInicio <= t.s2.HoraFin) || (t.s1.HoraFin >= t.s2.HoraInicio && t.s1.HoraFin <= t.s2.HoraFin) || (t.s2.HoraInicio <= t.s1.HoraInicio && t.s2.HoraFin >= t.s1.HoraInicio) || (t.s2.HoraInicio <= t.s1.HoraFin && t.s2.HoraFin >= t.s1.HoraFin))).Select(x => x.s2))
                 appSession.ErrorMsg.Add(StringTable.ayp(-2019972090) + objItem2.NombreCompletoDocente + StringTable.ayp(-2019972076) + objItem2.Fecha.Value.ToShortDateString() + StringTable.ayp(-2019971640) + objItem2.NombreAula + StringTable.ayp(-2019971625) + objItem2.HoraInicioFin + StringTable.ayp(-2019971609) + objItem2.AliasSeccion + StringTable.ayp(-2019971591) + objItem2.NombreMateria);
 
             // Messages from the room loop are what make this return false.
