@@ -260,23 +260,5 @@ namespace AppNeg
 
             return _lstDhbMatriculasFiltrado;
         }
-        public List<ENTGetAlumnoHistoricoPorPeriodos_Result> mpDHBObtenerDatosHistorico(List<ENTDHBGetMatriculasAll_Result> _DatosMatriculas, List<ENTPeriodo> _PeriodoID)
-        {
-            string _strPeriodoConsulta = string.Empty;
-
-            foreach (var item in _PeriodoID)
-            {
-                _strPeriodoConsulta = _strPeriodoConsulta + item.PeriodoID.ToString() + ",";
-            }
-            // Same rule as in the enrolment report: an empty period list throws here. The string
-            // and the CNHistoria instance are built, yet the method always returns a new empty
-            // list.
-            _strPeriodoConsulta = _strPeriodoConsulta.Substring(0, _strPeriodoConsulta.Length - 1);
-
-            CNHistoria obody = new CNHistoria(this.appSession);
-            List<ENTGetAlumnoHistoricoPorPeriodos_Result> _DatosHitoricos = new List<ENTGetAlumnoHistoricoPorPeriodos_Result>();
-
-            return _DatosHitoricos;
-        }
     }
 }
