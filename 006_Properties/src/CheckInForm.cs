@@ -187,7 +187,7 @@ public sealed partial class CheckInForm : Form
     {
         // LoadAsync does not block the form load, and the designer image stays in place until the
         // download completes.
-        string urlEmpresa = "http://api.colegio.example:85/GestionyMarketing/Imagenes/" + AppBase.WinAppSession.pAppSession.EmpresaID + "/FotoPortada.jpg";
+        string urlEmpresa = (System.Configuration.ConfigurationManager.AppSettings["UrlImagenesEmpresa"] ?? "http://api.colegio.example:85/GestionyMarketing/Imagenes/") + AppBase.WinAppSession.pAppSession.EmpresaID + "/FotoPortada.jpg";
         this.pictureBox3.LoadAsync(urlEmpresa);
         this.lblUltimaSincronizacion.Text = this.idPersonalWifi;
         this.ptbFotoUsuario.BringToFront();
@@ -636,6 +636,19 @@ public sealed partial class CheckInForm : Form
     private void opSuscribirTeclado()
     {
         this.KeyUp += new KeyEventHandler(CheckInForm_KeyUp);
+    }
+    private void CheckInForm_KeyUp(object sender, KeyEventArgs e)
+    {
+        // Keys reach the form only while no box has focus: Enter marks as the keypad's Enter does,
+        // any other key gives the focus back to the number box.
+        if (e.KeyCode == Keys.Return)
+        {
+            this.OpLimpiarCoordenadasitep();
+            this.segundosInactivo = 0;
+            this.opContinuarAccion1();
+        }
+        else
+            this.txtMarcador1.Focus();
     }
     private void CargarSaludo()
     {

@@ -32,9 +32,9 @@ static class Launcher
         // window opens only afterwards.
         AutoUpdater.Synchronous = true;
         AutoUpdater.UpdateMode = Mode.ForcedDownload;
-        AutoUpdater.Start("https://updates.example/apps/Siatimer/" + pcEmpresaID + "/History.xml");
+        AutoUpdater.Start((System.Configuration.ConfigurationManager.AppSettings["UrlActualizacion"] ?? "https://updates.example/apps/Siatimer/") + pcEmpresaID + "/History.xml");
         
-        if (ReadIDEmpresa(aPath) == string.Empty)
+        if (ReadIDEmpresa(aPath + "RegistroPC.txt") == string.Empty)
         {
             LicenseForm aFrm = new LicenseForm();
             aFrm.ShowDialog();
