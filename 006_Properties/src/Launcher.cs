@@ -34,7 +34,7 @@ static class Launcher
         AutoUpdater.UpdateMode = Mode.ForcedDownload;
         AutoUpdater.Start((System.Configuration.ConfigurationManager.AppSettings["UrlActualizacion"] ?? "https://updates.example/apps/Siatimer/") + pcEmpresaID + "/History.xml");
         
-        if (ReadIDEmpresa(aPath + "RegistroPC.txt") == string.Empty)
+        if (ReadIDEmpresa(aPath + CNSistema.ArchivoRegistroPC) == string.Empty)
         {
             LicenseForm aFrm = new LicenseForm();
             aFrm.ShowDialog();
