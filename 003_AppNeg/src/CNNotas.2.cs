@@ -6,7 +6,6 @@ using Dapper;
 using System.Data.SqlClient;
 using System.Data;
 using System.Windows.Forms;
-using CPE.Microservices.Email;
 
 namespace AppNeg
 {
@@ -54,9 +53,9 @@ namespace AppNeg
             ENTTGEN objENTTGENAuxEStadoMateria = null;
             foreach (var item in lstRetorno)
             {
-                // SingleOrDefault throws if two status entries share one TGENID; a status with no
+                // SingleOrDefault throws if two status entries share one CampoID; a status with no
                 // entry leaves DescripcionEstadoMateria unchanged.
-                objENTTGENAuxEStadoMateria = objLstENTTGEN.Where(x => x.TGENID == item.EstadoMateriaID).SingleOrDefault();
+                objENTTGENAuxEStadoMateria = objLstENTTGEN.Where(x => x.CampoID == item.EstadoMateriaID).SingleOrDefault();
                 if (objENTTGENAuxEStadoMateria != null)
                 {
                     item.DescripcionEstadoMateria = objENTTGENAuxEStadoMateria.Descripcion;
@@ -145,7 +144,7 @@ namespace AppNeg
             }
             // Collapses to one row per subject, ordered by semester order then subject name; this
             // must follow the copying above so the kept row carries the shared values.
-            lstRetorno = lstRetorno.GroupBy(x => new { x.SemestreID, x.CarreraID, x.MateriaID, x.TurnoID, x.SeccionID, x.MateriaNombre, x.SemestreOrden }).Select(x => x.FirstOrDefault()).OrderBy(x => x.SemestreOrden).ThenBy(x => x.MateriaNombre).ToList();
+            lstRetorno = lstRetorno.GroupBy(x => new { x.SemestreID, x.CarreraID, x.MateriaID, x.TurnoID, x.SeccionID, x.NombreMateria, x.SemestreOrden }).Select(x => x.FirstOrDefault()).OrderBy(x => x.SemestreOrden).ThenBy(x => x.NombreMateria).ToList();
 
             // Picks one row per semester group, skipping withdrawn enrollments, to supply the
             // general average; groups whose rows are all withdrawn keep their unrounded

@@ -108,8 +108,8 @@ namespace AppNeg
 
             foreach (var item in aResultado)
             {
-                // SingleOrDefault throws if two status entries share the same integer value.
-                ENTTGEN oENTTGEN = aListadoEstadoMateria.Where(x => x.ValorEnteroTG == item.EstadoMateriaID).SingleOrDefault();
+                // SingleOrDefault throws if two status entries share the same CampoID.
+                ENTTGEN oENTTGEN = aListadoEstadoMateria.Where(x => x.CampoID == item.EstadoMateriaID).SingleOrDefault();
 
                 if (oENTTGEN != null)
                 {
@@ -175,7 +175,7 @@ namespace AppNeg
 
                         // Withdrawn enrollments show blank attendance rather than the subject's
                         // percentages.
-                        if (aItem.EstadoMatriculaID == (int)CEnums.enEstadoMatricula.enRetirado)
+                        if (aItem.EstadoMatriculaID == CNEnumeraciones.enEstadoSolicitudMatricula.Retirado)
                         {
                             aItem.PorcentajeAsistencia   = string.Empty;
                             aItem.PorcentajeInasistencia = string.Empty;
@@ -207,7 +207,7 @@ namespace AppNeg
             var aNewList =
                 from r in aResultado.GroupBy(x => new { x.UnidadID, x.MateriaID, x.NotaFinal }).Select(y => y.FirstOrDefault()).OrderBy(z => z.UnidadID).ToList()
                 where r.PromedioGeneral != 0
-                group r by new { r.SeccionID, r.MatriculaID, r.AlumnoID, r.NotaFinal, r.NombreAlumno } into p
+                group r by new { r.SeccionID, r.MatriculaID, r.AlumnoID, r.NotaFinal, r.NombresAlumno } into p
                 select p.FirstOrDefault();
 
             foreach (var p in aNewList.ToList())
