@@ -70,6 +70,8 @@ namespace PeldeZa
 			set { this.mTurnoID = value; }
 		}
 		
+		public Boolean InactivoSN { get; set; }
+		
 		#endregion
 	}
 }

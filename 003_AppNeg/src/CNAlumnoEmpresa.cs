@@ -351,7 +351,7 @@ namespace AppNeg
                 // two separate rows with the same label.
                 var analisisSalario = datos
                     .Where(d => d.TrabajaSN == true)
-                    .GroupBy(d => new { d.TipoSalario, d.Salario })
+                    .GroupBy(d => new { TipoSalario = d.SalarioID, Salario = d.DescriSalario })
                     .Select(d => new AnalisisSalarioDTO()
                     {
                         TipoSalario = d.Key.Salario,
@@ -396,7 +396,7 @@ namespace AppNeg
                   .Select(d => new ENTPeriodo()
                   {
                       PeriodoID = d.PeriodoID,
-                      Nombre = d.NombrePeriodoEgreso
+                      NombrePeriodo = d.NombrePeriodoEgreso
                   })
                   .GroupBy(d => d.PeriodoID)
                   .Select(d => d.FirstOrDefault())
@@ -407,7 +407,7 @@ namespace AppNeg
                   .Select(d => new ENTPeriodo()
                   {
                       PeriodoID = d.PeriodoID,
-                      Nombre = d.NombrePeriodoEgreso
+                      NombrePeriodo = d.NombrePeriodoEgreso
                   })
                   .GroupBy(d => d.PeriodoID)
                   .Select(d => d.FirstOrDefault())

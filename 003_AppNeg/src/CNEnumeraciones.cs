@@ -478,7 +478,8 @@ namespace AppNeg
             /// Two-letter members are used as they stand. Their values are 0 to 4.
             /// </summary>
             AC = 0, AJ = 1, IC = 2,
-            IJ = 3, MC = 4
+            IJ = 3, MC = 4,
+            MA = 5
         }
 
         /// <summary>
@@ -1133,6 +1134,18 @@ namespace AppNeg
             enReportePorGrupo = 0,
             enReportePorAlumno = 1,
             enReporteActaPromedio = 2,
+            /// <summary>
+            /// Notas de una unidad: solo las filas de notas activas.
+            /// </summary>
+            Unidad = 3,
+        }
+        /// <summary>
+        /// EstadoID numerico de las filas de notas.
+        /// </summary>
+        public enum enEstado
+        {
+            Inactivo = 0,
+            Activo = 1,
         }
         /// <summary>
         /// Opciones de reporte de Agenda
@@ -1204,6 +1217,7 @@ namespace AppNeg
         {
             enContenidoMiniatura = 0,
             enContenidoFull = 1,
+            Voucher = 2,
         }
         /// <summary>
         /// Para establecer opción tipo generico/especifico en formulario Tasa Educativa

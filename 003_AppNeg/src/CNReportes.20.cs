@@ -167,7 +167,7 @@ namespace AppNeg
             // listaPlanEstudios[0] reads in the loop below.
             if (listaPlanEstudios.Count > 0)
             {
-                var listaPensun1 = listaPensun.Where(_p => _p.PensumID == planBasicoAux.PensumID).ToList();
+                var listaPensun1 = listaPensun.Where(_p => _p.PensunID == planBasicoAux.PensunID).ToList();
                 if(listaPensun1.Count > 0)
                 {
                     // The mention comes from the first curriculum row with the requested PensumID;
@@ -211,7 +211,7 @@ namespace AppNeg
                     // minus the configured absence percentage. With a setting of 30 the limit is
                     // 70, so 75 gives "ORD." while 70 leaves the status unset.
                     int _porfaltasPermitidas = 100 - Convert.ToInt32(oCNSistema.cgPorcentajeInasistencias);
-                    List<ENTGetRegistroAsistencias_Result> _objRegistroAsistencias = listaAsistencias.Where(_a => _a.AlumnoMatriculaID == listaAlumnos[i].AlumnoMatriculaID).ToList();
+                    List<ENTGetRegistroAsistencias_Result> _objRegistroAsistencias = listaAsistencias.Where(_a => _a.AlumnoID == listaAlumnos[i].AlumnoID).ToList();
                     if (_objRegistroAsistencias.Count > 0)
                     {
                         // Only the first attendance row for the enrollment is checked, and when
