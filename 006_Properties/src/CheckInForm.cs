@@ -118,54 +118,54 @@ public sealed partial class CheckInForm : Form
                 case '1':
                     if (!(empresaID == "11") && !(empresaID == "01"))
                         break;
-                    this.panel1.BackColor = CNFunciones.ConvertirDeHexaARGB("FF2331");
+                    this.panel1.BackColor = CNFunciones.ConvertirDeHexaARGB("#FF2331");
                     break;
                 case '4':
                     if (empresaID == "04")
                     {
-                        this.panel1.BackColor = CNFunciones.ConvertirDeHexaARGB("248CD3");
+                        this.panel1.BackColor = CNFunciones.ConvertirDeHexaARGB("#248CD3");
                         break;
                     }
                     break;
                 case '5':
                     if (empresaID == "15")
                     {
-                        this.panel1.BackColor = CNFunciones.ConvertirDeHexaARGB("248CD3");
+                        this.panel1.BackColor = CNFunciones.ConvertirDeHexaARGB("#248CD3");
                         break;
                     }
                     break;
                 case '6':
                     if (empresaID == "16")
                     {
-                        this.panel1.BackColor = CNFunciones.ConvertirDeHexaARGB("101E17");
+                        this.panel1.BackColor = CNFunciones.ConvertirDeHexaARGB("#101E17");
                         break;
                     }
                     break;
                 case '8':
                     if (empresaID == "18")
                     {
-                        this.panel1.BackColor = CNFunciones.ConvertirDeHexaARGB("FF2331");
+                        this.panel1.BackColor = CNFunciones.ConvertirDeHexaARGB("#FF2331");
                         break;
                     }
                     break;
                 case '0':
                     if (empresaID == "10")
                     {
-                        this.panel1.BackColor = CNFunciones.ConvertirDeHexaARGB("248CD3");
+                        this.panel1.BackColor = CNFunciones.ConvertirDeHexaARGB("#248CD3");
                         break;
                     }
                     break;
                 case '2':
                     if (empresaID == "12")
                     {
-                        this.panel1.BackColor = CNFunciones.ConvertirDeHexaARGB("FD3F54");
+                        this.panel1.BackColor = CNFunciones.ConvertirDeHexaARGB("#FD3F54");
                         break;
                     }
                     break;
                 case '3':
                     if (empresaID == "13")
                     {
-                        this.panel1.BackColor = CNFunciones.ConvertirDeHexaARGB("FF3D14");
+                        this.panel1.BackColor = CNFunciones.ConvertirDeHexaARGB("#FF3D14");
                         break;
                     }
                     break;
