@@ -11,7 +11,9 @@ trap 'database/services.sh stop' EXIT
 runner=$(ls "${NUGET_PACKAGES:-$HOME/.nuget/packages}"/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe)
 out=tests/AppTim.Tests/bin/Release/net48
 rc=0
-xvfb-run -a -s "-screen 0 1280x1024x24" mono "$runner" "$out/AppTim.Tests.dll" -xml "$out/results.xml" -noshadow || rc=$?
+# A window manager, so that windows can be minimised as on a desktop.
+xvfb-run -a -s "-screen 0 1280x1024x24" sh -c 'openbox >/dev/null 2>&1 & exec "$@"' sh \
+    mono "$runner" "$out/AppTim.Tests.dll" -xml "$out/results.xml" -noshadow || rc=$?
 python3 - "$out/results.xml" <<'PY'
 import sys, xml.etree.ElementTree as ET
 a = ET.parse(sys.argv[1]).getroot().find("assembly")

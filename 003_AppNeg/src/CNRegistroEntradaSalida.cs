@@ -514,7 +514,7 @@ namespace AppNeg
             using (var client = new HttpClient())
             {
                 client.BaseAddress = new Uri(UrlApi);
-                client.DefaultRequestHeaders.Add("Authorization", "<authorization-token>");
+                client.DefaultRequestHeaders.Add("Authorization", System.Configuration.ConfigurationManager.AppSettings["TokenApiMarcacionDRAMEVO"] ?? "<authorization-token>");
                 client.DefaultRequestHeaders.Accept.Add(new MediaTypeWithQualityHeaderValue("application/json"));
                 var content = new StringContent(JsonConvert.SerializeObject(credenciales), System.Text.Encoding.UTF8, "application/json");
                 

@@ -3,6 +3,7 @@ using System.Collections.Concurrent;
 using System.Collections.Generic;
 using System.Data.SqlClient;
 using System.Diagnostics;
+using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Threading;
@@ -35,10 +36,13 @@ namespace AppTim.Tests
                 return cn.ExecuteScalar<T>(sql, param);
         }
 
-        /// <summary>The kiosk's settings for a company, each Codigo with its Valor.</summary>
+        /// <summary>
+        /// A company with no rows but its kiosk settings, each Codigo with its Valor.
+        /// </summary>
         internal static void Settings(string empresaID, params (string codigo, string valor)[] settings)
         {
-            Sql("delete from configuracionsistema where empresaid = @e", new { e = empresaID });
+            foreach (var table in new[] { "registroentradasalida", "deudaalumno", "alumnocarreradocumento", "matricula", "alumno", "periodo", "personal", "documentomaterial", "configuracionsistema" })
+                Sql("delete from " + table + " where empresaid = @e", new { e = empresaID });
             foreach (var (codigo, valor) in settings)
                 Sql("insert into configuracionsistema (empresaid, codigo, valor) values (@e, @c, @v)", new { e = empresaID, c = codigo, v = valor });
         }
@@ -50,6 +54,13 @@ namespace AppTim.Tests
             int alumno = Scalar<int>("insert into alumno (nrodocumento, apellidopaterno, apellidomaterno, nombres, cantvacunascovid, empresaid) values (@d, 'Quispe', 'Mamani', @n, @v, @e) returning alumnoid", new { d = nroDocumento, n = nombres, v = vacunas, e = empresaID });
             Sql("insert into matricula (alumnoid, periodoid, carreraid, empresaid) values (@a, @p, 1, @e)", new { a = alumno, p = periodo, e = empresaID });
             return alumno;
+        }
+
+        /// <summary>A value of $SERVICES_DIR/services.env, which database/services.sh writes.</summary>
+        internal static string Service(string key)
+        {
+            string env = Path.Combine(Environment.GetEnvironmentVariable("SERVICES_DIR") ?? "/tmp/apptim-services", "services.env");
+            return File.ReadAllLines(env).Select(l => l.Split(new[] { '=' }, 2)).Single(kv => kv[0] == key)[1];
         }
 
         internal static int Marks(string usuarioID) =>
@@ -88,6 +99,14 @@ namespace AppTim.Tests
                 Application.DoEvents();
                 Thread.Sleep(20);
             }
+        }
+
+        /// <summary>Lets the window run until the condition holds, or the time is up.</summary>
+        internal static void Until(Func<bool> condition, int milliseconds)
+        {
+            var watch = Stopwatch.StartNew();
+            while (!condition() && watch.ElapsedMilliseconds < milliseconds)
+                Pump(50);
         }
 
         /// <summary>
