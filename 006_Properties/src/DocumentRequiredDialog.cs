@@ -1,59 +1,10 @@
-using System;
-using System.Drawing;
-using System.Windows.Forms;
-
 /// <summary>
 /// Modal notice that the student's required documents are missing. The user closes it.
 /// </summary>
-public sealed class DocumentRequiredDialog : Form
+public sealed class DocumentRequiredDialog : NoticeDialog
 {
-    private Label lblMensaje;
-    private Button btnAceptar;
-
     public DocumentRequiredDialog()
+        : base("DocumentRequiredDialog", "Documentos pendientes", "El alumno tiene documentos pendientes de entrega.")
     {
-        this.InitializeComponent();
-    }
-
-    private void btnAceptar_Click(object sender, EventArgs e)
-    {
-        this.Close();
-    }
-
-    private void InitializeComponent()
-    {
-        this.lblMensaje = new Label();
-        this.btnAceptar = new Button();
-        this.SuspendLayout();
-        this.lblMensaje.Font = new Font("Microsoft Sans Serif", 12f, FontStyle.Bold, GraphicsUnit.Point, (byte)0);
-        this.lblMensaje.ForeColor = Color.Red;
-        this.lblMensaje.Location = new Point(12, 12);
-        this.lblMensaje.Name = "lblMensaje";
-        this.lblMensaje.Size = new Size(396, 80);
-        this.lblMensaje.TabIndex = 0;
-        this.lblMensaje.Text = "El alumno tiene documentos pendientes de entrega.";
-        this.lblMensaje.TextAlign = ContentAlignment.MiddleCenter;
-        this.btnAceptar.Font = new Font("Microsoft Sans Serif", 10f, FontStyle.Regular, GraphicsUnit.Point, (byte)0);
-        this.btnAceptar.Location = new Point(160, 102);
-        this.btnAceptar.Name = "btnAceptar";
-        this.btnAceptar.Size = new Size(100, 32);
-        this.btnAceptar.TabIndex = 1;
-        this.btnAceptar.Text = "Aceptar";
-        this.btnAceptar.UseVisualStyleBackColor = true;
-        this.btnAceptar.Click += new EventHandler(this.btnAceptar_Click);
-        this.AcceptButton = this.btnAceptar;
-        this.CancelButton = this.btnAceptar;
-        this.BackColor = Color.White;
-        this.ClientSize = new Size(420, 146);
-        this.Controls.Add((Control)this.lblMensaje);
-        this.Controls.Add((Control)this.btnAceptar);
-        this.FormBorderStyle = FormBorderStyle.FixedDialog;
-        this.MaximizeBox = false;
-        this.MinimizeBox = false;
-        this.Name = "DocumentRequiredDialog";
-        this.StartPosition = FormStartPosition.CenterScreen;
-        this.Text = "Documentos pendientes";
-        this.TopMost = true;
-        this.ResumeLayout(false);
     }
 }
