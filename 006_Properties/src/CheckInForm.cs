@@ -118,54 +118,54 @@ public sealed partial class CheckInForm : Form
                 case '1':
                     if (!(empresaID == "11") && !(empresaID == "01"))
                         break;
-                    this.panel1.BackColor = CNFunciones.ConvertirDeHexaARGB("FF2331");
+                    this.panel1.BackColor = CNFunciones.ConvertirDeHexaARGB("#FF2331");
                     break;
                 case '4':
                     if (empresaID == "04")
                     {
-                        this.panel1.BackColor = CNFunciones.ConvertirDeHexaARGB("248CD3");
+                        this.panel1.BackColor = CNFunciones.ConvertirDeHexaARGB("#248CD3");
                         break;
                     }
                     break;
                 case '5':
                     if (empresaID == "15")
                     {
-                        this.panel1.BackColor = CNFunciones.ConvertirDeHexaARGB("248CD3");
+                        this.panel1.BackColor = CNFunciones.ConvertirDeHexaARGB("#248CD3");
                         break;
                     }
                     break;
                 case '6':
                     if (empresaID == "16")
                     {
-                        this.panel1.BackColor = CNFunciones.ConvertirDeHexaARGB("101E17");
+                        this.panel1.BackColor = CNFunciones.ConvertirDeHexaARGB("#101E17");
                         break;
                     }
                     break;
                 case '8':
                     if (empresaID == "18")
                     {
-                        this.panel1.BackColor = CNFunciones.ConvertirDeHexaARGB("FF2331");
+                        this.panel1.BackColor = CNFunciones.ConvertirDeHexaARGB("#FF2331");
                         break;
                     }
                     break;
                 case '0':
                     if (empresaID == "10")
                     {
-                        this.panel1.BackColor = CNFunciones.ConvertirDeHexaARGB("248CD3");
+                        this.panel1.BackColor = CNFunciones.ConvertirDeHexaARGB("#248CD3");
                         break;
                     }
                     break;
                 case '2':
                     if (empresaID == "12")
                     {
-                        this.panel1.BackColor = CNFunciones.ConvertirDeHexaARGB("FD3F54");
+                        this.panel1.BackColor = CNFunciones.ConvertirDeHexaARGB("#FD3F54");
                         break;
                     }
                     break;
                 case '3':
                     if (empresaID == "13")
                     {
-                        this.panel1.BackColor = CNFunciones.ConvertirDeHexaARGB("FF3D14");
+                        this.panel1.BackColor = CNFunciones.ConvertirDeHexaARGB("#FF3D14");
                         break;
                     }
                     break;
@@ -187,7 +187,7 @@ public sealed partial class CheckInForm : Form
     {
         // LoadAsync does not block the form load, and the designer image stays in place until the
         // download completes.
-        string urlEmpresa = "http://api.colegio.example:85/GestionyMarketing/Imagenes/" + AppBase.WinAppSession.pAppSession.EmpresaID + "/FotoPortada.jpg";
+        string urlEmpresa = (System.Configuration.ConfigurationManager.AppSettings["UrlImagenesEmpresa"] ?? "http://api.colegio.example:85/GestionyMarketing/Imagenes/") + AppBase.WinAppSession.pAppSession.EmpresaID + "/FotoPortada.jpg";
         this.pictureBox3.LoadAsync(urlEmpresa);
         this.lblUltimaSincronizacion.Text = this.idPersonalWifi;
         this.ptbFotoUsuario.BringToFront();
@@ -636,6 +636,19 @@ public sealed partial class CheckInForm : Form
     private void opSuscribirTeclado()
     {
         this.KeyUp += new KeyEventHandler(CheckInForm_KeyUp);
+    }
+    private void CheckInForm_KeyUp(object sender, KeyEventArgs e)
+    {
+        // Keys reach the form only while no box has focus: Enter marks as the keypad's Enter does,
+        // any other key gives the focus back to the number box.
+        if (e.KeyCode == Keys.Return)
+        {
+            this.OpLimpiarCoordenadasitep();
+            this.segundosInactivo = 0;
+            this.opContinuarAccion1();
+        }
+        else
+            this.txtMarcador1.Focus();
     }
     private void CargarSaludo()
     {
