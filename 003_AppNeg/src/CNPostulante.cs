@@ -18,6 +18,11 @@ namespace AppNeg
     {
         private AppSession appSessionValue;
         public HttpClient client = new HttpClient();
+        // Codes named like ENTSistemaParametro's: the constant's name without its "en" prefix.
+        private const string enActualizarMatriculaReEnt = "ActualizarMatriculaReEnt";
+        private const string enParametrosDocumentosQueHabilitaMatricula = "ParametrosDocumentosQueHabilitaMatricula";
+        private const string enHabilitaMatriculaReEnt = "HabilitaMatriculaReEnt";
+        private const string enHabilitaMatriculaLibre = "HabilitaMatriculaLibre";
 
         public CNPostulante(AppSession sessionApp)
         {

@@ -26,7 +26,7 @@ namespace AppNeg
                 {
                     // SingleOrDefault throws if two payment methods share an IDMedioPago. A
                     // missing match leaves DescriMedioPago unchanged.
-                    var registroMedioPago = listadoMediosPago.Where(med => med.IDMedioPago == egreso.MedioPagoID).SingleOrDefault();
+                    var registroMedioPago = listadoMediosPago.Where(med => med.MedioPagoID == egreso.MedioPagoID).SingleOrDefault();
 
                     if (registroMedioPago != null)
                     {
