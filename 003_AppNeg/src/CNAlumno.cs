@@ -873,7 +873,7 @@ namespace AppNeg
 
                 if (alumnosIDs.Length > 0)
                 {
-                    List<ENTGetAlumnosXIDMultiple_Result> listaAlumnoReferencia = this.mpObtenerAlumnosXIDMultiple(alumnosIDs);
+                    List<TalreNia.uspGetAlumnosXIDMultiple_Result> listaAlumnoReferencia = this.mpObtenerAlumnosXIDMultiple(alumnosIDs);
 
                     foreach (var alumno in lstAlumnosEgresadosTitulados)
                     {
@@ -881,7 +881,7 @@ namespace AppNeg
                         // Each duplicated row is enriched from the same reference record.
                         // Null-safe conversion of the name fields prevents Trim from throwing on
                         // missing names.
-                        ENTGetAlumnosXIDMultiple_Result aluRef = listaAlumnoReferencia.Where(c => c.AlumnoID == alumno.AlumnoID).SingleOrDefault();
+                        TalreNia.uspGetAlumnosXIDMultiple_Result aluRef = listaAlumnoReferencia.Where(c => c.AlumnoID == alumno.AlumnoID).SingleOrDefault();
                         if (aluRef != null)
                         {
                             alumno.NombresCompletosAlumno = Convert.ToString(aluRef.ApellidoPaterno).Trim() + " " +
@@ -999,12 +999,12 @@ namespace AppNeg
 
                 if (alumnosIDs.Length > 0)
                 {
-                    List<ENTGetAlumnosXIDMultiple_Result> listaAlumnoReferencia = this.mpObtenerAlumnosXIDMultiple(alumnosIDs);
+                    List<TalreNia.uspGetAlumnosXIDMultiple_Result> listaAlumnoReferencia = this.mpObtenerAlumnosXIDMultiple(alumnosIDs);
 
                     // Only rows that have a reference record get the career and period names.
                     foreach (var alumno in lstAlumnosEgresadosTitulados)
                     {
-                        ENTGetAlumnosXIDMultiple_Result aluRef = listaAlumnoReferencia.Where(c => c.AlumnoID == alumno.AlumnoID).SingleOrDefault();
+                        TalreNia.uspGetAlumnosXIDMultiple_Result aluRef = listaAlumnoReferencia.Where(c => c.AlumnoID == alumno.AlumnoID).SingleOrDefault();
                         if (aluRef != null)
                         {
                             alumno.NombresCompletosAlumno = Convert.ToString(aluRef.ApellidoPaterno).Trim() + " " +
@@ -1287,9 +1287,9 @@ namespace AppNeg
 
         }
 
-        public List<ENTGetAlumnosXIDMultiple_Result> mpObtenerAlumnosXIDMultiple(string listaAlumnosID)
+        public List<TalreNia.uspGetAlumnosXIDMultiple_Result> mpObtenerAlumnosXIDMultiple(string listaAlumnosID)
         {
-            List<ENTGetAlumnosXIDMultiple_Result> retorno = new List<ENTGetAlumnosXIDMultiple_Result>();
+            List<TalreNia.uspGetAlumnosXIDMultiple_Result> retorno = new List<TalreNia.uspGetAlumnosXIDMultiple_Result>();
             var conn = new SqlConnection(CNConexiones.mpConnetionDinamycDap(this.appSession.EmpresaID));
 
             try
@@ -1297,7 +1297,7 @@ namespace AppNeg
                 conn.Open();
                 // Lista is a comma-separated string of IDs, such as "12,15", as built by the
                 // callers.
-                retorno.AddRange(conn.Query<ENTGetAlumnosXIDMultiple_Result>("GetAlumnosXIDMultiple",
+                retorno.AddRange(conn.Query<TalreNia.uspGetAlumnosXIDMultiple_Result>("GetAlumnosXIDMultiple",
                     new { EmpresaID = this.appSession.EmpresaID, Lista = listaAlumnosID }, commandType: CommandType.StoredProcedure).ToList());
             }
             finally

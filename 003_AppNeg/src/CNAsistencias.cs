@@ -161,7 +161,7 @@ namespace AppNeg
 			List<ENTGetMatriculaDetalleXIDMultiple_Result> matriculas;
 			var resultado = new List<ENTGetRegistroAsistencias_Result>();
 			CNAlumno cNAlumno = new CNAlumno(appSession);
-			List<ENTGetAlumnosXIDMultiple_Result> alumnos;
+			List<TalreNia.uspGetAlumnosXIDMultiple_Result> alumnos;
 			ENTAlumno alumno;
 			CNMatricula CNMatricula = new CNMatricula(appSession);
 			List<ENTGetMatriculaDetalleXIDMultiple_Result> matriculasDetalle;
@@ -211,7 +211,7 @@ namespace AppNeg
 			if (parametroMultiple != string.Empty)
 				alumnos = cNAlumno.mpObtenerAlumnosXIDMultiple(parametroMultiple);
 			else
-				alumnos = new List<ENTGetAlumnosXIDMultiple_Result>();
+				alumnos = new List<TalreNia.uspGetAlumnosXIDMultiple_Result>();
 			matriculasDetalle = CNMatricula.mpObtenerMateriasMatriculadasAlumnosLista(periodoID, semestreID, carreraID, materiaID, turnoID, seccionID, parametroMultiple);
 			resultado = new List<ENTGetRegistroAsistencias_Result>();
 			foreach (var item in AsistenciaCabecera)
@@ -326,7 +326,7 @@ namespace AppNeg
 			List<ENTGetMatriculaDetalleXIDMultiple_Result> matriculas;
 			var resultado = new List<ENTGetRegistroAsistencias_Result>();
 			CNAlumno cNAlumno = new CNAlumno(appSession);
-			List<ENTGetAlumnosXIDMultiple_Result> alumnos;
+			List<TalreNia.uspGetAlumnosXIDMultiple_Result> alumnos;
 			ENTAlumno alumno;
 			CNMatricula CNMatricula = new CNMatricula(appSession);
 			List<ENTGetMatriculaDetalleXIDMultiple_Result> matriculasDetalle;
@@ -364,7 +364,7 @@ namespace AppNeg
 			if (parametroMultiple != string.Empty)
 				alumnos = cNAlumno.mpObtenerAlumnosXIDMultiple(parametroMultiple);
 			else
-				alumnos = new List<ENTGetAlumnosXIDMultiple_Result>();
+				alumnos = new List<TalreNia.uspGetAlumnosXIDMultiple_Result>();
 			matriculasDetalle = CNMatricula.mpObtenerMateriasMatriculadasAlumnosLista(periodoID, semestreID, carreraID, materiaID, turnoID, seccionID, parametroMultiple);
 			resultado = new List<ENTGetRegistroAsistencias_Result>();
 			foreach (var item in AsistenciaCabecera)

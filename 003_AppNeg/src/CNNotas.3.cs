@@ -91,7 +91,7 @@ namespace AppNeg
             {
                 strAlumnoIDs = strAlumnoIDs + item.AlumnoID + ",";
             }
-            List<ENTGetAlumnosXIDMultiple_Result> lstAlumnosInscritos = new List<ENTGetAlumnosXIDMultiple_Result>();
+            List<TalreNia.uspGetAlumnosXIDMultiple_Result> lstAlumnosInscritos = new List<TalreNia.uspGetAlumnosXIDMultiple_Result>();
             if (strAlumnoIDs != string.Empty)
             {
                 // Drops the trailing comma, e.g. "12,15," becomes "12,15". Skipped when no rows

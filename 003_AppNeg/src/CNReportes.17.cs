@@ -100,7 +100,7 @@ namespace AppNeg
                     LlAlumnosID = LlAlumnosID.Substring(0, LlAlumnosID.Length - 1);
                 }
 
-                List<ENTGetAlumnosXIDMultiple_Result> ListAllAlumnos;
+                List<TalreNia.uspGetAlumnosXIDMultiple_Result> ListAllAlumnos;
 
                 if (LlAlumnosID != string.Empty)
                 {
@@ -108,7 +108,7 @@ namespace AppNeg
                 }
                 else
                 {
-                    ListAllAlumnos = new List<ENTGetAlumnosXIDMultiple_Result>();
+                    ListAllAlumnos = new List<TalreNia.uspGetAlumnosXIDMultiple_Result>();
                 }
 
 
