@@ -41,7 +41,9 @@ namespace AppTim.Tests
         /// </summary>
         internal static void Settings(string empresaID, params (string codigo, string valor)[] settings)
         {
-            foreach (var table in new[] { "registroentradasalida", "deudaalumno", "alumnocarreradocumento", "matricula", "alumno", "periodo", "personal", "documentomaterial", "configuracionsistema" })
+            Sql("delete from agendadetalledia where agendadetalleid in (select d.agendadetalleid from agendadetalle d join agenda a on a.agendaid = d.agendaid where a.empresaid = @e)", new { e = empresaID });
+            Sql("delete from agendadetalle where agendaid in (select agendaid from agenda where empresaid = @e)", new { e = empresaID });
+            foreach (var table in new[] { "agenda", "registroentradasalida", "deudaalumno", "alumnocarreradocumento", "matricula", "alumno", "periodo", "personal", "documentomaterial", "configuracionsistema" })
                 Sql("delete from " + table + " where empresaid = @e", new { e = empresaID });
             foreach (var (codigo, valor) in settings)
                 Sql("insert into configuracionsistema (empresaid, codigo, valor) values (@e, @c, @v)", new { e = empresaID, c = codigo, v = valor });

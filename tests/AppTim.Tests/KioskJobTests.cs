@@ -20,13 +20,18 @@ namespace AppTim.Tests
         [Fact]
         public void Opening_shows_the_company_colour_the_lists_and_the_settings()
         {
-            Settings("16", ("TrabajarConAgendas", "0"), ("MarcacionXHuella", "0"), ("MostrarTecladoTimer", "0"), ("CheckTimer", "0"));
+            Settings("16", ("TrabajarConAgendas", "1"), ("MarcacionXHuella", "0"), ("MostrarTecladoTimer", "0"), ("CheckTimer", "0"));
             Student("16", "70000016", "Rosa");
+            Sql("insert into horasclases (horainicio, horafin, sesionid) select '08:00', '08:45', s from (values (1), (2)) v(s) where not exists (select 1 from horasclases h where h.sesionid = v.s)");
+            int agenda = Scalar<int>("insert into agenda (periodoid, empresaid) select periodoid, '16' from periodo where empresaid = '16' returning agendaid");
+            int semana = Scalar<int>("insert into agendadetalle (agendaid, semanaid, fechainicio, fechafin) values (@a, 1, current_date, current_date) returning agendadetalleid", new { a = agenda });
+            Sql("insert into agendadetalledia (agendadetalleid, fecha, sesionid, nombremateria, tipoaulaid, ubicacionid, tipoplanid, estadoid) values (@s, current_date, 1, 'Anatomía', 'AUL', 'SED', 'SEM', '1'), (@s, current_date, 2, 'Suspendida', 'AUL', 'SED', 'SEM', '0')", new { s = semana });
             OnUi(() =>
             {
                 var form = Open("16");
                 Assert.Equal(ColorTranslator.FromHtml("#101E17").ToArgb(), Get<Panel>(form, "panel1").BackColor.ToArgb());
                 Assert.Contains(Get<System.Collections.Generic.List<PeldeZa.ENTAlumno>>(form, "_AlumnosPeriodoAbiertos"), a => a.NroDocumento == "70000016");
+                Assert.Equal(new[] { "Anatomía" }, Get<System.Collections.Generic.List<PeldeZa.RepAgenda>>(form, "listaAgenda").Select(x => x.NombreMateria));
                 Assert.False(Get<Control>(form, "txtMarcador").Visible);
                 Assert.False(Get<Control>(form, "pnlTeclado").Visible);
                 Assert.False(Get<Control>(form, "ptbEstado").Visible);
@@ -171,6 +176,7 @@ namespace AppTim.Tests
             OnUi(() =>
             {
                 var form = Open("15");
+                Assert.Empty(Get<System.Collections.Generic.List<PeldeZa.RepAgenda>>(form, "listaAgenda"));
                 Get<Button>(form, "btnCancelar").PerformClick();
                 Until(() => form.WindowState == FormWindowState.Minimized, 3000);
                 Assert.Equal(FormWindowState.Minimized, form.WindowState);
