@@ -77,22 +77,7 @@ namespace CPE
         /// </summary>
         public Dictionary<string, string> envioResumen(CPE_RESUMEN_BOLETA comprobante)
         {
-            string nomArchivo = comprobante.NRO_DOCUMENTO_EMPRESA + "-" + comprobante.CODIGO + "-" + comprobante.SERIE + "-" + comprobante.SECUENCIA;
-            string ruta = comprobante.XERT_RUTA_PRODUCCION;
-            Dictionary<string, string> xml = crearXML.ResumenBoleta1(comprobante, nomArchivo, ruta);
-            if (xml["Estatus"] != "true")
-            {
-                return mpRespuesta("ERR", xml["Mensaje"], string.Empty, string.Empty);
-            }
-            string hashCpe;
-            string mensaje;
-            if (!mpFirmar(ruta + nomArchivo + ".xml", comprobante.XERT_RUTA_FIRMA, comprobante.CONTRA_FIRMA, out hashCpe, out mensaje))
-            {
-                return mpRespuesta("ERR", mensaje, string.Empty, string.Empty);
-            }
-            Dictionary<string, string> sunat = serviceSunat.EnvioResumen(comprobante.NRO_DOCUMENTO_EMPRESA, comprobante.USUARIO_SOL_EMPRESA, comprobante.PASS_SOL_EMPRESA,
-                nomArchivo, ruta, mpUrl(comprobante.TIPO_PROCESO, comprobante), hashCpe);
-            return mpRespuestaSunat(sunat, hashCpe, ruta, nomArchivo);
+            return mpEnviarPorTicket(comprobante, (nomArchivo, ruta) => crearXML.ResumenBoleta1(comprobante, nomArchivo, ruta));
         }
 
         /// <summary>
@@ -101,9 +86,18 @@ namespace CPE
         /// </summary>
         public Dictionary<string, string> envioBaja(CPE_BAJA comprobante)
         {
+            return mpEnviarPorTicket(comprobante, (nomArchivo, ruta) => crearXML.ResumenBaja1(comprobante, nomArchivo, ruta));
+        }
+
+        /// <summary>
+        /// Writes the document's XML with crear, signs it and sends it; the service answers with a
+        /// ticket.
+        /// </summary>
+        private Dictionary<string, string> mpEnviarPorTicket(CPE_RESUMEN_BASE comprobante, Func<string, string, Dictionary<string, string>> crear)
+        {
             string nomArchivo = comprobante.NRO_DOCUMENTO_EMPRESA + "-" + comprobante.CODIGO + "-" + comprobante.SERIE + "-" + comprobante.SECUENCIA;
             string ruta = comprobante.XERT_RUTA_PRODUCCION;
-            Dictionary<string, string> xml = crearXML.ResumenBaja1(comprobante, nomArchivo, ruta);
+            Dictionary<string, string> xml = crear(nomArchivo, ruta);
             if (xml["Estatus"] != "true")
             {
                 return mpRespuesta("ERR", xml["Mensaje"], string.Empty, string.Empty);

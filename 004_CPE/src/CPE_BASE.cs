@@ -15,4 +15,23 @@ namespace CPE
         public string XERT_SUNAT_URL_PRODUCCION { get; set; }
         public Enumeraciones.TipoProceso XERT_TIPO_PROCESO { get; set; }
     }
+
+    /// <summary>
+    /// Header of the documents sent by ticket, the daily summary and the voiding: the issuer, the
+    /// CODIGO-SERIE-SECUENCIA that names the file, and the issuer's credentials.
+    /// </summary>
+    public class CPE_RESUMEN_BASE : CPE_BASE
+    {
+        public string NRO_DOCUMENTO_EMPRESA { get; set; }
+        public string RAZON_SOCIAL { get; set; }
+        public string TIPO_DOCUMENTO { get; set; }
+        public string CODIGO { get; set; }
+        public string SERIE { get; set; }
+        public string SECUENCIA { get; set; }
+        public string FECHA_REFERENCIA { get; set; }
+        public int TIPO_PROCESO { get; set; }
+        public string CONTRA_FIRMA { get; set; }
+        public string USUARIO_SOL_EMPRESA { get; set; }
+        public string PASS_SOL_EMPRESA { get; set; }
+    }
 }

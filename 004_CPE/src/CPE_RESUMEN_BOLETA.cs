@@ -6,20 +6,9 @@ namespace CPE
     /// Daily summary of boletas ("RC"): identified by CODIGO-SERIE-SECUENCIA, where SERIE is the
     /// send date as yyyyMMdd.
     /// </summary>
-    public class CPE_RESUMEN_BOLETA : CPE_BASE
+    public class CPE_RESUMEN_BOLETA : CPE_RESUMEN_BASE
     {
-        public string NRO_DOCUMENTO_EMPRESA { get; set; }
-        public string RAZON_SOCIAL { get; set; }
-        public string TIPO_DOCUMENTO { get; set; }
-        public string CODIGO { get; set; }
-        public string SERIE { get; set; }
-        public string SECUENCIA { get; set; }
-        public string FECHA_REFERENCIA { get; set; }
         public string FECHA_DOCUMENTO { get; set; }
-        public int TIPO_PROCESO { get; set; }
-        public string CONTRA_FIRMA { get; set; }
-        public string USUARIO_SOL_EMPRESA { get; set; }
-        public string PASS_SOL_EMPRESA { get; set; }
         public List<CPE_RESUMEN_BOLETA_DETALLE> detalle { get; set; } = new List<CPE_RESUMEN_BOLETA_DETALLE>();
     }
 
