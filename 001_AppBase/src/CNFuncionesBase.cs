@@ -163,6 +163,10 @@ namespace AppBase
 
                 // Only the file name is kept, so folder structure is flattened, and entries with
                 // the same name overwrite each other.
+                if (theEntry.IsDirectory)
+                {
+                    continue;
+                }
                 fileName = directorio + "/" + Path.GetFileName(theEntry.Name);
 
                 FileStream streamWriter;
