@@ -247,7 +247,7 @@ namespace AppBase
 
             if (pGrilla != null)
             {
-                pGrilla.Rows.Add();
+                pRowIndexSeleccionado = pGrilla.Rows.Add();
                 pGrilla.ReadOnly = false;
                 // marcar como seleccionado la ultima fila, digitable
                 pGrilla.Rows[pGrilla.Rows.Count - 1].Selected = true;
@@ -257,8 +257,7 @@ namespace AppBase
                     if (pGrilla.Columns[i].Visible == true)
                     {
                         // Setting CurrentCell needs a visible cell, which is why the first visible
-                        // column is searched for; if no column is visible, neither the cell nor
-                        // pRowIndexSeleccionado is set.
+                        // column is searched for; if no column is visible, the cell is not set.
                         pGrilla.CurrentCell = pGrilla.Rows[pGrilla.Rows.Count - 1].Cells[i];
                         pGrilla.Rows[pGrilla.Rows.Count - 1].ReadOnly = false;
                         pRowIndexSeleccionado = pGrilla.Rows.Count - 1;
@@ -280,10 +279,9 @@ namespace AppBase
 
             if (pGrilla != null)
             {
-                if (pGrilla.Rows.Count > 0)
+                if (pGrilla.Rows.Count > 0 && pGrilla.CurrentRow != null)
                 {
-                    // CurrentRow is used without a null check; with rows present but no current
-                    // cell it is null.
+                    // CurrentRow is null when rows are present but there is no current cell.
                     pGrilla.Rows[pGrilla.CurrentRow.Index].ReadOnly = false;
                     pRowIndexSeleccionado = pGrilla.CurrentRow.Index;
                     SWA_prmFilaEditada = pGrilla.Rows[pRowIndexSeleccionado];
@@ -295,9 +293,9 @@ namespace AppBase
                         SWA_prmDeshacer.Add(pGrilla.Rows[pRowIndexSeleccionado].Cells[i].Value);
                         SWA_prmDeshacerTag.Add(pGrilla.Rows[pRowIndexSeleccionado].Cells[i].Tag);
                     }
+                    SWA_prmEditado = true;
                 }
             }
-            SWA_prmEditado = true;
         }
         private void SWA_mlBotonDeshacer()
         {
@@ -308,7 +306,8 @@ namespace AppBase
             if (SWA_prmAgregado == true)
             {
                 //eliminar la ultima fila
-                pGrilla.Rows.RemoveAt(pGrilla.Rows.Count - 1);
+                if (pGrilla != null)
+                    pGrilla.Rows.RemoveAt(pGrilla.Rows.Count - 1);
                 SWA_prmAgregado = false;
             }
 
@@ -326,6 +325,9 @@ namespace AppBase
                     // began; a value of any other type, including DBNull for an empty cell,
                     // matches no case and the cell keeps its edited value, though its Tag is still
                     // restored below.
+                    if (SWA_prmDeshacer[i] == null)
+                        pGrilla.Rows[pRowIndexSeleccionado].Cells[i].Value = null;
+                    else
                     switch (SWA_prmDeshacer[i].GetType().ToString().Trim())
                     {
                         case SWA_SIMG_prmAdicional.SWA_SIMG_SWA_MGA_ITN_SystemInt32:
@@ -368,7 +370,8 @@ namespace AppBase
                 SWA_prmEditado = false;
                 // pRowIndexSeleccionado must still point at the row that was added or edited; it
                 // is set by the add and edit handlers and by any caller of the public setter.
-                pGrilla.Rows[pRowIndexSeleccionado].ReadOnly = true;
+                if (pGrilla != null && pRowIndexSeleccionado < pGrilla.Rows.Count)
+                    pGrilla.Rows[pRowIndexSeleccionado].ReadOnly = true;
                 SWA_prmDeshacer.Clear();
                 SWA_prmDeshacerTag.Clear();
                 // This event is raised only after the state has been reset, so its handlers see
