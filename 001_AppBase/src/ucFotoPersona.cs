@@ -43,10 +43,10 @@ namespace AppBase
             try
             {
                 //Indicación para que muestre la imagen centrada
-                pbFotoPersona.SizeMode = PictureBoxSizeMode.CenterImage;
+                Invoke((MethodInvoker)(() => pbFotoPersona.SizeMode = PictureBoxSizeMode.CenterImage));
 
                 //Debo fijar un tamaño por defecto cuando termina de ejecutar el proceso
-                pbFotoPersona.SizeMode = PictureBoxSizeMode.StretchImage;
+                Invoke((MethodInvoker)(() => pbFotoPersona.SizeMode = PictureBoxSizeMode.StretchImage));
             }
             catch (Exception Exc)
             {
