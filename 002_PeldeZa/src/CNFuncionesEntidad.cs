@@ -19,6 +19,8 @@ namespace PeldeZa
 
         private static readonly ImageConverter converter = new ImageConverter();
 
+        private static readonly Random generadorAleatorio = new Random();
+
         /// <summary>
         /// FromHtml accepts "#RRGGBB"-style hex and named colours, and it throws on text it cannot
         /// parse.
@@ -31,7 +33,7 @@ namespace PeldeZa
 
         public static Color GenerarColoresAleatorios()
         {
-            Random random = new Random(-1);
+            Random random = generadorAleatorio;
             // KnownColor includes system UI colours as well as named colours, so either kind can
             // be returned.
             var availableColors = (KnownColor[])(Enum.GetValues(typeof(KnownColor)));
