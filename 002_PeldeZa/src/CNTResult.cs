@@ -1075,10 +1075,11 @@ namespace PeldeZa
                 // setter is overwritten on the next get; the order is paternal surname, maternal
                 // surname, then given names, with each part trimmed and joined by
                 // CNConstantes.EspaciosEnBlanco. For example, "Rojas " + "Vega" + " Ana" reads
-                // back as "Rojas", separator, "Vega", separator, "Ana". A null part throws a
-                // NullReferenceException at its Trim call, so every part must be filled before the
+                // back as "Rojas", separator, "Vega", separator, "Ana". A null maternal surname is
+                // taken as empty; a null paternal surname or given names throws a
+                // NullReferenceException at its Trim call, so those parts must be filled before the
                 // property is read.
-                this.nombresCompletosPersona = this.ApellidoPaterno.Trim() + CNConstantes.EspaciosEnBlanco + this.ApellidoMaterno.Trim() + CNConstantes.EspaciosEnBlanco + this.Nombres.Trim();
+                this.nombresCompletosPersona = this.ApellidoPaterno.Trim() + CNConstantes.EspaciosEnBlanco + (this.ApellidoMaterno ?? string.Empty).Trim() + CNConstantes.EspaciosEnBlanco + this.Nombres.Trim();
                 return this.nombresCompletosPersona;
             }
             // A value given here is kept only until the next read, which replaces it with the name

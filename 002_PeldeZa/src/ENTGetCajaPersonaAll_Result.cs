@@ -35,9 +35,10 @@ namespace PeldeZa
         {
             get
             {
-                // Trim() throws NullReferenceException if any of the three name parts is null. The
-                // parts are joined with empty strings, so no separator is inserted.
-                nombresCompletosPersona = ApellidoPaterno.Trim() + "" + ApellidoMaterno.Trim() + "" + NombresPersonal.Trim();
+                // A null maternal surname is taken as empty; Trim() throws NullReferenceException if
+                // another name part is null. The parts are joined with empty strings, so no
+                // separator is inserted.
+                nombresCompletosPersona = ApellidoPaterno.Trim() + "" + (ApellidoMaterno ?? string.Empty).Trim() + "" + NombresPersonal.Trim();
                 return nombresCompletosPersona;
             }
             set { nombresCompletosPersona = value; }

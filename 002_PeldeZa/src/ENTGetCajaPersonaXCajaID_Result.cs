@@ -150,9 +150,10 @@ namespace PeldeZa
             // discarded by the next read.
             set { _NombresCompletosPersona = value; }
             // Rebuilt on every read from the three name parts, so a value given to the setter is
-            // overwritten here. Each part must be non-null, or Trim throws a
-            // NullReferenceException. Example: "Rojas ", " Diaz", "Ana" gives "Rojas Diaz Ana".
-            get { return _NombresCompletosPersona=ApellidoPaterno.Trim()+" "+ApellidoMaterno.Trim()+" "+NombresPersonal.Trim(); }
+            // overwritten here. A null maternal surname is taken as empty; any other part must be
+            // non-null, or Trim throws a NullReferenceException. Example: "Rojas ", " Diaz", "Ana"
+            // gives "Rojas Diaz Ana".
+            get { return _NombresCompletosPersona=ApellidoPaterno.Trim()+" "+(ApellidoMaterno ?? string.Empty).Trim()+" "+NombresPersonal.Trim(); }
         }
 
 
