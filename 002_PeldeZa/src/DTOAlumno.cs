@@ -177,13 +177,13 @@ namespace PeldeZa
         }
 
         /// <summary>
-        /// The pattern allows only the unaccented ASCII letters A-Z and a-z plus whitespace. Names
-        /// such as "José" or "Muñoz" therefore fail, as do hyphens and apostrophes.
+        /// The pattern allows the ASCII letters A-Z and a-z, the Spanish accented vowels, ü and ñ
+        /// (both cases), plus whitespace. Hyphens and apostrophes fail.
         /// RegularExpression treats null or "" as valid, so the Required above is what stops an
         /// empty name.
         /// </summary>
         [Required(ErrorMessage = "El nombre del alumno no debe quedar vacío")]
-        [RegularExpression(@"^[A-Za-z\s]+$", ErrorMessage = "El nombre solo puede contener letras y espacios.")]
+        [RegularExpression(@"^[A-Za-zÁÉÍÓÚÜÑáéíóúüñ\s]+$", ErrorMessage = "El nombre solo puede contener letras y espacios.")]
         public string Nombres
         {
             get
