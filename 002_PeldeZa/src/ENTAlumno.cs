@@ -34,10 +34,10 @@ namespace PeldeZa
 
 
         /// <summary>
-        /// Only unaccented ASCII letters and whitespace pass, so a name with an accented letter or
-        /// "ñ" is rejected, and an empty value is left to Required.
+        /// Letters, including Spanish accented vowels, "ü" and "ñ", and whitespace pass; an empty
+        /// value is left to Required.
         /// </summary>
-        [RegularExpression(@"^[A-Za-z\s]+$", ErrorMessage = "El nombre solo puede contener letras y espacios.")]
+        [RegularExpression(@"^[A-Za-zÁÉÍÓÚáéíóúÜüÑñ\s]+$", ErrorMessage = "El nombre solo puede contener letras y espacios.")]
         [Required(ErrorMessage = "El nombre del alumno no debe quedar vacío")]
 
         public string Nombres { get; set; }
