@@ -69,9 +69,10 @@ namespace PeldeZa
 
         /// <summary>
         /// Int16 can never be null, so Required always passes here. An unselected period of 0 is
-        /// not rejected.
+        /// rejected by the Range check.
         /// </summary>
         [Required(ErrorMessage="Debe seleccionar un periodo de ingreso")]
+        [Range(1, int.MaxValue, ErrorMessage = "Debe seleccionar un periodo de ingreso")]
         public Int16 PeriodoIDIngreso
         {
             get { return _PeriodoIDIngreso; }
@@ -79,6 +80,7 @@ namespace PeldeZa
         }
 
         [Required(ErrorMessage = "Debe seleccionar un periodo de egreso")]
+        [Range(1, int.MaxValue, ErrorMessage = "Debe seleccionar un periodo de egreso")]
         public Int16 PeriodoIDEgreso
         {
             get { return _PeriodoIDEgreso; }
