@@ -77,7 +77,7 @@ namespace PeldeZa {
 
         /// <summary>
         /// Leaves every field at its default. ApellidoPaterno, ApellidoMaterno and Nombres start
-        /// null, so reading NombresCompletosAlumno before all three are set throws.
+        /// null; NombresCompletosAlumno treats any unset part as empty.
         /// </summary>
         public ENTGetDeclaracionPago_Result () {
         }
@@ -513,7 +513,7 @@ namespace PeldeZa {
         /// </summary>
         public String NombresCompletosAlumno {
             get {
-							nombresCompletosAlumno = ApellidoPaterno.Trim() + "\u202F" + ApellidoMaterno.Trim() + "\u202F" + Nombres.Trim();
+							nombresCompletosAlumno = (ApellidoPaterno ?? String.Empty).Trim() + " " + (ApellidoMaterno ?? String.Empty).Trim() + " " + (Nombres ?? String.Empty).Trim();
                 return this.nombresCompletosAlumno;
             }
             // The stored value is overwritten by the next get, so assigning here has no lasting
