@@ -130,10 +130,11 @@ namespace PeldeZa
         public string NombreMesAbreviado
         {
             get {
-                // Fecha is nullable and .Value is read without a check, so this getter throws when
-                // Fecha is null. The setter's value is always replaced on the next read, because
-                // the name is recomputed from Fecha.Value.Month each time.
-                _nombreMesAbreviado = CNFuncionesEntidad.mpNombreMesAbreviado(Fecha.Value.Month);
+                // Fecha is nullable, so the name is computed only when Fecha has a value; otherwise
+                // the stored name is returned. When Fecha has a value, the setter's value is replaced
+                // on the next read, because the name is recomputed from Fecha.Value.Month each time.
+                if (Fecha.HasValue)
+                    _nombreMesAbreviado = CNFuncionesEntidad.mpNombreMesAbreviado(Fecha.Value.Month);
                 return  _nombreMesAbreviado;
             }
             set { _nombreMesAbreviado = value; } }
