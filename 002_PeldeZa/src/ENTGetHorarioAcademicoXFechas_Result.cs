@@ -207,9 +207,8 @@ namespace PeldeZa
 
             get
             {
-                // Fecha.Value throws InvalidOperationException when Fecha is null, so only read
-                // this on rows that have a date.
-                nombreMesAbreviado =CNFuncionesEntidad.mpNombreMesAbreviado(Fecha.Value.Month);
+                // A row without a date gives an empty month name.
+                nombreMesAbreviado = Fecha.HasValue ? CNFuncionesEntidad.mpNombreMesAbreviado(Fecha.Value.Month) : string.Empty;
                 return nombreMesAbreviado;
             }
         }
