@@ -101,17 +101,17 @@ namespace AppNeg
                     if (habilitado)
                     {
                         if(appSession.NroDoc != "26308509" )
-                            db.Execute("DesactivarRolesUsuario",new { PersonalID = _PersonalID, RolID = rolID, UsuarioID = appSession.UsuarioID});
+                            db.Execute("DesactivarRolesUsuario",new { PersonalID = _PersonalID, RolID = rolID, UsuarioID = appSession.UsuarioID}, commandType: CommandType.StoredProcedure);
                             
                         // Adding runs after the deactivation call, so the new role ends up as the
                         // one left active.
                         db.Execute("AgregarRolUsuario",new { PersonalID = _PersonalID, RolID = rolID, UsuarioID = appSession.UsuarioID,
-                                                                   SucursalID = appSession.SucursalID,EmpresaID = appSession.EmpresaID });
+                                                                   SucursalID = appSession.SucursalID,EmpresaID = appSession.EmpresaID }, commandType: CommandType.StoredProcedure);
                          
                     }
                     else
                     {
-                        db.Execute("DesactivarRolUsuario",new { PersonalID = _PersonalID, RolID = rolID, UsuarioID = appSession.UsuarioID});
+                        db.Execute("DesactivarRolUsuario",new { PersonalID = _PersonalID, RolID = rolID, UsuarioID = appSession.UsuarioID}, commandType: CommandType.StoredProcedure);
                     }
                 }
                 return true;
