@@ -34,7 +34,7 @@ namespace AppNeg
             {
                 using (IDbConnection db = new SqlConnection(CNConexiones.mpConnetionDinamycDap(appSession.EmpresaID)))
                 {
-                    var lista = db.Query<ENTAdmision>("GetAdmisionPorDefecto", new { EmpresaID = appSession.EmpresaID}).ToList();
+                    var lista = db.Query<ENTAdmision>("GetAdmisionPorDefecto", new { EmpresaID = appSession.EmpresaID}, commandType: CommandType.StoredProcedure).ToList();
                     if(lista.Count > 0)
                     { return lista[0]; }
                     return null;
@@ -88,7 +88,7 @@ namespace AppNeg
                     db.Execute("ActualizaNotaPostulanteAdmision", new
                     {
                         Nota = dato.Nota,EmpresaID= appSession.EmpresaID, PostulanteID = dato.PostulanteID, AdmisionID = dato.AdmisionID
-                    });
+                    }, commandType: CommandType.StoredProcedure);
                 };
                 return true;
             }
