@@ -194,13 +194,14 @@ namespace AppNeg
             List<RepAgenda> ds = datosAgenda.GroupBy(c => new { c.PeriodoID, c.CarreraID, c.SemestreID, c.MateriaID, c.TurnoID, c.SeccionID, c.Fecha }).Select(c => c.FirstOrDefault()).OrderBy(c => c.SesionID).ToList();
             foreach (RepAgenda item in ds)
             {
-                // The time span is taken from all rows of the same course, regardless of date. It
+                // The time span is taken from all rows of the same course on the same date. It
                 // runs from the first row's start to the last row's end, in the list's order.
                 var items = datosAgenda.Where(c => c.PeriodoID == item.PeriodoID && c.CarreraID == item.CarreraID
                         && c.SemestreID == item.SemestreID
                         && c.MateriaID == item.MateriaID
                         && c.TurnoID == item.TurnoID
-                        && c.SeccionID == item.SeccionID).ToList();
+                        && c.SeccionID == item.SeccionID
+                        && c.Fecha == item.Fecha).ToList();
                 if (items.Count > 0)
                 {
                     item.HoraInicioSesion = items[0].HoraInicioSesion;
