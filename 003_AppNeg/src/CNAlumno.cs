@@ -335,20 +335,20 @@ namespace AppNeg
                 foreach (ENTGetMatriculasAll_Result Matricula in lstMatriculas)
                 {
 
-                    var retiradoNoConcluido = lstMatriculas1FiltradoRetirado.Where(l => l.AlumnoID == Matricula.AlumnoID).ToList<ENTGetMatriculasAll_Result>();
+                    var retiradoNoConcluido = lstMatriculas1FiltradoRetirado.Where(l => l.AlumnoID == Matricula.AlumnoID && l.EstadoID != CNEnumeraciones.gcEstadoRetirado).ToList<ENTGetMatriculasAll_Result>();
                     lstMatriculasTemporal.AddRange(retiradoNoConcluido);
                 }
                 // removemos los que tienen algún registro fuera de Retiradro. 
                 foreach (ENTGetMatriculasAll_Result Matricula in lstMatriculasTemporal)
                 {
-                    lstMatriculas.Remove(Matricula);
+                    lstMatriculas.RemoveAll(l => l.AlumnoID == Matricula.AlumnoID);
                 }
                 lstMatriculasFiltradasPorEstadoMatricula = lstMatriculas;
 
             }
             else // sino es Todos ni Retirados(63), aplicamos los filtros de estado activo (NoPermitido(67), Matriculado(68), Observado(65), Permitido(66), SinMatricula(66)
             {
-                lstMatriculasFiltradasPorEstadoMatricula = lstMatriculas1FiltradoRetirado.Where(l => l.EstadoID == CNConstantes.gcOrdenadoPorSeccionDesc).ToList();
+                lstMatriculasFiltradasPorEstadoMatricula = lstMatriculas1FiltradoRetirado.Where(l => l.EstadoID == _EstadoMatriculaID).ToList();
             }
 
             List<ENTGetMatriculasAll_Result> listaMatriculasFiltradaXCarreraOrdenadaXCicloXSeccionXApellidoNombres
@@ -618,9 +618,9 @@ namespace AppNeg
                     string periodo = Convert.ToDateTime(objAlumno.FechaMatricula).Year.ToString().Substring(2, 2);
 
                     // The code used is the one on the company's most recent student row by
-                    // AlumnoID. The year of that row is not taken into account.
+                    // AlumnoID that has a payment code. The year of that row is not taken into account.
                     string codigoPago = conn.QueryFirstOrDefault<string>(@"SELECT TOP 1 CodPago FROM Alumno 
-                                WHERE EmpresaID = @EmpresaID ORDER BY AlumnoID DESC ", new { EmpresaID = this.appSession.EmpresaID, Periodo = periodo });
+                                WHERE EmpresaID = @EmpresaID AND ISNULL(LTRIM(RTRIM(CodPago)), '') <> '' ORDER BY AlumnoID DESC ", new { EmpresaID = this.appSession.EmpresaID, Periodo = periodo });
 
                     if (codigoPago == null || codigoPago.Trim() == string.Empty)
                     {
@@ -1587,7 +1587,7 @@ namespace AppNeg
                 try
                 {
                     conn.Execute("UPDATE [Alumno]  SET Estado = (SELECT TOP 1 CampoID FROM TGEN WHERE TablaID = 43 AND Codigo = '76') WHERE [EmpresaID] = @EmpresaID AND AlumnoID = @Alumno",
-                            new { AlumnoID = _Alumno }, commandType: CommandType.StoredProcedure);
+                            new { Alumno = _Alumno, EmpresaID = this.appSession.EmpresaID });
                 }
                 finally
                 {
@@ -1910,7 +1910,7 @@ namespace AppNeg
                                     ApellidoMaterno = _Tutor.ApellidoMaterno,
                                     Nombres = _Tutor.Nombres,
                                     EstadoCivil = _Tutor.EstadoCivil,
-                                    Sexo = CNEnumeraciones.gcParienteTipoIDMadre,
+                                    Sexo = _Tutor.Sexo,
                                     UbigeoID = _Tutor.UbigeoID,
                                     Direccion = _Tutor.Direccion,
                                     ReferenciaDireccion = _Tutor.ReferenciaDireccion,
@@ -1942,7 +1942,7 @@ namespace AppNeg
                                     ApellidoMaterno     = _Tutor.ApellidoMaterno,
                                     Nombres             = _Tutor.Nombres,
                                     EstadoCivil         = _Tutor.EstadoCivil,
-                                    Sexo                = CNEnumeraciones.gcParienteTipoIDMadre,
+                                    Sexo                = _Tutor.Sexo,
                                     UbigeoID            = _Tutor.UbigeoID,
                                     Direccion           = _Tutor.Direccion,
                                     ReferenciaDireccion = _Tutor.ReferenciaDireccion,
