@@ -307,8 +307,8 @@ namespace AppNeg
             {
                 using (IDbConnection dbConnection = new SqlConnection(CNConexiones.mpConnetionDinamycDap(appSession.EmpresaID)))
                 {
-                    dbConnection.Execute("rut.spuAlumnoRegistroPersonalCambiarDeEstadoAEditadoFase", new { AlumnoID = alumnoID });
-                    dbConnection.Execute("pri.spuAlumnoMarcarComoFallecido", new { AlumnoID = alumnoID });
+                    dbConnection.Execute("rut.spuAlumnoRegistroPersonalCambiarDeEstadoAEditadoFase", new { AlumnoID = alumnoID }, commandType: CommandType.StoredProcedure);
+                    dbConnection.Execute("pri.spuAlumnoMarcarComoFallecido", new { AlumnoID = alumnoID }, commandType: CommandType.StoredProcedure);
                 }
 
                 return true;
@@ -742,10 +742,10 @@ namespace AppNeg
                 {
                     // The existence count decides between updating the existing enrolment and
                     // inserting a new one. A null result reads as 0, which leads to the insert.
-                    int exists = dbConnection.QueryFirstOrDefault<int>(@"[rut].[spsAlumnoCarreraExistenciaAlumnoCarrera]", new { AlumnoID = alumnoCarrera.AlumnoID, CarreraID = alumnoCarrera.CarreraID });
+                    int exists = dbConnection.QueryFirstOrDefault<int>(@"[rut].[spsAlumnoCarreraExistenciaAlumnoCarrera]", new { AlumnoID = alumnoCarrera.AlumnoID, CarreraID = alumnoCarrera.CarreraID }, commandType: CommandType.StoredProcedure);
                     if (exists > 0)
                     {
-                        dbConnection.Execute(@"[rut].[spuAlumnoCarreraModificarEgreso]", alumnoCarrera);
+                        dbConnection.Execute(@"[rut].[spuAlumnoCarreraModificarEgreso]", alumnoCarrera, commandType: CommandType.StoredProcedure);
                     }
                     else
                     {
@@ -774,7 +774,7 @@ namespace AppNeg
                             SucursalID = alumnoCarrera.SucursalID,
                             EmpresaID = appSession.EmpresaID,
                         };
-                        dbConnection.Execute(@"[rut].[spiAlumnoCarreraEgresoAlumnoAntiguo]", parametersRut);
+                        dbConnection.Execute(@"[rut].[spiAlumnoCarreraEgresoAlumnoAntiguo]", parametersRut, commandType: CommandType.StoredProcedure);
                     }
                 }
                 return true;
