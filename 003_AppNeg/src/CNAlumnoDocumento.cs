@@ -240,9 +240,9 @@ namespace AppNeg
                 using (var cnDap = new SqlConnection(CNConexiones.mpConnetionDinamycDap(appSession.EmpresaID)))
                 {
                     var param = new { AlumnoCarreraDocumentoID = _AlumnoCarreraDocumentoID };
-                    // No command type is given, so Dapper sends the procedure name as command
-                    // text.
-                    cnDap.Execute(EnumerationsStoreProcedures.spDeleteAlumnoCarreraDocumento, param);
+                    // The procedure is called as a stored procedure with its parameter bound.
+                    cnDap.Execute(EnumerationsStoreProcedures.spDeleteAlumnoCarreraDocumento, param,
+                                  commandType: System.Data.CommandType.StoredProcedure);
                 }
 
                 return true;
@@ -346,7 +346,8 @@ namespace AppNeg
                                             var param = new { item.AlumnoCarreraDocumentoID };
                                             cn.Execute(EnumerationsStoreProcedures.spDeleteAlumnoCarreraDocumento,
                                                        param,
-                                                       transaction: transaction);
+                                                       transaction: transaction,
+                                                       commandType: System.Data.CommandType.StoredProcedure);
                                         }
                                     }
                                 }
