@@ -101,6 +101,7 @@ namespace AppNeg
                          + "LEFT JOIN Datos.dbo.Periodo AS p ON p.PeriodoID = at.PeriodoID "
                          + "LEFT JOIN Datos.dbo.TGEN_ProveedorCliente AS pc ON pc.ProveedorClienteID = at.ProveedorClienteID "
                          + "LEFT JOIN Datos.dbo.TGEN_Cargo AS c ON c.CargoID = at.CargoID "
+                         + "LEFT JOIN TGEN_Estado AS te ON te.EstadoID = at.Estado "
                          + " Where at.CarreraID = @CarreraID ";
                     // The career is the only filter applied. Rows with a null TrabajaSN are kept
                     // here, unlike in ObtenerDatosCompletosSeguimientoEgresado.
@@ -268,7 +269,8 @@ namespace AppNeg
                          + "LEFT JOIN Datos.dbo.Periodo AS p ON p.PeriodoID = at.PeriodoID "
                          + "LEFT JOIN Datos.dbo.TGEN_ProveedorCliente AS pc ON pc.ProveedorClienteID = at.ProveedorClienteID "
                          + "LEFT JOIN Datos.dbo.TGEN_Cargo AS c ON c.CargoID = at.CargoID "
-                         + " Where at.CarreraID = @CarreraID ";
+                         + "LEFT JOIN TGEN_Estado AS te ON te.EstadoID = at.Estado "
+                         + " Where at.CarreraID = @CarreraID AND at.PeriodoID = @PeriodoID ";
                     var alumnosEmpresas = (await connection.QueryAsync<ENTReportAlumnoEmpresaDTO>(qry, param: param)).ToList();
                     foreach (var alumno in alumnosEmpresas)
                     {
@@ -307,9 +309,9 @@ namespace AppNeg
         {
             try
             {
-                // Counts every row passed in, whatever its TrabajaSN. With 10 rows, of which 3 are
-                // TrabajaSN false, "En empresas" is 10 and "En forma independiente" is 3.
-                var tpEmpresas = datos.Count;
+                // Counts only rows with TrabajaSN true. With 10 rows, of which 3 are
+                // TrabajaSN false, "En empresas" is 7 and "En forma independiente" is 3.
+                var tpEmpresas = datos.Count(d => d.TrabajaSN == true);
                 var tpForInd = datos.Count(d => d.TrabajaSN == false);
                 // A row with a null flag is counted in neither of these two totals. A row with
                 // both flags set is counted in both.
@@ -477,7 +479,7 @@ namespace AppNeg
                 {
                     // The result set is enumerated once for every lookup entry below. It is
                     // already buffered by Dapper, so this does not query the database again.
-                    var querys = await connection.QueryAsync<(string TablaCampoID, int Cantidad)>(qry, param);
+                    var querys = await connection.QueryAsync<(int Cantidad, string TablaCampoID)>(qry, param);
                     foreach (var campo in tiposCampos)
                     {
                         // FirstOrDefault on a value tuple returns the default tuple when nothing
@@ -563,7 +565,7 @@ namespace AppNeg
                 var param = new { EmpresaID = appSession.EmpresaID, pCarreraID = carreraID, pPeriodoID = periodoID };
                 using (var connection = new SqlConnection(CNConexiones.mpConnetionDinamycDap(appSession.EmpresaID)))
                 {
-                    var querys = await connection.QueryAsync<(string TablaCampoID, int Cantidad)>(qry, param);
+                    var querys = await connection.QueryAsync<(int Cantidad, string TablaCampoID)>(qry, param);
                     foreach (var campo in tiposCampos)
                     {
                         int cantidad = querys.FirstOrDefault(c => c.TablaCampoID == campo.CampoID).Cantidad;
@@ -602,9 +604,9 @@ namespace AppNeg
                 CNProveedorCliente cnProveedoresClientes = new CNProveedorCliente(appSession);
                 var analisis = new List<ListadoPorTipoAnalisisDTO>();
                 List<ENTTGEN> tiposCampos;
-                // nombreTabla and nombreTablaDatos are concatenated into the SELECT list as they
-                // are, so they must stay fixed column expressions like the ones set in this
-                // switch.
+                // nombreTabla is used as a CASE condition and nombreTablaDatos is concatenated into
+                // the SELECT list as it is, so they must stay fixed column expressions like the
+                // ones set in this switch.
                 string nombreTabla = string.Empty;
                 string nombreTablaCampo;
                 string nombreTablaDatos = string.Empty;
@@ -668,20 +670,21 @@ namespace AppNeg
                           + "campo = case WHEN e.IsCursandoLicenciatura='True' THEN 'Continúa licenciatura' ELSE LEFT(r.Titulo,21) END +"
                           + "case WHEN e.IsGradoMenorLicenciatura='True' THEN ',Licenciado o menor a licenciado' ELSE '' END +"
                           + "case WHEN e.IsAcadémico='True' THEN ',Docente' ELSE '' END,"
-                          + $"{nombreTablaCampo} [CampoID], {nombreTabla}, {nombreTablaDatos},"
+                          + $"{nombreTablaCampo} [CampoID], CASE WHEN {nombreTabla} THEN 1 ELSE 0 END, {nombreTablaDatos},"
                           + " A.DocumentoIdentidad [NroDocumento], A.TelefonoMovil, A.EmailInstitucional, a.ApellidoPaterno,"
                           + " ApellidoMaterno, A.Nombres, C.Nombre NombreCarrera, P.Periodoid, P.Nombre NombrePeriodoEgreso,"
-                          + " e.trabajaSN, e.EmpresaID, e.FechaIngreso, e.CargoID, e.Ruc "
+                          + " e.trabajaSN, e.EmpresaID, e.FechaIngreso, e.CargoID, e.Ruc, pc.RazonSocial "
                           + " FROM alumnoempresa e "
                           + " join Datos.dbo.carrera as C on C.CarreraID = e.CarreraID"
                           + " join Datos.dbo.alumno as A on A.alumnoid = e.alumnoID"
                           + " left join Datos.dbo.Periodo AS P on P.PeriodoID = A.PeriodoID "
                           + " LEFT JOIN Datos.dbo.TGEN_Referencia as r on r.ReferenciaID=e.TipoReferenciaID"
-                          + " join (Select r.CarreraID,sum(c+ga+l+p+pos+d+o)Nro"
+                          + " LEFT JOIN Datos.dbo.TGEN_ProveedorCliente AS pc ON pc.ProveedorClienteID = e.ProveedorClienteID"
+                          + " join (Select pvt.CarreraID,sum(c+ga+l+p+pos+d+o)Nro"
                           + " from "
                           + " (select e.CarreraID, case TrabajaSN WHEN 'True'"
                           + " THEN 'c' ELSE 'o' END tip from Datos.dbo.alumno e where e.IsEgresado = 1)as r"
-                          + " pivot ( COUNT(tip) for tip IN (c,d,l,pos,p,ga,o) )as pvt group by r.Carreraid)as D on e.carreraid=D.CarreraID"
+                          + " pivot ( COUNT(tip) for tip IN (c,d,l,pos,p,ga,o) )as pvt group by pvt.Carreraid)as D on e.carreraid=D.CarreraID"
                           + " WHERE e.CarreraID = @pCarreraID AND TrabajaSN = 1" +
                           " AND A.IsEgresado = 1  AND A.Activo = 1" +
                           " AND e.EmpresaID = @EmpresaID";
@@ -719,7 +722,7 @@ namespace AppNeg
                             CargoID = campo.CargoID,
                             TituloCampo = campo.TituloCampo,
                             TituloReporte = campo.TituloReporte,
-                            RazonSocial = empresas.FirstOrDefault(c => c.CampoID == campo.CampoID)?.RazonSocial
+                            RazonSocial = empresas.FirstOrDefault(c => c.RazonSocial == campo.RazonSocial)?.RazonSocial
                         });
                     }
                 }
@@ -774,13 +777,13 @@ namespace AppNeg
                 using (var connection = new SqlConnection(CNConexiones.mpConnetionDinamycDap(appSession.EmpresaID)))
                 {
                     // Crear EMpresa si es que no existe
-                    if (!string.IsNullOrWhiteSpace(alumnoEmpresa.Ruc))
+                    if (!string.IsNullOrWhiteSpace(alumnoEmpresa.Ruc) || !string.IsNullOrWhiteSpace(alumnoEmpresa.RazonSocial))
                     {
                         var queryEmpresa = "SELECT TOP 1 ProveedorClienteID FROM TGEN_ProveedorCliente WITH(NOLOCK) WHERE Ruc = @Ruc";
                         // int? compared with > 0 is false when no row is found, so a missing Ruc
                         // falls through to the lookup by name.
                         var empresaID = await connection.QueryFirstOrDefaultAsync<int?>(
-                            queryEmpresa, new { Ruc = alumnoEmpresa.Ruc.Trim(), EmpresaID = appSession.EmpresaID });
+                            queryEmpresa, new { Ruc = string.IsNullOrWhiteSpace(alumnoEmpresa.Ruc) ? null : alumnoEmpresa.Ruc.Trim(), EmpresaID = appSession.EmpresaID });
                         if (empresaID > 0)
                         {
                             alumnoEmpresa.ProveedorClienteID = (int)empresaID;
@@ -832,11 +835,11 @@ namespace AppNeg
                     await connection.ExecuteAsync(
                         queryAlumno,
                         new { AlumnoID = alumnoEmpresa.AlumnoID, CarreraID = alumnoEmpresa.CarreraID, EmpresaID = appSession.EmpresaID });
-                    // INSERT without a column list depends on the table's column order matching
-                    // these parameters exactly. Adding or reordering columns would break it.
+                    // The INSERT names its columns, so each parameter goes to the column of the
+                    // same name whatever the table's column order.
                     var queryInsert =
-                        "INSERT INTO alumnoEmpresa VALUES(@ProveedorClienteID, @CargoAlumno, @FechaIngreso, @FechaSalida,  @recomendados, @Web, @TipoReferenciaID, @AlumnoID, @CarreraID, @PeriodoID, @MedioContratacionID, @ObservacionesID, @OtroMedioContratacion) ";
-                    var queryUpdatealumnoEmpresa = "UPDATE alumnoempresa SET RazonSocial = @RazonSocial, DireccionEmpresa = @DireccionEmpresa, Ruc = @Ruc, CargoAlumno = @CargoAlumno, FechaIngreso = @FechaIngreso, FechaSalida = @FechaSalida, recomendados = @recomendados, Web = @Web, TipoReferenciaID = @TipoReferenciaID, AlumnoID = @AlumnoID, CarreraID = @CarreraID WHERE AlumnoEmpresaID = @AlumnoEmpresaID";
+                        "INSERT INTO alumnoEmpresa (ProveedorClienteID, CargoAlumno, FechaIngreso, FechaSalida, recomendados, Web, TipoReferenciaID, AlumnoID, CarreraID, PeriodoID, MedioContratacionID, ObservacionesID, OtroMedioContratacion, TrabajaSN, RazonSocial, DireccionEmpresa, Ruc) VALUES(@ProveedorClienteID, @CargoAlumno, @FechaIngreso, @FechaSalida,  @recomendados, @Web, @TipoReferenciaID, @AlumnoID, @CarreraID, @PeriodoID, @MedioContratacionID, @ObservacionesID, @OtroMedioContratacion, @TrabajaSN, @RazonSocial, @DireccionEmpresa, @Ruc) ";
+                    var queryUpdatealumnoEmpresa = "UPDATE alumnoempresa SET ProveedorClienteID = @ProveedorClienteID, TrabajaSN = @TrabajaSN, RazonSocial = @RazonSocial, DireccionEmpresa = @DireccionEmpresa, Ruc = @Ruc, CargoAlumno = @CargoAlumno, FechaIngreso = @FechaIngreso, FechaSalida = @FechaSalida, recomendados = @recomendados, Web = @Web, TipoReferenciaID = @TipoReferenciaID, AlumnoID = @AlumnoID, CarreraID = @CarreraID WHERE AlumnoEmpresaID = @AlumnoEmpresaID";
                     // AlumnoEmpresaID 0 means a new record, and it is inserted only when the
                     // student works. Any other ID is updated whatever TrabajaSN says.
                     if (alumnoEmpresa.AlumnoEmpresaID == 0)
@@ -892,7 +895,7 @@ namespace AppNeg
                 using (var connection = new SqlConnection(CNConexiones.mpConnetionDinamycDap(appSession.EmpresaID)))
                 {
                     var queryUpdate =
-                        "UPDATE alumnoempresa SET Personalinterno = @Personalinterno, Personalescontratado = @Personalescontratado WHERE AlumnoEmpresaID = @AlumnoEmpresaID";
+                        "UPDATE alumnoempresa SET PersonalInterno = @PersonalInterno, PersonalesContratados = @PersonalesContratados WHERE AlumnoEmpresaID = @AlumnoEmpresaID";
                     await connection.ExecuteAsync(queryUpdate, alumnoEmpresa);
                 }
                 return true;
