@@ -551,8 +551,9 @@ namespace AppNeg
                                 appSession.ErrorMsg.Add(e.Message);
 
                             // After a rollback the error text is left in appSession.ErrorMsg.
-                            // Control then leaves the inner block and reaches the return below.
+                            // The method then returns false.
                             transaction.Rollback();
+                            return false;
                             
                         }
                         finally
