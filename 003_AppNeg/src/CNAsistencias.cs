@@ -183,17 +183,17 @@ namespace AppNeg
 			{
 				AsistenciaCabecera = conn.Query<ENTGetRegistroAsistenciasAll_Result>("uspGetRegistroAsistenciasAll", parametros, commandType: CommandType.StoredProcedure).ToList();
 			}
-			// Keeps the first row of each session header, ordered by date. The student ID list
-			// built next therefore holds one AlumnoID per header, not one per detail row.
+			// Keeps the first row of each student, ordered by date. The student ID list built
+			// next therefore holds each AlumnoID once.
 			var AsistenciaCabeceraDetalle = (from r in AsistenciaCabecera.ToList()
-											 group r by r.RegistroAsistenciaID into RA
+											 group r by r.AlumnoID into RA
 											 select RA.FirstOrDefault()
 								  ).OrderBy(a => a.FechaSesion).ToList();
 
 			string parametroMultiple = string.Empty;
 			foreach (var item in AsistenciaCabeceraDetalle)
 			{
-				// Produces a semicolon-separated list, for example "12;40;40;". The trailing
+				// Produces a semicolon-separated list, for example "12;40;". The trailing
 				// separator is cut off below.
 				parametroMultiple += item.AlumnoID.ToString() + ";";
 			}
@@ -348,7 +348,7 @@ namespace AppNeg
 				AsistenciaCabecera.AddRange(conn.Query<ENTGetRegistroAsistenciasAllWeb_Result>("uspGetRegistroAsistenciasAllWeb", parametros, commandType: CommandType.StoredProcedure).ToList());
 			}
 			var AsistenciaCabeceraDetalle = (from r in AsistenciaCabecera.ToList()
-											 group r by r.RegistroAsistenciaID into RA
+											 group r by r.AlumnoID into RA
 											 select RA.FirstOrDefault()
 								  ).OrderBy(a => a.FechaSesion).ToList();
 
@@ -835,6 +835,7 @@ namespace AppNeg
 
 					agendaDetaleDia.AlumnoID = Convert.ToInt32(aasistencia.AlumnoID);
 					agendaDetaleDia.NombresAlumno = aasistencia.NombresCompletosAlumno;
+					agendaDetaleDia.TipoFechaID = aasistencia.TipoFechaID;
 					// AsistioSN receives the attendance code as stored in HorasAsistidas, not a
 					// yes/no value.
 					agendaDetaleDia.AsistioSN = Convert.ToString(aasistencia.HorasAsistidas);
@@ -1640,14 +1641,14 @@ namespace AppNeg
 					}
 					catch (Exception ex)
 					{
-						// Both branches add the same message. After the rollback, the method still
-						// reaches the return true below, so callers need to look at ErrorMsg to
-						// see the failure.
+						// Both branches add the same message. After the rollback, the method
+						// returns false.
 						if (ex.InnerException != null)
 							appSession.ErrorMsg.Add(ex.InnerException == null ? ex.Message : ex.InnerException.Message);
 						else
 							appSession.ErrorMsg.Add(ex.Message);
 						Transaccion.Rollback();
+						return false;
 					}
 					finally
 					{
