@@ -106,11 +106,12 @@ namespace AppNeg
                 {
                     if (AsisModificada[c].RegistroAsistenciaDetalleID == AsisOriginal[j].RegistroAsistenciaDetalleID)
                     {
-                        // Only AlumnoID and HorasAsistidas are compared, so a change to
-                        // DescripcionJustificacion alone does not mark the row as modified.
+                        // AlumnoID, HorasAsistidas and DescripcionJustificacion are compared, so a
+                        // change to any of them marks the row as modified.
                         if (AsisModificada[c].RegistroAsistenciaDetalleID == AsisOriginal[j].RegistroAsistenciaDetalleID
                                  && AsisModificada[c].AlumnoID == AsisOriginal[j].AlumnoID
-                                 && AsisModificada[c].HorasAsistidas == AsisOriginal[j].HorasAsistidas) 
+                                 && AsisModificada[c].HorasAsistidas == AsisOriginal[j].HorasAsistidas
+                                 && AsisModificada[c].DescripcionJustificacion == AsisOriginal[j].DescripcionJustificacion) 
                         {
                             break;
                         }
