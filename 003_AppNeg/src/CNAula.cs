@@ -43,15 +43,15 @@ namespace AppNeg
             {
                 db.Open();
                 var sqlQuery = "EXEC spAUL_Aula_Get @Aula_ID, @SucursalID ";
-                // Dapper binds the anonymous object's properties by name. Empr_Codigo is sent too,
-                // even though the command text names only the two parameters.
+                // Dapper binds the anonymous object's properties by name. Empr_Codigo is not named
+                // in the command text, so Dapper leaves it out.
                 var allAulas = db.Query<ENTGetAula_Result>(sqlQuery, 
                     new
                     {
                         Aula_ID = _AulaID,
                         SucursalID = sucursalID,
                         Empr_Codigo = appSession.EmpresaID
-                    }, commandType: CommandType.StoredProcedure).ToList();
+                    }, commandType: CommandType.Text).ToList();
                 return allAulas;
             }
         }
