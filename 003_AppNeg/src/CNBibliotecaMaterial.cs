@@ -89,9 +89,8 @@ namespace AppNeg
                 using (SqlConnection db = new SqlConnection(CNConexiones.mpConnetionDinamycDap(appSession.EmpresaID)))
                 {
                     var parameters = new { MaterialAutor_ID = _MaterialAutorID };
-                    // No CommandType is given, so Dapper sends the procedure name as command text.
-                    // SQL Server runs it because it is the first statement of the batch.
-                    db.Execute("spBIB_MaterialAutor_Del", parameters);
+                    // The procedure is called as a stored procedure so the ID is passed as its argument.
+                    db.Execute("spBIB_MaterialAutor_Del", parameters, commandType: CommandType.StoredProcedure);
                 }
                 return true;
             }
