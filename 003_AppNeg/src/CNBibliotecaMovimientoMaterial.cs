@@ -97,8 +97,8 @@ namespace AppNeg
                         ListCantidadMaterial = _SQLConecction.Query<ENTGetCantidadMaterial_Result>("mpGetCantidadMaterial", pValores, commandType: System.Data.CommandType.StoredProcedure).ToList();
                     }
                     // Keeps one entry per MaterialID and TituloMaterial pair. The stock check
-                    // below uses only that entry's Cantidad, so a material appearing on two detail
-                    // lines is checked against the first line's quantity, not the sum.
+                    // below compares the sum of Cantidad over every detail line with that
+                    // MaterialID.
                     List<ENTMovimientoMaterial> _ListaMovimientoMaterial1 = _ListaMovimientoMaterial
                                                                             .GroupBy(c => new { c.MaterialID, c.TituloMaterial })
                                                                             .Select(c => c.FirstOrDefault())
@@ -120,7 +120,8 @@ namespace AppNeg
                             }
                             // Convert.ToByte throws when the stock is outside 0..255; the
                             // exception is not caught inside this method.
-                            if (item.Cantidad > Convert.ToByte(_Cantidad))
+                            var _CantidadSolicitada = _ListaMovimientoMaterial.Where(d => d.MaterialID == Row.MaterialID).Sum(d => Convert.ToDecimal(d.Cantidad));
+                            if (_CantidadSolicitada > Convert.ToByte(_Cantidad))
                             {
                                 appSession.ErrorMsg.Add("El material " + item.TituloMaterial + " solo permite alquilar " + _Cantidad);
                             }
