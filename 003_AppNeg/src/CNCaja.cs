@@ -292,9 +292,9 @@ namespace AppNeg
                     // CajaID 0 asks for all active boxes of the branch.
                     foreach (ENTGetCajasPorSucursal_Result x in mpObtenerCajaPorSucursal(_Caja.SucursalID, 0))
                     {
-                        // Any existing principal box in the branch adds this error, whatever type
-                        // the box being saved has.
-                        if (x.TipoCajaID == CNParametrosSistema.mpRetornarTipoCajaPrincipal())
+                        // Another principal box in the branch adds this error when the box being
+                        // saved is also principal.
+                        if (x.TipoCajaID == CNParametrosSistema.mpRetornarTipoCajaPrincipal() && _Caja.TipoCajaID == CNParametrosSistema.mpRetornarTipoCajaPrincipal() && x.CajaID != _Caja.CajaID)
                         {
                             appSession.ErrorMsg.Add("Ya existe en la Sucursal una Caja Principal.");
                             break;
@@ -1069,9 +1069,10 @@ namespace AppNeg
 
             string serieDoc = string.Empty;
             CNTipoDocumento admTipoDocumento = new CNTipoDocumento(appSession);
-            // Only the income auto-numbering flag is tested here, whatever table type is passed
-            // in. An unknown type throws.
-            if (admTipoDocumento.mpObtenerTipoDocumento(Convert.ToInt16(_TipoDocumentoID)).GeneraNumI == CNParametrosSistema.mpRetornarGeneraNumeroSI())
+            // The egress auto-numbering flag is tested for the egress table type, and the income
+            // flag otherwise. An unknown type throws.
+            var tipoDocumento = admTipoDocumento.mpObtenerTipoDocumento(Convert.ToInt16(_TipoDocumentoID));
+            if ((_Tipo == CNEnumeraciones.enTablasLlamada.OperarcionesEgresos ? tipoDocumento.GeneraNumE : tipoDocumento.GeneraNumI) == CNParametrosSistema.mpRetornarGeneraNumeroSI())
             {
                 using (var db = new SqlConnection(CNConexiones.mpConnetionDinamycDap(appSession.EmpresaID)))
                 {
@@ -1100,7 +1101,7 @@ namespace AppNeg
 
             if (string.IsNullOrEmpty(dato.SunatFactuElectSN)) // Factura electronica
                 appSession.ErrorMsg.Add("Seleccione si usara Facturación Electrónica a nivel de serie.");
-            else if (dato.SunatFactuElectSN == CNParametrosSistema.mpLogicoSNS())
+            else if (dato.SunatFactuElectSN == CNParametrosSistema.mpLogicoSNS() || dato.SunatFactuElectSN == CNParametrosSistema.mpLogicoSI())
             {
                 if (string.IsNullOrEmpty(dato.SunatRUC)) // Facturación enviada a nivel de serie RUC
                     appSession.ErrorMsg.Add("Ingrese el Ruc de la empresa para enviar la factura electrónica à SUNAT.");
