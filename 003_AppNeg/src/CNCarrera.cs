@@ -194,12 +194,12 @@ namespace AppNeg
         {
             var listaCarreras = this.mpObtenerCarrerasXIDBD(0);
             var entCarreras = new List<ENTCarrera>();
-            // Copies only the listed fields. TipoGestionID is not copied, so it stays at its
-            // default in the results.
+            // Copies only the listed fields.
             for (int i = 0; i < listaCarreras.Count; i++)
             {
                 var entCarrera = new ENTCarrera();
                 entCarrera.CarreraID = listaCarreras[i].CarreraID;
+                entCarrera.TipoGestionID = listaCarreras[i].TipoGestionID;
                 entCarrera.NombreCarrera = listaCarreras[i].NombreCarrera;
                 entCarrera.TipoCarreraID = listaCarreras[i].TipoCarreraID;
                 entCarrera.DescriTipoCarrera = listaCarreras[i].DescriTipoCarrera;
@@ -215,11 +215,11 @@ namespace AppNeg
 
             // When the user has permissions, the permitted programs are listed first and the
             // programs whose TipoGestionID equals cgUnidadAcademicaXDefecto are appended after
-            // them. A program that matches both tests is therefore added twice.
+            // them. A program that matches both tests is added once.
             if (listaPermisos.Count > 0)
             {
                 var carreras = entCarreras.Where(c => listaPermisos.Any(x => x.CarreraID == c.CarreraID)).ToList();
-                var carreraSinGestion = entCarreras.Where(c => c.TipoGestionID == CNGlobal.cgUnidadAcademicaXDefecto).ToList();
+                var carreraSinGestion = entCarreras.Where(c => c.TipoGestionID == CNGlobal.cgUnidadAcademicaXDefecto && !carreras.Contains(c)).ToList();
                 if (carreraSinGestion.Count > 0)
                 {
                     carreras.AddRange(carreraSinGestion);
@@ -242,6 +242,7 @@ namespace AppNeg
             {
                 var entCarrera = new ENTCarrera();
                 entCarrera.CarreraID = listaCarreras[i].CarreraID;
+                entCarrera.TipoGestionID = listaCarreras[i].TipoGestionID;
                 entCarrera.NombreCarrera = listaCarreras[i].NombreCarrera;
                 entCarrera.TipoCarreraID = listaCarreras[i].TipoCarreraID;
                 entCarrera.DescriTipoCarrera = listaCarreras[i].DescriTipoCarrera;
@@ -258,7 +259,7 @@ namespace AppNeg
             if (listaPermisos.Count > 0)
             {
                 var carreras = entCarreras.Where(c => listaPermisos.Any(x => x.CarreraID == c.CarreraID)).ToList();
-                var carreraSinGestion = entCarreras.Where(c => c.TipoGestionID == CNGlobal.cgUnidadAcademicaXDefecto).ToList();
+                var carreraSinGestion = entCarreras.Where(c => c.TipoGestionID == CNGlobal.cgUnidadAcademicaXDefecto && !carreras.Contains(c)).ToList();
                 if (carreraSinGestion.Count > 0)
                 {
                     carreras.AddRange(carreraSinGestion);
@@ -631,6 +632,7 @@ namespace AppNeg
                             else
                                 appSession.ErrorMsg.Add(ex.Message);
                             tran.Rollback();
+                            return false;
                         }
                     }
                 }
