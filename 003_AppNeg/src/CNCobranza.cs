@@ -400,12 +400,17 @@ namespace AppNeg
                 using (var conn = new SqlConnection(CNConexiones.mpConnetionDinamycDap(appSession.EmpresaID)))
                 {
 
-                    var parameters = new { DeclaracionesPagoID = ListaDeclPago };
-                    // Every returned value has to be 1. Any other value flags one of the
-                    // referenced declarations as invalid.
-                    if (conn.Query<int>("GetDeclaracionPago", parameters).ToList().Any(d => d != 1))
+                    // Each referenced declaration has to exist and still be pending at the cash
+                    // desk. Any other state flags it as invalid.
+                    foreach (int declPagoID in ListaDeclPago)
                     {
-                        appSession.ErrorMsg.Add("Una de declaraciones de pago se ha tuvo un error por favor verifique");
+                        var parameters = new { DeclaracionPagoID = declPagoID, AlumnoID = Ingr.PersonaID, CajaID = Ingr.CajaID, MedioPagoID = 0, EmpresaID = appSession.EmpresaID };
+                        var declPago = conn.Query<ENTGetDeclaracionPago_Result>("GetDeclaracionPago", parameters, commandType: CommandType.StoredProcedure).ToList();
+                        if (declPago.Count == 0 || declPago.Any(d => d.EstadoDeclaracionPagoID != (int)CNEnumeraciones.enEstadoDeclaracionPago.PendienteCaja))
+                        {
+                            appSession.ErrorMsg.Add("Una de declaraciones de pago se ha tuvo un error por favor verifique");
+                            break;
+                        }
                     }
                 }
             }
@@ -1447,7 +1452,7 @@ namespace AppNeg
                                             case CPE.Enumeraciones.TipoAfectacionGeneral.Exonerado:
                                                 if (_Ingreso.TipoDocumentoID == (int)CNEnumeraciones.enTipoDocumentoCajaMedioPago.FACTURA)
                                                 {
-                                                    cpe_rta = cpe_transmitir.mpTramsmitir(tipoProceso, _Ingreso.CondicionVentaID, CPE.Enumeraciones.TipoPeracion.Venta_Interna, CPE.Enumeraciones.TipoAfectacionDocumentoIGV.Exportacion, Total, 0, 0, 0, 0, Total, 0, string.Empty, default(DateTime?), string.Empty, string.Empty, string.Empty, _serie_doc, _numero_doc, _FechaDocumento, _FechaDocumento, _tipodocumento, CPE.Enumeraciones.TipoMoneda.Soles, string.Empty, CPE.Enumeraciones.TipoComprobanteNotaCreditoDebito.NONE, string.Empty, CPE.Enumeraciones.MotivoNotaCreditoNotaDebito.NONE, _cliente, _empresa, _cpe_detalle);
+                                                    cpe_rta = cpe_transmitir.mpTramsmitir(tipoProceso, _Ingreso.CondicionVentaID, CPE.Enumeraciones.TipoPeracion.Venta_Interna, CPE.Enumeraciones.TipoAfectacionDocumentoIGV.Exonerado___Operacion_Onerosa, Total, 0, 0, 0, 0, Total, 0, string.Empty, default(DateTime?), string.Empty, string.Empty, string.Empty, _serie_doc, _numero_doc, _FechaDocumento, _FechaDocumento, _tipodocumento, CPE.Enumeraciones.TipoMoneda.Soles, string.Empty, CPE.Enumeraciones.TipoComprobanteNotaCreditoDebito.NONE, string.Empty, CPE.Enumeraciones.MotivoNotaCreditoNotaDebito.NONE, _cliente, _empresa, _cpe_detalle);
                                                 }
                                                 else if (_Ingreso.TipoDocumentoID == (int)CNEnumeraciones.enTipoDocumentoCajaMedioPago.BOLETA)
                                                 {
