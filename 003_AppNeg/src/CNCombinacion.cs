@@ -109,10 +109,10 @@ namespace AppNeg
             {
                 using (var connection = new SqlConnection(CNConexiones.mpConnetionDinamycDap(appSession.EmpresaID)))
                 {
-                    // No commandType is passed, so Dapper sends the procedure name as command
-                    // text. The parameter is then bound but not named in the call.
+                    // The procedure is called as a stored procedure with its named parameter.
                     connection.Execute("General.SP_EliminarCombinacion",
-                        new { CombinacionID = combinacionID });
+                        new { CombinacionID = combinacionID },
+                        commandType: CommandType.StoredProcedure);
                 }
                 return true;
             }
@@ -130,7 +130,8 @@ namespace AppNeg
                 using (var connection = new SqlConnection(CNConexiones.mpConnetionDinamycDap(appSession.EmpresaID)))
                 {
                     connection.Execute("General.SP_EliminarCombinacionDetalle",
-                        new { CombinacionDetalleID = combinacionDetalleID });
+                        new { CombinacionDetalleID = combinacionDetalleID },
+                        commandType: CommandType.StoredProcedure);
                 }
                 return true;
             }
@@ -215,7 +216,7 @@ namespace AppNeg
                         combinacion.CombinacionDetalleID,
                         combinacion.Debe,
                         combinacion.Haber
-                    });
+                    }, commandType: CommandType.StoredProcedure);
                 }
                 return true;
             }
@@ -235,7 +236,7 @@ namespace AppNeg
                     connection.Execute("General.SP_ActualizarCuentaCombinacionDetalle", new {
                         combinacion.CombinacionDetalleID,
                         combinacion.CuentaID
-                    });
+                    }, commandType: CommandType.StoredProcedure);
                 }
                 return true;
             }
@@ -279,10 +280,9 @@ namespace AppNeg
                     }
                     else
                     {
-                        // The insert path sends a new ENTCombinacion that holds only audit fields,
-                        // status "A" and the company ID. None of the validated fields of the
-                        // combination argument are in it.
-                        var data = new ENTCombinacion();  
+                        // The insert path sends the validated combination argument, stamped with
+                        // audit fields, status "A" and the company ID.
+                        var data = combinacion;
                         data.UsuarioAltaID = appSession.UsuarioID;
                         data.UsuarioModID = appSession.UsuarioID;
                         data.FechaAlta = DateTime.Now;
@@ -293,7 +293,7 @@ namespace AppNeg
                         using (var connection = new SqlConnection(CNConexiones.mpConnetionDinamycDap(appSession.EmpresaID)))
                         {
                             connection.Execute("General.SP_GrabarCombinaciones",
-                                data);
+                                data, commandType: CommandType.StoredProcedure);
                         }
                     }                   
                     return true;
@@ -342,9 +342,8 @@ namespace AppNeg
             {
                 try
                 {
-                    // Only the audit fields are set on this new object. The validated detail
-                    // argument is not copied into it.
-                    var data = new ENTCombinacionDetalle();
+                    // The validated detail argument is sent, stamped with the audit fields.
+                    var data = combinacionDetalle;
                     data.UsuarioAltaID = appSession.UsuarioID;
                     data.UsuarioModID = appSession.UsuarioID;
                     data.FechaAlta = DateTime.Now;
@@ -353,7 +352,7 @@ namespace AppNeg
                     using (var connection = new SqlConnection(CNConexiones.mpConnetionDinamycDap(appSession.EmpresaID)))
                     {
                         connection.Execute("General.SP_GrabarCombinacionesDetalle",
-                            data);
+                            data, commandType: CommandType.StoredProcedure);
                     }
 
                     return true;
