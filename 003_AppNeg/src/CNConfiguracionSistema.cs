@@ -176,6 +176,7 @@ namespace AppNeg
                             // A failure is only recorded in ErrorMsg and nothing is rethrown. Any
                             // settings saved before the failure stay in the database.
                             appSession.ErrorMsg.Add((ex.InnerException == null) ? ex.Message : ex.InnerException.Message);
+                            return false;
                         }
                         finally
                         {
@@ -184,8 +185,8 @@ namespace AppNeg
                     }                   
                 }
 
-                // The cached settings in CNLogin.pConfiguracionSistema are updated even if the
-                // save failed, so the cache can differ from the database. Codes are matched after
+                // The cached settings in CNLogin.pConfiguracionSistema are updated only when the
+                // save did not fail. Codes are matched after
                 // trimming, and only the first match is changed.
                 foreach (var item in _ConfiguracionSistema)
                 {
@@ -199,8 +200,8 @@ namespace AppNeg
                     }
                 }
 
-                // Returns true whenever validation passes, even if the database save failed.
-                // Callers have to check ErrorMsg to find out.
+                // Returns true when validation passes and the database save did not fail.
+                // On failure the reason is in ErrorMsg.
                 return true;
             }
 
