@@ -308,6 +308,7 @@ namespace AppNeg
                             // sub-criteria. Otherwise the exception below aborts the whole
                             // deletion.
                             ctn.Execute("DELETE FROM AlumnoCriterio WHERE CriterioID = @CriterioID", new { CriterioID = criterioId }, transaction);
+                            ctn.Execute("DELETE FROM Criterio WHERE CriterioID = @CriterioID", new { CriterioID = criterioId }, transaction);
                         }
                         else { throw new Exception("El criterio no se puede eliminar porque tienes sub-criterios."); }
 
