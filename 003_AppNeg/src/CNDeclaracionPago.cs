@@ -281,7 +281,7 @@ namespace AppNeg
                             {
                                 var valoresAlumnoPagoDetalle = new List<string> { AlumnoPagoID.ToString(), item.PlanPagoID.ToString(),
                                     "'" + item.DescripcionPago.ToString().Trim().Replace("'", "''") + "'",
-                                    item.Monto.ToString() }.ToArray();
+                                    Convert.ToString(item.Monto, System.Globalization.CultureInfo.InvariantCulture) }.ToArray();
                                 arrayAlumnoPagoDetalle.Add(valoresAlumnoPagoDetalle);
                             }
 
