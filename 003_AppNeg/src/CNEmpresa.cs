@@ -180,6 +180,7 @@ namespace AppNeg
                     _Empresa.PassBd = empresa.PassBd;
                     lstEmpresas.Add(_Empresa);
                 }
+                _pEmpresa.Clear();
                 _pEmpresa.AddRange(lstEmpresas);
             }
         }
