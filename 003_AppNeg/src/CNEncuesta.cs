@@ -423,10 +423,9 @@ namespace AppNeg
                                  },
                                 commandType: CommandType.StoredProcedure, transaction: tran);
 
-                                // The insert branch tests DescriDirigidoA, while the update branch
-                                // tests DirigidoA. Teacher and subject rows are written here only
-                                // when DescriDirigidoA equals "DOC".
-                                if (_entEncuesta.DescriDirigidoA == "DOC")
+                                // Both the insert and update branches test DirigidoA. Teacher and
+                                // subject rows are written here only when DirigidoA equals "DOC".
+                                if (_entEncuesta.DirigidoA == "DOC")
                                 {
                                     var encuestaDetalle = _entEncuesta.ENTEncuestaDetalle.Select(c => new { EncuestaID = encuestaid, c.MateriaID, c.DocenteID }).ToList();
                                     cn.Execute("sqlpInsertTENCEncuestDoc", encuestaDetalle, commandType: CommandType.StoredProcedure, transaction: tran);
