@@ -54,9 +54,11 @@ namespace AppNeg
 
             if (_CorreoDestinatario.Trim().IndexOf("@") <= 0) { return false; }
 
+            MailMessage oMensaje = null;
+
             try
             {
-                MailMessage oMensaje = new MailMessage();
+                oMensaje = new MailMessage();
 
                 oMensaje.To.Add(_CorreoDestinatario);
 
@@ -117,6 +119,10 @@ namespace AppNeg
 
                 return false;
 
+            }
+            finally
+            {
+                if (oMensaje != null) { oMensaje.Dispose(); }
             }
         }
         public bool mpEnviarCorreoPassword(string nroDocumento, string _CorreoDestinatario, string nombrePersona)
