@@ -30,7 +30,8 @@ namespace AppNeg
                 var query = _Connection.Query<ENTMedioPago>("SP_PrFormasPago_Obtener",
                     parameter,
                     null,
-                    buffered: true);
+                    buffered: true,
+                    commandType: System.Data.CommandType.StoredProcedure);
                 return query.ToList();
             }
         }
