@@ -100,17 +100,15 @@ namespace AppNeg
             #endregion
 
             #region Filas Eliminadas
-            // The deleted check also requires EstadoSesionID to match. A row whose EstadoSesionID
-            // changed is therefore listed twice: as modified above and as deleted here. For
-            // example, a row with state 1 edited to state 2 appears in both lists.
+            // A row is deleted when no edited row shares its date and SesionID. A changed reason
+            // or state alone never makes a row deleted.
             for (lnF = 0; lnF < FeriadoOriginal.Count; lnF++)
             {
                 lbEsta = false;
                 for (lnF1 = 0; lnF1 < FeriadoModificada.Count; lnF1++)
                 {
                     if (FeriadoOriginal[lnF].FechaFeriado == FeriadoModificada[lnF1].FechaFeriado &&
-                        FeriadoOriginal[lnF].SesionID == FeriadoModificada[lnF1].SesionID &&
-                        FeriadoOriginal[lnF].EstadoSesionID == FeriadoModificada[lnF1].EstadoSesionID)
+                        FeriadoOriginal[lnF].SesionID == FeriadoModificada[lnF1].SesionID)
                     {
                         lbEsta = true;
                         break;
@@ -382,7 +380,7 @@ namespace AppNeg
                     var feriadosList = _Feriado.Select(f => new
                     {
                         pFechaFeriado = Convert.ToDateTime(f.FechaFeriado.Value.ToShortDateString()),
-                        pMotivoFeriado = f.MotivoFeriado.ToUpper(),
+                        pMotivoFeriado = f.MotivoFeriado?.ToUpper(),
                         pSesionID = f.SesionID,
                         pEstadoSesionID = f.EstadoSesionID,
                         pSucursalID = appSession.SucursalID,
