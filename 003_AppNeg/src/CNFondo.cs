@@ -325,7 +325,7 @@ namespace AppNeg
             var lstV = new List<string[]>();
             foreach (var item in _ListaFondoCheques)
             {
-                var lstValoresSQL = new List<string>() { appSession.EmpresaID };
+                var lstValoresSQL = new List<string>();
                 lstValoresSQL.Add(item.FondoID.ToString());
                 lstValoresSQL.Add(item.BancoID.ToString());
                 // Single quotes inside the series are doubled so the text stays inside its SQL
@@ -337,6 +337,8 @@ namespace AppNeg
                 lstValoresSQL.Add(appSession.UsuarioID.ToString()); 
                 // Every cheque row is recorded with state 'P', written as a quoted literal.
                 lstValoresSQL.Add("'P'");
+                // The company code is text, so it is sent as a quoted literal like the series.
+                lstValoresSQL.Add("'" + appSession.EmpresaID.Replace("'", "''") + "'");
                 string[] arrayValores = lstValoresSQL.ToArray();
                 lstV.Add(arrayValores);
             }
