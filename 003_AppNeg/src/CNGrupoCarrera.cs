@@ -59,7 +59,7 @@ namespace AppNeg
                             FechaCreacion = _GrupoCarrera.FechaCreacion,
                             SucursalID = appSession.SucursalID,
                             EmpresaID = appSession.EmpresaID
-                        }, commandType: CommandType.StoredProcedure);
+                        }, commandType: CommandType.Text);
                     }
                     else
                     {
@@ -72,7 +72,7 @@ namespace AppNeg
                             CodigoGrupo = _GrupoCarrera.CodigoGrupo,
                             FechaCreacion = _GrupoCarrera.FechaCreacion,
                             EmpresaID = appSession.EmpresaID,
-                        }, commandType: CommandType.StoredProcedure);
+                        }, commandType: CommandType.Text);
                     }
                     return true;
                 }
