@@ -265,7 +265,7 @@ namespace AppNeg
                     {
                         _x.PeriodoID = _5.ToList()[_5.ToList().Count - 1].PeriodoID;
                         _x.NombrePeriodo = listaPeriodos.Where(c => c.PeriodoID == _x.PeriodoID).SingleOrDefault().NombrePeriodo;
-                        _x.HistoricoAlumnoID = lstHistoria[lstHistoria.Count - 1].HistoricoAlumnoID;
+                        _x.HistoricoAlumnoID = lstHistoria.Select(h => h.HistoricoAlumnoID).LastOrDefault();
                     }
 
                 }
@@ -369,7 +369,7 @@ namespace AppNeg
                         @_MateriaID = _AlumnoHistorico.MateriaID
                     };
 
-                    _existe = ConnectionDinamyc.QuerySingle<int>("proc_verificar_registros_alumnohistorico", (object)_1);
+                    _existe = ConnectionDinamyc.QuerySingle<int>("proc_verificar_registros_alumnohistorico", (object)_1, commandType: CommandType.StoredProcedure);
                 }
 
                 if (_existe > 0)
@@ -468,9 +468,9 @@ namespace AppNeg
                             appSession.EmpresaID
                         };
 
-                        // The command type is null here, so the procedure name is sent as plain
-                        // command text.
-                        ConnectionDinamyc.Execute("proc_update_notas_alumnohistorico", (object)_2, null, null, null);
+                        // The procedure name is sent with the stored procedure command type, so
+                        // its parameters are bound.
+                        ConnectionDinamyc.Execute("proc_update_notas_alumnohistorico", (object)_2, null, null, CommandType.StoredProcedure);
                     }
                 }
 
