@@ -83,8 +83,8 @@ namespace AppNeg
                 }
                 catch (Exception ex)
                 {
-                    // A missing InnerException throws again from inside the catch block.
-                    appSession.ErrorMsg.Add(ex.InnerException.Message);
+                    // Records the inner exception's message, or the exception's own when there is none.
+                    appSession.ErrorMsg.Add((ex.InnerException ?? ex).Message);
                     return false;
                 }
             }
