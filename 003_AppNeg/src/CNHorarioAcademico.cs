@@ -344,21 +344,22 @@ namespace AppNeg
                 }
 
                 // Enviar solo los horarios agrupados
+                List<ENTGetHorarioAcademicoDocente_Result> objListadoCompleto = objListado;
                 objListado = objListado.GroupBy(group => new { group.PeriodoID, group.CarreraID, group.SemestreID, group.MateriaID, group.TurnoID, group.SeccionID, group.Fecha }).Select(group => group.First()).OrderBy(t => t.DiaID).ToList();
 
                 // For each remaining row, rows with the same period, plan detail, shift, section
                 // and date are gathered. The first match supplies the id and start, and the last
-                // match supplies the end, so the order produced by the grouping above matters.
+                // match supplies the end, so the matches are ordered by start time.
                 foreach (ENTGetHorarioAcademicoDocente_Result objItem3 in objListado)
                 {
                     ENTGetHorarioAcademicoDocente_Result objItemTmp = objItem3;
-                    List<ENTGetHorarioAcademicoDocente_Result> objListadoAgrupado = objListado.Where(t => t.PeriodoID == objItemTmp.PeriodoID && t.PlanEstudiosDetalleID == objItemTmp.PlanEstudiosDetalleID && t.TurnoID == objItemTmp.TurnoID && t.SeccionID == objItemTmp.SeccionID && t.Fecha == objItemTmp.Fecha).ToList();
+                    List<ENTGetHorarioAcademicoDocente_Result> objListadoAgrupado = objListadoCompleto.Where(t => t.PeriodoID == objItemTmp.PeriodoID && t.PlanEstudiosDetalleID == objItemTmp.PlanEstudiosDetalleID && t.TurnoID == objItemTmp.TurnoID && t.SeccionID == objItemTmp.SeccionID && t.Fecha == objItemTmp.Fecha).OrderBy(t => t.HoraInicio).ToList();
 
                     if (objListadoAgrupado.Count > 0)
                     {
                         objItem3.HorarioAcademicoID = objListadoAgrupado[0].HorarioAcademicoID;
-                        objItem3.FechaHoraInicio = objListadoAgrupado[0].FechaHoraInicio;
-                        objItem3.FechaHoraFin = objListadoAgrupado[objListadoAgrupado.Count - 1].FechaHoraFin;
+                        objItem3.HoraInicio = objListadoAgrupado[0].HoraInicio;
+                        objItem3.HoraFin = objListadoAgrupado[objListadoAgrupado.Count - 1].HoraFin;
                         // A missing state is replaced with a fixed default value, so the field is
                         // never null after this loop.
                         objItem3.EstadoHorarioID = objListadoAgrupado[0].EstadoHorarioID == null ? StringTable.ayp(-2019901473) : objListadoAgrupado[0].EstadoHorarioID;
@@ -467,18 +468,19 @@ namespace AppNeg
                 }
 
                 // Enviar solo los horarios agrupados
+                List<ENTGetHorarioAcademicoXFechas_Result> objListadoCompleto = objListado;
                 objListado = objListado.GroupBy(group => new { group.PeriodoID, group.CarreraID, group.SemestreID, group.MateriaID, group.TurnoID, group.SeccionID, group.Fecha }).Select(group => group.First()).OrderBy(t => t.DiaID).ToList();
 
                 foreach (ENTGetHorarioAcademicoXFechas_Result objItem in objListado)
                 {
                     ENTGetHorarioAcademicoXFechas_Result objItemTmp = objItem;
-                    List<ENTGetHorarioAcademicoXFechas_Result> objListadoAgrupado = objListado.Where(t => t.PeriodoID == objItemTmp.PeriodoID && t.PlanEstudiosDetalleID == objItemTmp.PlanEstudiosDetalleID && t.TurnoID == objItemTmp.TurnoID && t.SeccionID == objItemTmp.SeccionID && t.Fecha == objItemTmp.Fecha).ToList();
+                    List<ENTGetHorarioAcademicoXFechas_Result> objListadoAgrupado = objListadoCompleto.Where(t => t.PeriodoID == objItemTmp.PeriodoID && t.PlanEstudiosDetalleID == objItemTmp.PlanEstudiosDetalleID && t.TurnoID == objItemTmp.TurnoID && t.SeccionID == objItemTmp.SeccionID && t.Fecha == objItemTmp.Fecha).OrderBy(t => t.HoraInicio).ToList();
 
                     if (objListadoAgrupado.Count > 0)
                     {
                         objItem.HorarioAcademicoID = objListadoAgrupado[0].HorarioAcademicoID;
-                        objItem.FechaHoraInicio = objListadoAgrupado[0].FechaHoraInicio;
-                        objItem.FechaHoraFin = objListadoAgrupado[objListadoAgrupado.Count - 1].FechaHoraFin;
+                        objItem.HoraInicio = objListadoAgrupado[0].HoraInicio;
+                        objItem.HoraFin = objListadoAgrupado[objListadoAgrupado.Count - 1].HoraFin;
                         objItem.EstadoHorarioID = objListadoAgrupado[0].EstadoHorarioID == null ? StringTable.ayp(-2019901473) : objListadoAgrupado[0].EstadoHorarioID;
                     }
                 }
