@@ -40,12 +40,11 @@ namespace AppNeg
             {
                 using (var con = new SqlConnection(CNConexiones.mpConnetionDinamycDap(appSession.EmpresaID)))
                 {
-                    // No commandType is passed, so Dapper sends this as command text rather than
-                    // as a stored procedure call.
+                    // Sent as a stored procedure call.
                     con.Execute("usp_Delete_DisponibilidadHorario", new
                     {
                         _HorarioDisponibilidadID = _HorarioDisponibilidadID
-                    });
+                    }, commandType: System.Data.CommandType.StoredProcedure);
                 }
                 return true;
             }
