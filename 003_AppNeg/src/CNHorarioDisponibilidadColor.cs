@@ -1,6 +1,7 @@
 using PeldeZa;
 using Dapper;
 using System.Collections.Generic;
+using System.Data;
 using System.Data.SqlClient;
 using System.Linq;
 
@@ -26,9 +27,9 @@ namespace AppNeg
                 using (var con = new SqlConnection(CNConexiones.mpConnetionDinamycDap(appSession.EmpresaID)))
                 {
                     con.Open();
-                    // No parameters are sent, so _PeriodoID and _DocenteID do not filter the
+                    // _PeriodoID and _DocenteID are sent as procedure parameters to filter the
                     // result, and exceptions are not caught here.
-                    return con.Query<ENTGetHorarioDisponibilidadColor_Result>("usp_get_HorarioDisponibilidadColor_new").ToList();
+                    return con.Query<ENTGetHorarioDisponibilidadColor_Result>("usp_get_HorarioDisponibilidadColor_new", new { PeriodoID = _PeriodoID, DocenteID = _DocenteID }, commandType: CommandType.StoredProcedure).ToList();
                 }
            
         }
