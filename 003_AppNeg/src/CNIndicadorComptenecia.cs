@@ -94,9 +94,9 @@ namespace AppNeg
             {
                 using (var con = new SqlConnection(CNConexiones.mpConnetionDinamycDap(appSession.EmpresaID)))
                 {
-                    // Sent as command text because no commandType is given.
+                    // Sent as a stored procedure call.
                     con.Execute("usp_Delete_IndicadorCompetencia",
-                        new { _IndicadorCompetenciaID = indicadorID });
+                        new { _IndicadorCompetenciaID = indicadorID }, commandType: System.Data.CommandType.StoredProcedure);
                 }
                 return true;
             }
@@ -219,8 +219,10 @@ namespace AppNeg
                         if (indicadorComp.IndicadorCompetenciaID == 0)
                         {
                             // QuerySingle throws unless the procedure returns exactly one row; its
-                            // integer is used as the new record's ID for the subject link. No
-                            // commandType is given, so this is sent as command text.
+                            // integer is used as the new record's ID for the subject link. It is
+                            // sent as a stored procedure call inside a transaction.
+                            con.Open();
+                            var tran = con.BeginTransaction();
                             var existe = con.QuerySingle<int>("usp_Insert_IndicadorCompetencia",
                                 new
                                 {
@@ -229,28 +231,30 @@ namespace AppNeg
                                     _UsuarioID = appSession.UsuarioID,
                                     _BaseDatos = appSession.EmpresaID
 
-                                });
+                                }, transaction: tran, commandType: System.Data.CommandType.StoredProcedure);
                             // Validation already rejects MateriaID 0, so this check only skips
                             // negative IDs.
                             if (indicadorComp.MateriaID > 0)
                             {
-                                // Runs as a separate command with no transaction, so if it fails
-                                // the indicator is left inserted without a subject link.
+                                // Runs in the same transaction as the insert, so if it fails
+                                // the indicator is not left inserted without a subject link.
                                 con.Execute("usp_Insert_IndicadorCompetencia_Materia",
-                                    new { _IndicadorID = existe, _MateriaID = indicadorComp.MateriaID });
+                                    new { _IndicadorID = existe, _MateriaID = indicadorComp.MateriaID }, transaction: tran, commandType: System.Data.CommandType.StoredProcedure);
                             }
+                            tran.Commit();
                         }
                         else
                         {
-                            // Unlike the other update, _BaseDatos is not sent here.
+                            // Like the other update, _BaseDatos is sent here.
                             con.Execute("usp_Update_IndicadorCompetencia",
                                 new
                                 {
                                     _IndicadorCompetenciaID = indicadorComp.IndicadorCompetenciaID,
                                     _TipoID = indicadorComp.TipoID,
                                     _Nombre = indicadorComp.NombreIndicadorCompetencia.ToUpper(),
-                                    _UsuarioID = appSession.UsuarioID
-                                });
+                                    _UsuarioID = appSession.UsuarioID,
+                                    _BaseDatos = appSession.EmpresaID
+                                }, commandType: System.Data.CommandType.StoredProcedure);
                         }
                         return true;
                     }
