@@ -64,9 +64,10 @@ namespace AppNeg
                 if (!encontrado)
                 {
                     // Copies are stored instead of the caller's objects, so later edits to the
-                    // grid rows do not change the diff. CodigoModular is not copied, so it is
-                    // always left at its default in the result lists.
+                    // grid rows do not change the diff. CodigoModular is copied for added and
+                    // modified rows.
                     ENTInstitucionEducativa InstitucionEducativa = new ENTInstitucionEducativa();
+                    InstitucionEducativa.CodigoModular = InstitucionEducativaModificada[i].CodigoModular;
 
                     InstitucionEducativa.InstitucionID = InstitucionEducativaModificada[i].InstitucionID;
                     InstitucionEducativa.TipoInstitucionID = InstitucionEducativaModificada[i].TipoInstitucionID;
@@ -79,25 +80,27 @@ namespace AppNeg
             }
 
             // An edited row counts as modified only if its ID exists in the original list and at
-            // least one of TipoInstitucionID, TipoGestionID, NombreInstitucion or UbigeoID
-            // differs. A change to CodigoModular alone is not detected.
+            // least one of TipoInstitucionID, TipoGestionID, NombreInstitucion, UbigeoID or
+            // CodigoModular differs.
             for (int i = 0; i < InstitucionEducativaModificada.Count; i++)
             {
                 for (int j = 0; j < InstitucionEducativaOriginal.Count; j++)
                 {
                     if (InstitucionEducativaModificada[i].InstitucionID == InstitucionEducativaOriginal[j].InstitucionID)
                     {
-                        // When all four fields are equal, the inner loop breaks at the first ID
+                        // When all five fields are equal, the inner loop breaks at the first ID
                         // match and nothing is recorded. Because of this, duplicate IDs in the
                         // original list are compared only against their first occurrence.
                         if (InstitucionEducativaModificada[i].TipoInstitucionID == InstitucionEducativaOriginal[j].TipoInstitucionID &&
                                 InstitucionEducativaModificada[i].TipoGestionID == InstitucionEducativaOriginal[j].TipoGestionID &&
                                 InstitucionEducativaModificada[i].NombreInstitucion == InstitucionEducativaOriginal[j].NombreInstitucion &&
+                                InstitucionEducativaModificada[i].CodigoModular == InstitucionEducativaOriginal[j].CodigoModular &&
                             InstitucionEducativaModificada[i].UbigeoID == InstitucionEducativaOriginal[j].UbigeoID)
 
                             break;
 
                         ENTInstitucionEducativa InstitucionEducativa = new ENTInstitucionEducativa();
+                        InstitucionEducativa.CodigoModular = InstitucionEducativaModificada[i].CodigoModular;
 
                         InstitucionEducativa.InstitucionID = InstitucionEducativaModificada[i].InstitucionID;
                         InstitucionEducativa.TipoInstitucionID = InstitucionEducativaModificada[i].TipoInstitucionID;
