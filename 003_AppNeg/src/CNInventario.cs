@@ -80,14 +80,14 @@ namespace AppNeg
             using (SqlConnection conn = new SqlConnection(CNConexiones.mpConnetionDinamycDap(appSession.EmpresaID)))
             {
 
-                // The warehouse ID is passed in the SucursalID parameter while AlmacenID is 0.
+                // The warehouse ID is passed in the AlmacenID parameter while SucursalID is 0.
                 // Rows whose EstadoID equals the Inactivo state code as a string are dropped in
                 // memory after the query.
                 return conn.Query<ENTGetInventarioAll_Result>("sp_Inventario_PaQuery"
                     , new
                     {
-                        AlmacenID = 0,
-                        SucursalID = _AlmacenID,
+                        AlmacenID = _AlmacenID,
+                        SucursalID = 0,
                         EmpresaID = appSession.EmpresaID,
                     }, commandType: CommandType.StoredProcedure).ToList().Where(o => o.EstadoID != Convert.ToString((int)CNEnumeraciones.enEstados.Inactivo)).ToList();
             }
@@ -112,9 +112,8 @@ namespace AppNeg
             {
                 appSession.ErrorMsg.Add("Debe registrar el Almacén.");
             }
-            // Throws NullReferenceException if Descripcion is null, so callers must supply at
-            // least an empty string.
-            if (_Inventario.Descripcion.Trim() == string.Empty)
+            // A null Descripcion is treated as an empty one.
+            if ((_Inventario.Descripcion ?? string.Empty).Trim() == string.Empty)
             {
                 appSession.ErrorMsg.Add("Debe registrar la descripción del Almacén.");
             }
