@@ -431,7 +431,7 @@ namespace AppNeg
             PeldeZa.AppSession lSesion = null;
             using (SqlConnection cn = new SqlConnection(CNConexiones.mpConnetionDinamycDap(appSession.EmpresaID)))
             {
-                var lBD = cn.Query<PeldeZa.ENTGetAlumnosPorID_Result>("spGetDatosUsuario", new { alumnoID = alumnoID, personaID = 0, nroDoc = string.Empty, empresaID = appSession.EmpresaID }, commandType: System.Data.CommandType.StoredProcedure).SingleOrDefault();
+                var lBD = cn.Query<PeldeZa.ENTGetAlumnosPorID_Result>("spGetDatosUsuario", new { alumnoID = alumnoID, personalID = 0, nroDoc = string.Empty, empresaID = appSession.EmpresaID }, commandType: System.Data.CommandType.StoredProcedure).SingleOrDefault();
                 if (lBD != null)
                 {
                     lSesion = new PeldeZa.AppSession();
@@ -522,7 +522,7 @@ namespace AppNeg
                         }
                         else
                         {
-                            cn.Execute("spSetPasswordPersonal", new { personalID = appSession.UsuarioID, pPassNuevo = _PassNuevo, pEmpresaID = appSession.EmpresaID }, commandType: CommandType.StoredProcedure);
+                            cn.Execute("spSetPasswordPersonal", new { personalID = usuarioID, pPassNuevo = _PassNuevo, pEmpresaID = appSession.EmpresaID }, commandType: CommandType.StoredProcedure);
 
                         }
                         lMensajeCambioPassword = CNEnumeraciones.enSistemVerifyPass.enSenhaCambiadaCorrectamente;

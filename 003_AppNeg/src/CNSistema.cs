@@ -202,7 +202,7 @@ namespace AppNeg
             }
             using (SqlConnection cn = new SqlConnection(CNConexiones.mpConnetionDinamycDap(appSession.EmpresaID)))
             {
-                var lBD = cn.Query<ENTGetAlumnosPorID_Result>("spGetDatosUsuario", new { alumnoID = _Persona.PersonaID, personaID = 0, nroDoc = string.Empty, empresaID = appSession.EmpresaID }, commandType: CommandType.StoredProcedure).SingleOrDefault();
+                var lBD = cn.Query<ENTGetAlumnosPorID_Result>("spGetDatosUsuario", new { alumnoID = _Persona.PersonaID, personalID = 0, nroDoc = string.Empty, empresaID = appSession.EmpresaID }, commandType: CommandType.StoredProcedure).SingleOrDefault();
                 if (lBD == null)
                 {
                     return cgSIAPPFotoNoFoto;
