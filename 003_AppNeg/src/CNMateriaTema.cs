@@ -145,11 +145,10 @@ namespace AppNeg
             {
                 using (SqlConnection con = new SqlConnection(CNConexiones.mpConnetionDinamycDap(appSession.EmpresaID)))
                 {
-                    // SingleOrDefault throws if more than one MateriaTopico row references the
-                    // topic; the catch then records the message and returns false, so nothing is
-                    // deleted or deactivated.
-                    int tp= con.Query<int>("SELECT TemaID from dbo.MateriaTopico WHERE TemaID = @TemaID", new { TemaID = temaID }).SingleOrDefault();
-                    int tpc = con.Query<int>("SELECT TemaID from dbo.MateriaTopicoCustomizado WHERE TemaID = @TemaID", new { TemaID = temaID }).SingleOrDefault();
+                    // FirstOrDefault takes the first matching row, so a topic referenced by
+                    // several rows is handled the same as one referenced by a single row.
+                    int tp= con.Query<int>("SELECT TemaID from dbo.MateriaTopico WHERE TemaID = @TemaID", new { TemaID = temaID }).FirstOrDefault();
+                    int tpc = con.Query<int>("SELECT TemaID from dbo.MateriaTopicoCustomizado WHERE TemaID = @TemaID", new { TemaID = temaID }).FirstOrDefault();
                     // A topic still referenced by either table is only marked inactive so those
                     // rows keep pointing at it; with no references the row is removed. A missing
                     // match reads as 0, so a TemaID of 0 or below is always deleted.
