@@ -34,9 +34,8 @@ namespace AppNeg
 
             using (SqlConnection con = new SqlConnection(CNConexiones.mpConnetionDinamycDap(appSession.EmpresaID)))
             {
-                // The date arguments are not passed; FechaIni is sent empty and the procedure
-                // receives no end date.
-                var parameters = new { FechaIni = string.Empty, Empresa = appSession.EmpresaID };
+                // The start and end dates are passed to the procedure to filter the range.
+                var parameters = new { FechaIni = fechaIni, FechaFin = fechaFin, Empresa = appSession.EmpresaID };
 
                 _lst.AddRange(con.Query<ENTGetMatriculasPeriodoAll_Result>("spGetMatriculasPeriodoAllXFecha",
                                                   parameters,
