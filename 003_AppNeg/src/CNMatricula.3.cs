@@ -96,9 +96,8 @@ namespace AppNeg
 				List<ENTMatricula> lstMatriculasXEstado = new List<ENTMatricula>();
 				using (IDbConnection db = new System.Data.SqlClient.SqlConnection(CNConexiones.mpConnetionDinamycDap(appSession.EmpresaID)))
 				{
-					// This query passes no commandType, so Dapper sends it as command text. Unlike
-					// the Execute call below it, it is not sent as a stored procedure call.
-					lstMatriculasXEstado.AddRange(db.Query<ENTMatricula>("pa_ProcesarMaterias_GetListaMatricula_x_EstadoMatriculaID", new { _PlanBasico.PeriodoID, _PlanBasico.SemestreID, _PlanBasico.CarreraID, _PlanBasico.TurnoID, _PlanBasico.SeccionID }).ToList());
+					// This query is sent as a stored procedure call, like the Execute call below it.
+					lstMatriculasXEstado.AddRange(db.Query<ENTMatricula>("pa_ProcesarMaterias_GetListaMatricula_x_EstadoMatriculaID", new { _PlanBasico.PeriodoID, _PlanBasico.SemestreID, _PlanBasico.CarreraID, _PlanBasico.TurnoID, _PlanBasico.SeccionID }, commandType: System.Data.CommandType.StoredProcedure).ToList());
 
 					//Procedimiento que procesa las materias y las inserta o las elimina de a matrícula
 					foreach (ENTMatricula lMatricula in lstMatriculasXEstado)
