@@ -126,7 +126,7 @@ namespace AppNeg
                 var listaMatriculasAlumnoTMP = new List<ENTMatricula>();
                 using (var cnx = new SqlConnection(CNConexiones.mpConnetionDinamycDap(appSession.EmpresaID)))
                 {
-                    listaMatriculasAlumnoTMP.AddRange(cnx.Query<ENTMatricula>("spGetMatriculasAlumno", new { empresaID = appSession.EmpresaID, semestreID = _SemestreID, alumnoID = _AlumnoID }).ToList());
+                    listaMatriculasAlumnoTMP.AddRange(cnx.Query<ENTGetMatriculasAlumno_Result>("spGetMatriculasAlumno", new { alumnoID = _AlumnoID, periodoID = 0, matriculaID = 0, empresaID = appSession.EmpresaID }, commandType: CommandType.StoredProcedure).Where(x => x.SemestreID == _SemestreID).ToList().Adapt<List<ENTMatricula>>());
                 }
 
                 // The recalculation uses the period of the first enrollment returned. With no
@@ -323,8 +323,10 @@ namespace AppNeg
         {
             CNSistema obtSistema = new CNSistema(appSession);
             // Loads every enrollment of the student in the period (matriculaID 0). Each Where
-            // below filters the result of the previous one, not the original list.
+            // below filters the result of the previous one, except the repeat-condition checks,
+            // which filter the original list.
             List<ENTGetMatriculasAlumno_Result> listaMatriculasAlumno = mpMatriculasAlumno(_AlumnoID, _PeriodoID, 0);
+            List<ENTGetMatriculasAlumno_Result> listaMatriculasPeriodo = listaMatriculasAlumno;
 
             string _Mensaje = string.Empty;
             if (_TipoGestion == CNEnumeraciones.enTipoMatricula.enSemestralizado)
@@ -354,7 +356,7 @@ namespace AppNeg
                     {
                         _Mensaje = "No se puede poner condici贸n de repitente ya que tiene una matricula regular en este periodo.";
                     }
-                    listaMatriculasAlumno = listaMatriculasAlumno.Where(x => x.CondicionMatricula == CNEnumeraciones.enCondicionMatricula.enRepitente).ToList();
+                    listaMatriculasAlumno = listaMatriculasPeriodo.Where(x => x.CondicionMatricula == CNEnumeraciones.enCondicionMatricula.enRepitente).ToList();
                     if (listaMatriculasAlumno.Count > 0)
                     {
                         _Mensaje = "No se puede poner condici贸n de repitente ya que tiene una matricula regular en este periodo.";
@@ -385,7 +387,7 @@ namespace AppNeg
                     {
                         _Mensaje = "No se puede poner condici贸n de repitente ya que tiene una matricula regular en este periodo.";
                     }
-                    listaMatriculasAlumno = listaMatriculasAlumno.Where(x => x.TipoGestion == CNEnumeraciones.enTipoMatricula.enPorCiclo && x.CondicionMatricula == CNEnumeraciones.enCondicionMatricula.enRepitente).ToList();
+                    listaMatriculasAlumno = listaMatriculasPeriodo.Where(x => x.TipoGestion == CNEnumeraciones.enTipoMatricula.enPorCiclo && x.CondicionMatricula == CNEnumeraciones.enCondicionMatricula.enRepitente).ToList();
                     if (listaMatriculasAlumno.Count > 0)
                     {
                         _Mensaje = "Ya hay una matricula en este periodo.";
