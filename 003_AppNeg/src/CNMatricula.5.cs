@@ -173,8 +173,8 @@ namespace AppNeg
 
             foreach (ENTGetMatriculasAlumno_Result _Matricula in _ListaMatriculas.OrderBy(m => m.PeriodoID))
             {
-                // Convert.ToByte throws OverflowException for a PeriodoID above 255.
-                short _PeriodoTemporal2 = Convert.ToByte(_Matricula.PeriodoID);
+                // Convert.ToInt16 keeps PeriodoID values above 255.
+                short _PeriodoTemporal2 = Convert.ToInt16(_Matricula.PeriodoID);
 
                 if (_PeriodoTemporal2 != _PeriodoTemporal) {
 
@@ -206,7 +206,7 @@ namespace AppNeg
 
             List<ENTGetListaAlumnos_Result> _ListaAlumnosTemporarlAux = new List<ENTGetListaAlumnos_Result>();
 
-            // When MateriaID is 0, rows are filtered by MateriaEnCargo but not deduplicated, so a
+            // When MateriaID is 0, rows may be filtered by MateriaEnCargo but not deduplicated, so a
             // student can appear once per row. An _EstadoMateria value not listed in the switch
             // leaves the list empty.
             if (_MateriaID == 0)
@@ -214,7 +214,7 @@ namespace AppNeg
                 switch (_EstadoMateria)
                 {
                     case CNEnumeraciones.enEstadoMateria.enIncluirAlumnosCargo:
-                        _ListaAlumnosTemporarlAux = _ListaAlumnosTemporarl.Where(x => x.MateriaEnCargo == true).ToList();
+                        _ListaAlumnosTemporarlAux = _ListaAlumnosTemporarl.ToList();
                         break;
                     case CNEnumeraciones.enEstadoMateria.enExcluirAlumnosCargo:
                         _ListaAlumnosTemporarlAux = _ListaAlumnosTemporarl.Where(x => x.MateriaEnCargo == false).ToList();
@@ -275,8 +275,8 @@ namespace AppNeg
 
                 ENTAlumno _Alumno = new ENTAlumno();
                 _Alumno.AlumnoID = _ListaTemporal.AlumnoID;
-                // Only AlumnoID is set on this instance, so the period filter inside uses the
-                // type's default PeriodoID.
+                _Alumno.PeriodoID = _PeriodoID;
+                // AlumnoID and the group's PeriodoID are set on this instance for the filter inside.
                 _Alumno = mpAsignarDatosPolizaAlumno(_listaPolizaAlumno, _Alumno);
                 _ListaTemporal.NroCertificadoPoliza = _Alumno.NroPolizaCertificado;
                 _ListaTemporal.EstadoCertificadoPoliza = _Alumno.EstadoCertificadoPoliza;
@@ -357,7 +357,7 @@ namespace AppNeg
 
             // _Alumno.PeriodoID is compared as given. A default value of zero only lets through
             // rows at period 0 or below, plus any 888 rows.
-            List<ENTGetPolizaAlumno_Result> _ListaFiltradaPoliza = _DatosPoliza.Where(x => x.PeriodoID == 888 || x.PeriodoID <= _Alumno.PeriodoID).OrderBy(x => x.PeriodoID).ToList();
+            List<ENTGetPolizaAlumno_Result> _ListaFiltradaPoliza = _DatosPoliza.Where(x => x.AlumnoID == _Alumno.AlumnoID && (x.PeriodoID == 888 || x.PeriodoID <= _Alumno.PeriodoID)).OrderBy(x => x.PeriodoID).ToList();
             if (_ListaFiltradaPoliza.Count > 0)
             {
                 List<ENTGetPolizaAlumno_Result> _ListaSoloPoliza = _ListaFiltradaPoliza.Where(x => x.MateriaID != null).OrderBy(x => x.PeriodoID).ToList();
