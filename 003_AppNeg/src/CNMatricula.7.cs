@@ -374,9 +374,8 @@ namespace AppNeg
                                 vlDapperDB.Execute("U_MatriculaIngresoID", parameters3, transaction, commandType: CommandType.StoredProcedure);
                             }
 
-                            // p_MatriculaID is taken from matricula.MatriculaID, not from the id
-                            // returned by C_Matricula.
-                            var parameters4 = new { p_AlumnoID = matricula.AlumnoID, p_CarreraID = matricula.CarreraID, p_MatriculaID = matricula.MatriculaID, p_EmpresaID = matricula.EmpresaID };
+                            // p_MatriculaID is the id returned by C_Matricula.
+                            var parameters4 = new { p_AlumnoID = matricula.AlumnoID, p_CarreraID = matricula.CarreraID, p_MatriculaID = matriculaID, p_EmpresaID = matricula.EmpresaID };
 
                             vlDapperDB.Execute("U_AlumnoCodigoBarra", parameters4, transaction, commandType: CommandType.StoredProcedure);
 
