@@ -265,7 +265,7 @@ namespace AppNeg
                     {
                         ListaPeriodoIDs = cadenaPeriodoID,
                     };
-                    loResultado = _connection.Query<ENTAlumnoReingresante>(CNStoreProcedure.spGetAlumnosReingresantes, param: query).ToList();
+                    loResultado = _connection.Query<ENTAlumnoReingresante>(CNStoreProcedure.spGetAlumnosReingresantes, param: query, commandType: CommandType.StoredProcedure).ToList();
                 }
             }
             catch (Exception ex)
