@@ -277,9 +277,9 @@ namespace AppNeg
                 item.DespachoID = System.Convert.ToInt32(itemResultado.DespachoID);
                 item.FechaProceso = itemResultado.FechaProceso;
                 // The text is "Aprobado: " + short date + " - " + short time, formatted with the
-                // current culture. FechaAlta must have a value, or .Value throws.
-                item.DescripcionDespacho = "Aprobado: " + itemResultado.FechaAlta.Value.ToShortDateString()
-                    + " - " + itemResultado.FechaAlta.Value.ToShortTimeString();
+                // current culture. FechaAprobacion must have a value, or .Value throws.
+                item.DescripcionDespacho = "Aprobado: " + itemResultado.FechaAprobacion.Value.ToShortDateString()
+                    + " - " + itemResultado.FechaAprobacion.Value.ToShortTimeString();
                 lst.Add(item);
             }
 
@@ -429,7 +429,7 @@ namespace AppNeg
                                 String igv = objSql.mpArmarCadenaInsertSQL("ERP.MOVIDMovimiento", listQueryConLlaves, listAInsertar);
                                 cnn.Execute(@"sp_executesql", new
                                 {
-                                    igv
+                                    stmt = igv
                                 }, dt, null, System.Data.CommandType.StoredProcedure);
                             }
 
