@@ -4,6 +4,7 @@ using PeldeZa;
 using System.Data;
 using System.Linq;
 using System.Data.SqlClient;
+using System.Globalization;
 using System.Collections.Generic;
 
 namespace AppNeg
@@ -117,6 +118,8 @@ namespace AppNeg
                     CNFunciones funcGral = new CNFunciones(appSession);
                     using (SqlConnection sqlConnNetD = new SqlConnection(CNConexiones.mpConnetionDinamycDap(appSession.EmpresaID)))
                     {
+                        sqlConnNetD.Open();
+                        SqlTransaction tran = sqlConnNetD.BeginTransaction();
                         // Indexing [0] is safe here because validation has already required at
                         // least one row. Every row is assumed to belong to this same period,
                         // programme, semester, shift and section.
@@ -129,7 +132,7 @@ namespace AppNeg
                             SemestreID = Convert.ToByte(nominaAca[0].SemestreID),
                             TurnoID = Convert.ToByte(nominaAca[0].TurnoID),
                             SeccionID = Convert.ToString(nominaAca[0].SeccionID)
-                        });
+                        }, transaction: tran);
 
                         // The order of these names must match the order of the values added to
                         // each row below. mpArmarCadenaInsertSQL pairs them by position.
@@ -164,10 +167,10 @@ namespace AppNeg
                             filaDatos.Add(("'" + element.AlumnoAdicional.ToString() + "'"));
                             // A null VisualizarSN is stored as 0.
                             filaDatos.Add((element.VisualizarSN == true ? 1 : 0).ToString());
-                            // ToShortDateString uses the current culture's format, and .Value
-                            // throws if a date is null. Either error ends up in the catch.
-                            filaDatos.Add(("'" + element.FechaInicio.Value.ToShortDateString() + "'"));
-                            filaDatos.Add(("'" + element.FechaFin.Value.ToShortDateString() + "'"));
+                            // Dates are sent as yyyyMMdd, which does not depend on culture, and
+                            // .Value throws if a date is null. That error ends up in the catch.
+                            filaDatos.Add(("'" + element.FechaInicio.Value.ToString("yyyyMMdd", CultureInfo.InvariantCulture) + "'"));
+                            filaDatos.Add(("'" + element.FechaFin.Value.ToString("yyyyMMdd", CultureInfo.InvariantCulture) + "'"));
                             filaDatos.Add(funcGral.mpGetDateTimeString());
                             filaDatos.Add(appSession.UsuarioID.ToString());
                             filaDatos.Add(appSession.SucursalID.ToString());
@@ -179,7 +182,7 @@ namespace AppNeg
 
                         string cadena_SqlNomina = funcSql.mpArmarCadenaInsertSQL("GRAL_NominaAcademica", lColumnas, filas);
 
-                        sqlConnNetD.Execute("Ejecuta_SQL", new { SQLQuery = cadena_SqlNomina }, commandType: CommandType.StoredProcedure);
+                        sqlConnNetD.Execute("Ejecuta_SQL", new { SQLQuery = cadena_SqlNomina }, transaction: tran, commandType: CommandType.StoredProcedure);
 
                         // The extra registration step runs only for these two company codes.
                         if (appSession.EmpresaID == "DAG" || appSession.EmpresaID == "DAV")
@@ -195,8 +198,9 @@ namespace AppNeg
                                 SQLAcademicoALS += "exec InsertaNominaAcademico '" + element.CodReferencia.Trim().Replace("'", "''") + "', " + element.AlumnoID + (Environment.NewLine);
                             }
 
-                            sqlConnNetD.Execute("Ejecuta_SQL", new { SQLQuery = SQLAcademicoALS }, commandType: CommandType.StoredProcedure);
+                            sqlConnNetD.Execute("Ejecuta_SQL", new { SQLQuery = SQLAcademicoALS }, transaction: tran, commandType: CommandType.StoredProcedure);
                         }
+                        tran.Commit();
                     }
                     return true;
                 }
