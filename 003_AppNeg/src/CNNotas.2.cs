@@ -40,15 +40,15 @@ namespace AppNeg
             if (efsrt == enEFSRT.Matricula)
             {
                 // Enrollment mode passes period 0, so grades are not limited to periodoID; the
-                // other mode restricts to that period. Both keep only rows with no
-                // TipoEvaluacionID.
+                // other mode restricts to that period. Enrollment mode keeps only rows with no
+                // TipoEvaluacionID; the other mode keeps only rows with one.
                 lstRetorno = mpObtenerNotasGeneralesCalculadas(0, 0, carreraID, 0, 0, "", alumnoID, 0, null, null, null, null, enTipoReporte.enReportePorAlumno, null, null, nMinAprobatoria);
                 lstRetorno = lstRetorno.Where(x => x.TipoEvaluacionID == null).ToList();
             }
             else
             {
                 lstRetorno = mpObtenerNotasGeneralesCalculadas(periodoID, 0, carreraID, 0, 0, "", alumnoID, 0, null, null, null, null, enTipoReporte.enReportePorAlumno, null, null, nMinAprobatoria);
-                lstRetorno = lstRetorno.Where(x => x.TipoEvaluacionID == null).ToList();
+                lstRetorno = lstRetorno.Where(x => x.TipoEvaluacionID != null).ToList();
             }
             ENTTGEN objENTTGENAuxEStadoMateria = null;
             foreach (var item in lstRetorno)
@@ -76,8 +76,7 @@ namespace AppNeg
             {
                 materiasEntra = materiasEntra.Substring(0, materiasEntra.Length - 1);
                 // The status from the enrollment lookup overwrites the one set from the grade
-                // query, but DescripcionEstadoMateria was already filled above and is not
-                // refreshed here.
+                // query, and DescripcionEstadoMateria is refreshed to match it.
                 List<ENTGetMateriasMatriculadasAlumno_Result> objLstENTGetMateriasMatriculadasAlumno_Result = cnMatricula.mpMateriasMatriculadas(periodoID, carreraID, 0, alumnoID, materiasEntra);
                 if (efsrt == enEFSRT.Matricula)
                 {
@@ -94,6 +93,11 @@ namespace AppNeg
                     foreach (ENTGetNotasAlumnosGen_Result itemx in lstRetorno.Where(x => x.MateriaID == item.MateriaID))
                     {
                         itemx.EstadoMateriaID = item.EstadoMateriaID;
+                        objENTTGENAuxEStadoMateria = objLstENTTGEN.Where(x => x.CampoID == itemx.EstadoMateriaID).SingleOrDefault();
+                        if (objENTTGENAuxEStadoMateria != null)
+                        {
+                            itemx.DescripcionEstadoMateria = objENTTGENAuxEStadoMateria.Descripcion;
+                        }
                     }
                 }
 

@@ -143,8 +143,14 @@ namespace AppNeg
                     foreach (var itemMat in lstMateria)
                     {
                         // The subject status from the enrollment lookup overrides the one computed
-                        // with the grades, for every unit row of that subject.
+                        // with the grades, for every unit row of that subject, and its description
+                        // is refreshed to match it.
                         itemMat.EstadoMateriaID = item.EstadoMateriaID;
+                        ENTTGEN oENTTGENMat = aListadoEstadoMateria.Where(x => x.CampoID == itemMat.EstadoMateriaID).SingleOrDefault();
+                        if (oENTTGENMat != null)
+                        {
+                            itemMat.DescripcionEstadoMateria = oENTTGENMat.Descripcion;
+                        }
                     }
                 }
 
