@@ -850,9 +850,9 @@ namespace AppNeg
                         }
                     }
 
-                    // Any student found in the enrolment list is marked withdrawn here, overriding
-                    // the status just computed.
-                    if (gAlumnosList.Where(e => e.AlumnoID == objAl.AlumnoID).ToList().Count > 0)
+                    // A student whose enrolment state in the enrolment list is "03" is marked
+                    // withdrawn here, overriding the status just computed.
+                    if (gAlumnosList.Where(e => e.AlumnoID == objAl.AlumnoID && e.EstadoMatriculaID == "03").ToList().Count > 0)
                     {
                         objAl.Condicion = "RETIRADO";
                     }
@@ -879,7 +879,7 @@ namespace AppNeg
                 {
                     // matriculasList is only filled when no enrolment list was passed in.
                     // Otherwise this check never matches.
-                    if (matriculasList.Where(e => e.AlumnoID == ts.AlumnoID).ToList().Count > 0)
+                    if (matriculasList.Where(e => e.AlumnoID == ts.AlumnoID && e.EstadoID == "03").ToList().Count > 0)
                     {
                         ts.Condicion = "RETIRADO";
                     }
