@@ -108,7 +108,7 @@ namespace AppNeg
 
                     var sql = @"SPInsUdpRegistroNotasCabecera";
 
-                    cn.Execute(sql, parameters);
+                    cn.Execute(sql, parameters, commandType: System.Data.CommandType.StoredProcedure);
 
                     return true;
                 }
@@ -248,7 +248,7 @@ namespace AppNeg
 
                         var query = @"SPInsUpdCriteriosEvaluacion";
 
-                        cn.Execute(query, parameters);
+                        cn.Execute(query, parameters, commandType: System.Data.CommandType.StoredProcedure);
                     }
 
 					return true;
@@ -462,8 +462,8 @@ namespace AppNeg
                 {
                     group.NombresAlumno = objEntAlumno.NombresCompletosAlumno;
                     group.NombreMateria = entMateria.NombreMateria;
-                    // This re-parses the string produced above as an integer.
-                    group.PorcentajeAsistencia = Convert.ToInt32(group.PorcentajeAsistencia).ToString();
+                    // This re-parses the string produced above as a decimal and rounds it to an integer.
+                    group.PorcentajeAsistencia = Convert.ToInt32(Convert.ToDecimal(group.PorcentajeAsistencia)).ToString();
                     group.PorcentajeInasistencia = Convert.ToInt32(group.PorcentajeInasistencia).ToString();
                 }
             }
