@@ -216,9 +216,9 @@ namespace AppNeg
             appSession.ErrorMsg.Clear();
 
             if (_C.UnidadID == 0) { appSession.ErrorMsg.Add("El código de la unidad es requerido"); }
-            // Convert.ToString turns a null description into an empty string, so Trim cannot throw
+            // A null description is treated as an empty string, so Trim cannot throw
             // here.
-            if (string.IsNullOrEmpty(Convert.ToString(_C.DescripcionUnidad).Trim())) { appSession.ErrorMsg.Add("El nombre de la unidad es requerido"); }
+            if (string.IsNullOrEmpty((Convert.ToString(_C.DescripcionUnidad) ?? string.Empty).Trim())) { appSession.ErrorMsg.Add("El nombre de la unidad es requerido"); }
 
             // Both checks run before returning, so every missing field is reported at once.
             if (appSession.ErrorMsg.Count > 0) { return false; }
@@ -301,7 +301,7 @@ namespace AppNeg
 
             if (rn.UnidadID == 0) { appSession.ErrorMsg.Add("El código de la unidad es requerido"); }
             if (string.IsNullOrEmpty(rn.TipoCriterioID)) { appSession.ErrorMsg.Add("El tipo de criterio es requerido"); }
-            if (string.IsNullOrEmpty(Convert.ToString(rn.DescripcionCriterio).Trim())) { appSession.ErrorMsg.Add("La descripción del criterio es requerida"); }
+            if (string.IsNullOrEmpty((Convert.ToString(rn.DescripcionCriterio) ?? string.Empty).Trim())) { appSession.ErrorMsg.Add("La descripción del criterio es requerida"); }
 
             CNSistema objCNSistema = new CNSistema(appSession);
 
