@@ -779,7 +779,7 @@ namespace AppNeg
 
                                 List<string> nuevo = new List<string>();
                                 nuevo.Add(pedidoEventoSeleccionado.PedidoID.ToString());
-                                nuevo.Add("D");
+                                nuevo.Add("'D'");
                                 nuevo.Add(item.RecetaID.ToString());
                                 nuevo.Add(item.ArticuloID.ToString());
                                 nuevo.Add(item.Cantidad.ToString());
