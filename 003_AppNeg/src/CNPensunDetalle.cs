@@ -248,8 +248,8 @@ namespace AppNeg
 
         }
         /// <summary>
-        /// Any failure of the insert is caught by the inner handler and written to the console
-        /// only. The method then returns true anyway, and nothing is added to appSession.ErrorMsg.
+        /// Any failure of the insert is written to the console by the inner handler and rethrown.
+        /// The method then returns false, with the message added to appSession.ErrorMsg.
         /// </summary>
         public bool mpAsignarMateriaPrerrequisito(ENTGetPensunPorCarreraYSemestre_Result matpre)
         {
@@ -270,6 +270,7 @@ namespace AppNeg
                 catch (Exception ex)
                 {
                     Console.WriteLine("Error: " + ex.Message);
+                    throw;
                 }
 
                 return true;
