@@ -84,9 +84,8 @@ namespace AppNeg
             // result as a successful save.
             if (_NombreModulo.EspecialidadID != 0 && _NombreModulo.EspecialidadID != 0)
             {
-                // This converts the entity object itself, not its Titulo, so the check depends on
-                // the entity's ToString rather than on the entered text.
-                if (Convert.ToString(_NombreModulo).Trim() != string.Empty)
+                // The check is made on the entered Titulo text.
+                if (!string.IsNullOrWhiteSpace(Convert.ToString(_NombreModulo.Titulo)))
                 {
 
                     using (var sql = new SqlConnection(CNConexiones.mpConnetionDinamycDap(appSession.EmpresaID)))
