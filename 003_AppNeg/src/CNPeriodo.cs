@@ -287,15 +287,14 @@ namespace AppNeg
 
                                 if (Convert.ToBoolean(_Periodo.XDefecto))
                                 {
-                                    // This call omits the stored-procedure command type, so Dapper
-                                    // sends the name as command text, which SQL Server runs as a
-                                    // procedure call only when it is the first statement.
+                                    // This call runs as a stored procedure so that its parameters
+                                    // are passed to it.
                                     conn.Execute("ups_CambiarPeriodoXDefecto_Editar",
                                     new
                                     {
                                         PeriodoID = _PeriodoID,
                                         _EmpresaID = appSession.EmpresaID
-                                    }, transaction: tr);
+                                    }, transaction: tr, commandType: CommandType.StoredProcedure);
                                 }
                             }
                             else
@@ -322,7 +321,7 @@ namespace AppNeg
                                     {
                                         PeriodoID = _Periodo.PeriodoID,
                                         _EmpresaID = appSession.EmpresaID
-                                    }, transaction: tr);
+                                    }, transaction: tr, commandType: CommandType.StoredProcedure);
                                 }
                             }
 
