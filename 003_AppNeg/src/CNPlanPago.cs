@@ -392,7 +392,7 @@ namespace AppNeg
                 {
                     ID = Guid.NewGuid(),
                     Descripcion = _PagoBase.Descripcion,
-                    MesID = Convert.ToByte(_PagoBase.MesID),
+                    MesID = Convert.ToByte(_PagoBase.FechaCuota.AddMonths(1).Month),
                     MontoAPagar = Convert.ToDecimal(_PagoBase.MontoAPagar),
                     Saldo = Convert.ToDecimal(_PagoBase.MontoAPagar),
                     EstadoID = CNEnumeraciones.DatosSistemaEmpresa.enumTipoEstadoCheque.mpGetUsoPlanPago_Pendiente()
@@ -412,7 +412,7 @@ namespace AppNeg
                 }
 
                 // The copy falls one month after its base date, and NombreMes comes from that new
-                // date. The base's MesID is kept as it was, so MesID and NombreMes can disagree.
+                // date, as does MesID.
                 item.FechaCuota = Convert.ToDateTime(_PagoBase.FechaCuota.AddMonths(1));
 
                 item.NombreMes = CNFunciones.mpNombreMes(Convert.ToInt32(item.FechaCuota.Month));
@@ -459,9 +459,9 @@ namespace AppNeg
             {
                 var pl = new { MatriculaID = matriculaID, _EstadoPlanPago = CNEnumeraciones.DatosSistemaEmpresa.enumTipoEstadoCheque.mpGetUsoPlanPago_Pagado(), _Inicial = 0 };
                 // Sums MontoCuota over the student's rows whose state is Paid. The _Inicial flag
-                // is passed as 0. The query runs as command text, not as a stored procedure,
-                // unlike the other calls in this class.
-                MontoTotal = Convert.ToDecimal(db.Query<ENTPlanPagoAlumno>("BuscarPlanPagoAlumnos", pl).ToList().Sum(d => d.MontoCuota));
+                // is passed as 0. The query runs as a stored procedure, like the other calls in
+                // this class.
+                MontoTotal = Convert.ToDecimal(db.Query<ENTPlanPagoAlumno>("BuscarPlanPagoAlumnos", pl, commandType: System.Data.CommandType.StoredProcedure).ToList().Sum(d => d.MontoCuota));
             }
 
             return MontoTotal;
