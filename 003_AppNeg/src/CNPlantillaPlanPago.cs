@@ -744,7 +744,14 @@ namespace AppNeg
                     parametros.Add("SucursalID", appSession.SucursalID);
                     parametros.Add("EmpresaID", appSession.EmpresaID);
 
-                    connetion.Execute(@"gespSetPlanPagoInsertar", parametros, commandType: CommandType.StoredProcedure);
+                    connetion.Open();
+                    using (var transaccion = connetion.BeginTransaction())
+                    {
+                        int nuevaPlantillaID = connetion.Query<int>(@"gespSetPlanPagoInsertar", parametros, transaction: transaccion, commandType: CommandType.StoredProcedure).SingleOrDefault();
+                        connetion.Execute(@"insert into ge.PlantillaPlanPagoPlanEstudios (PlantillaID,PlanEstudiosID) values (@PlantillaID,@PlanEstudiosID)",
+                                          new { PlantillaID = nuevaPlantillaID, PlanEstudiosID = planEstudios.PlanEstudiosID }, transaction: transaccion);
+                        transaccion.Commit();
+                    }
 
                 }
                 finally
