@@ -321,9 +321,9 @@ namespace AppNeg
                 {
                     try
                     {
-                        // Only items with a quantity above zero are inserted. Branch, company and
-                        // user come from the session, not from the items.
-                        var gtd = _AlumCarDoc.Where(x => x.Cantidad > 0).Select(c => new
+                        // Only items not yet stored, with a quantity above zero, are inserted. Branch,
+                        // company and user come from the session, not from the items.
+                        var gtd = _AlumCarDoc.Where(x => x.Cantidad > 0 && x.PostulanteDocumentoID <= 0).Select(c => new
                         {
                             AdmisionID = c.AdmisionID,
                             PostulanteID = c.PostulanteID,
