@@ -188,14 +188,13 @@ namespace AppNeg
         {
             appSession.ErrorMsg.Clear();
 
-            // Trim on a null TipoRecetaID or NombreReceta throws NullReferenceException instead of
-            // adding a message.
-            if (_RecetaC.TipoRecetaID.Trim() == string.Empty)
+            // A null, empty or blank TipoRecetaID or NombreReceta adds a message.
+            if (string.IsNullOrWhiteSpace(_RecetaC.TipoRecetaID))
             {
                 appSession.ErrorMsg.Add("No se a Seleccionado el Tipo de Opción.");
             }
 
-            if (_RecetaC.NombreReceta.Trim() == string.Empty)
+            if (string.IsNullOrWhiteSpace(_RecetaC.NombreReceta))
             {
                 appSession.ErrorMsg.Add("No se ha Ingresado el Nombre o la Descripción de la Receta.");
             }
