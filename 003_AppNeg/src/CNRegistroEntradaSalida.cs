@@ -142,16 +142,15 @@ namespace AppNeg
             ENTGetVerificarEntradaOSalida_Result _Resultado = new ENTGetVerificarEntradaOSalida_Result();
             using (IDbConnection _ObjCon = new SqlConnection(CNConexiones.mpConnetionDinamycDap(appSession.EmpresaID)))
             {
-                // The date of the most recent mark in the whole database, not today's date, sets
-                // the day that is checked. SingleOrDefault throws if the procedure returns more
-                // than one row.
+                // Today's date sets the day that is checked. SingleOrDefault throws if the
+                // procedure returns more than one row.
                 var _FechaUltimaMarcacion = _ObjCon.Query<DateTime>(
                     "Ssp_ObtenerFechaUltimaMarcacion",
                     null,
                     commandType: CommandType.StoredProcedure).SingleOrDefault();
 
                 // Only the date part is sent, so any mark on that day counts, whatever its time.
-                var _Parametros = new { UsuarioID = _UsuarioID, Fecha = _FechaUltimaMarcacion.Date, EmpresaID = appSession.EmpresaID };
+                var _Parametros = new { UsuarioID = _UsuarioID, Fecha = DateTime.Today, EmpresaID = appSession.EmpresaID };
 
                 _Resultado = _ObjCon.Query<ENTGetVerificarEntradaOSalida_Result>(
                               "ssp_VerificarSiEntradaOsalida",
@@ -183,7 +182,7 @@ namespace AppNeg
                     var _Parametros = new
                     {
                         UsuarioID = _UsuarioID,
-                        TipoUsuario = CNConstantes.gCsTipoUsuarioPersonal,
+                        TipoUsuario = _TipoUsuario,
                         Fecha = DateTime.Today.Date,
                         HoraEntrada = DateTime.Now,
                         HoraSalida = DateTime.Now,
@@ -270,8 +269,9 @@ namespace AppNeg
                             var _OrdenHorario = _HorariosAdmins.Where(org => org.PersonalID == Dato.PersonalID && org.NroOrden == DiaSemana.ToString()).ToList();
                             #endregion
 
-                            // Corr moves from 1 to 2 only inside case 1, so every record after the
-                            // first is handled by case 2 and overwrites the same fields in turn.
+                            // Corr moves from 1 to 2 inside case 1 and from 2 to 3 inside case 2,
+                            // so the second record fills the break and second pair and the third
+                            // record fills the third pair.
                             switch (Corr )
                             {
                                 case 1:
@@ -316,6 +316,7 @@ namespace AppNeg
                                     break;
                                 case 2:
                                     #region Refrigerio e Hora extras
+                                    Corr += 1;
                                     item.HoraFinRefrigerio = Dato.HoraEntrada;
                                     item.HoraEntrada2 = Dato.HoraEntrada;
                                     item.HoraSalida2 = Dato.HoraSalida;
@@ -428,20 +429,20 @@ namespace AppNeg
 
                         if (_ListaRegES.Count > 0)
                         {
-                            // Given a list, Dapper runs the procedure once per element.
-                            // SingleOrDefault throws if the combined result holds more than one
-                            // row, and that throw rolls the transaction back.
-                            var _ResultadoInsert = _ObjCon.Query<ENTRegistroEntradaSalidaInsert_Result>(
+                            // The procedure runs once per row and each result is kept in order.
+                            // SingleOrDefault throws if one call returns more than one row, and
+                            // that throw rolls the transaction back.
+                            var _ResultadoInsert = _ListaRegES.Select(r => _ObjCon.Query<ENTRegistroEntradaSalidaInsert_Result>(
                             "Ssp_0000480_RegistrarEntradaSalida",
-                                      _ListaRegES,
+                                      r,
                             _trans,
-                            commandType: CommandType.StoredProcedure).SingleOrDefault();
+                            commandType: CommandType.StoredProcedure).SingleOrDefault()).ToList();
 
-                            // Every comment row takes the ID returned by the insert above, so the
-                            // ID is shared across all Action 2 rows.
-                            var _ListaComentRegES = _RegistroES.Where(c => c.Action == 2).Select(c => new
+                            // Each comment row takes the ID returned by the insert of its own
+                            // mark.
+                            var _ListaComentRegES = _RegistroES.Where(c => c.Action == 2).Select((c, i) => new
                             {
-                                _ResultadoInsert.RegistroEntradaSalidaID,
+                                _ResultadoInsert[i].RegistroEntradaSalidaID,
                                 c.Comentario,
                                 c.EstadoID,
                                 EmpresaID = appSession.EmpresaID

@@ -63,6 +63,7 @@ namespace AppTim.Tests
             });
             Assert.Equal(1, Marks("45000010"));
             Assert.Equal(0, Scalar<int>("select count(*) from registroentradasalida where usuarioid = '45000010' and horasalida is not null"));
+            Assert.Equal("A", Scalar<string>("select tipousuario from registroentradasalida where usuarioid = '45000010'"));
 
             // A new kiosk window, as after the lock minute: the next mark is the day's exit.
             OnUi(() =>
