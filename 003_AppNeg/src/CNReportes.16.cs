@@ -35,6 +35,7 @@ namespace AppNeg
                 libroDiario.TipoCompraOVenta = item.TipoMovimiento;
                 libroDiario.Fecha = item.FechaDocumento;
                 libroDiario.FechaString = item.FechaDocumento.ToShortDateString();
+                libroDiario.NumeroDoc = item.NumeroDoc;
                 // SingleOrDefault throws if two funds share a FondoID. With no match, the bank
                 // name and account stay unset.
                 var fondoInfo = listFondos.Where(x => x.FondoID == item.FondoID).SingleOrDefault();
@@ -56,7 +57,7 @@ namespace AppNeg
                 list.Add(libroDiario);
             }
             // Two rows that differ only in amount or date collapse to one here, the first in date
-            // order. NumeroDoc and Correlativo are never set above, so rows that share a movement
+            // order. Correlativo is never set above, so rows that share a document number, a movement
             // type and a bank account name are merged.
             return list.GroupBy(x => new { x.NumeroDoc, x.TipoCompraOVenta, x.Correlativo, x.NombreCuentaBanco }).Select(x => x.FirstOrDefault()).ToList().OrderBy(x => x.NumeroDoc).ToList();
         }
