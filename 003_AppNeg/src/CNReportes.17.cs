@@ -151,9 +151,9 @@ namespace AppNeg
                     foreach (ENTGetCriterioNotaXRegistroNotasIDMultiple_Result _ObjTemporal in _listaTodosCriterios)
                     {
                         // A criterion becomes a new row only when no loaded grade row shares its
-                        // RegistroNotasID, so criteria that already have grades are never added
-                        // twice.
-                        if (_ListRegistroNotas.Where(obj => obj.RegistroNotasID == _ObjTemporal.RegistroNotasID).ToList().Count == 0)
+                        // RegistroNotasID and CriterioID, so criteria that already have grades are
+                        // never added twice.
+                        if (_ListRegistroNotas.Where(obj => obj.RegistroNotasID == _ObjTemporal.RegistroNotasID && obj.CriterioID == _ObjTemporal.CriterioID).ToList().Count == 0)
                         {
                             ENTGetRegistroNotasAll_Result _objNuevoRegistroNotas = new ENTGetRegistroNotasAll_Result();
 
