@@ -62,8 +62,8 @@ namespace AppNeg
             var vIgv = 0M;
 
             vImgIgv = vCnSistema.cgPorcentajeIGV;
-            // An empty rate becomes "0" so the concatenations below parse as "1.0" and ".000"
-            // instead of failing on "1." and ".00".
+            // An empty rate becomes "0" so the concatenations below parse as "1.0" and ".0"
+            // instead of failing on "1." and ".".
             if (vImgIgv == string.Empty)
             {
                 vImgIgv = "0";
@@ -76,11 +76,11 @@ namespace AppNeg
                 if (vItem.TipoDocumentoID == 3)
                 {
                     // Rebuilds the tax rate as a decimal by string concatenation. With
-                    // cgPorcentajeIGV "18", MontoPagado 118 / 1.18 = 100 base, then 100 * .0018 =
-                    // 0.18. The divisor and multiplier depend on the stored text's digit count, so
+                    // cgPorcentajeIGV "18", MontoPagado 118 / 1.18 = 100 base, then 100 * .18 =
+                    // 18. The divisor and multiplier depend on the stored text's digit count, so
                     // a one-digit or decimal rate changes both.
                     vIgv = System.Convert.ToDecimal(vItem.MontoPagado) / System.Convert.ToDecimal("1." + vImgIgv);
-                    vItem.MontoIgv = CNFunciones.mpDevolverDecimal(vIgv * System.Convert.ToDecimal(".00" + vImgIgv), 2);
+                    vItem.MontoIgv = CNFunciones.mpDevolverDecimal(vIgv * System.Convert.ToDecimal("." + vImgIgv), 2);
                 }
 
                 // Importe is computed before the voided check so the check below can override it.
