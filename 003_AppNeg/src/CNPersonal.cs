@@ -47,7 +47,7 @@ namespace AppNeg
             using (IDbConnection conexioDapper = new SqlConnection(CNConexiones.mpConnetionDinamycDap(appSession.EmpresaID)))
             {
                 var param = new { FlagEstado = 0, EmpresaID = appSession.EmpresaID };
-                datos = conexioDapper.Query<ENTGetPersonalAll_Result>("EXEC GetPersonalAll @FlagEstado, @EmpresaID", param, commandType: CommandType.StoredProcedure).ToList();
+                datos = conexioDapper.Query<ENTGetPersonalAll_Result>("EXEC GetPersonalAll @FlagEstado, @EmpresaID", param, commandType: CommandType.Text).ToList();
             }
 
             foreach (ENTGetPersonalAll_Result item in datos)
@@ -99,7 +99,7 @@ namespace AppNeg
             using (IDbConnection conexioDapper = new SqlConnection(CNConexiones.mpConnetionDinamycDap(appSession.EmpresaID)))
             {
                 var param = new { EmpresaID = appSession.EmpresaID, ListaPersonasID = listaPersonasID };
-                return conexioDapper.Query<ENTGetPersonasXIDMultiple_Result>("EXEC GetPersonasXIDMultiple @ListaPersonasID, @EmpresaID", param, commandType: CommandType.StoredProcedure).ToList();
+                return conexioDapper.Query<ENTGetPersonasXIDMultiple_Result>("EXEC GetPersonasXIDMultiple @ListaPersonasID, @EmpresaID", param, commandType: CommandType.Text).ToList();
             }
         }
 
@@ -115,7 +115,7 @@ namespace AppNeg
             using (IDbConnection conexioDapper = new SqlConnection(CNConexiones.mpConnetionDinamycDap(appSession.EmpresaID)))
             {
                 var param = new { CriterioGeneral = criterioGeneral, EmpresaID = appSession.EmpresaID };
-                foreach (ENTGetPersonalXCriterio_Result item in conexioDapper.Query<ENTGetPersonalXCriterio_Result>("EXEC GetPersonalXCriterio @CriterioGeneral, @EmpresaID", param, commandType: CommandType.StoredProcedure).ToList())
+                foreach (ENTGetPersonalXCriterio_Result item in conexioDapper.Query<ENTGetPersonalXCriterio_Result>("EXEC GetPersonalXCriterio @CriterioGeneral, @EmpresaID", param, commandType: CommandType.Text).ToList())
                 {
                     ENTPersonal _Personal = new ENTPersonal();
                     _Personal.PersonalID = item.PersonalID;
@@ -330,7 +330,7 @@ namespace AppNeg
             ENTGetPersonalPorID_Result consulta = null;
             using (SqlConnection conex = new SqlConnection(CNConexiones.mpConnetionDinamycDap(appSession.EmpresaID)))
             {
-                consulta = conex.Query<ENTGetPersonalPorID_Result>("EXEC GetPersonalPorID @PersonalID, @TipoDocumentoID, @NroDocumento, @EmpresaID", param, commandType: CommandType.StoredProcedure).SingleOrDefault();
+                consulta = conex.Query<ENTGetPersonalPorID_Result>("EXEC GetPersonalPorID @PersonalID, @TipoDocumentoID, @NroDocumento, @EmpresaID", param, commandType: CommandType.Text).SingleOrDefault();
             }
             if (consulta != null)
             {
@@ -435,7 +435,7 @@ namespace AppNeg
             using (SqlConnection conex = new SqlConnection(CNConexiones.mpConnetionDinamycDap(appSession.EmpresaID)))
             {
                 var param = new { PeriodoID = _PeriodoID, DocenteID = _DocenteID, EmpresaID = appSession.EmpresaID };
-                _Datos = conex.Query<ENTGetProgramacionCurricularDocente_Result>("EXEC GetProgramacionCurricularDocente @PeriodoID, @DocenteID, @EmpresaID", param, commandType: CommandType.StoredProcedure).ToList();
+                _Datos = conex.Query<ENTGetProgramacionCurricularDocente_Result>("EXEC GetProgramacionCurricularDocente @PeriodoID, @DocenteID, @EmpresaID", param, commandType: CommandType.Text).ToList();
             }
             return _Datos;
         }
@@ -446,7 +446,7 @@ namespace AppNeg
             using (SqlConnection conex = new SqlConnection(CNConexiones.mpConnetionDinamycDap(appSession.EmpresaID)))
             {
                 var param = new { PersonaID = personaID, DiaID = diaID, EmpresaID = appSession.EmpresaID };
-                _Datos = conex.Query<ENTGetHorarioAdministrativo_Result>("EXEC GetHorarioAdministrativo @PersonaID, @DiaID,@EmpresaID", param, commandType: CommandType.StoredProcedure).ToList();
+                _Datos = conex.Query<ENTGetHorarioAdministrativo_Result>("EXEC GetHorarioAdministrativo @PersonaID, @DiaID,@EmpresaID", param, commandType: CommandType.Text).ToList();
             }
             foreach (ENTGetHorarioAdministrativo_Result item in _Datos)
             {
@@ -897,7 +897,7 @@ namespace AppNeg
                 using (IDbConnection _conex = new SqlConnection(CNConexiones.mpConnetionDinamycDap(appSession.EmpresaID)))
                 {
                     var param = new { SqlInsert = sqlInsert };
-                    _conex.Execute("EXEC InsertarRegistrosAdiconales @SqlInsert", param, commandType: CommandType.StoredProcedure);
+                    _conex.Execute("EXEC InsertarRegistrosAdiconales @SqlInsert", param, commandType: CommandType.Text);
                 }
                 mlResultado = true;
             }

@@ -119,7 +119,7 @@ namespace AppNeg
             List<ENTGetRegistroAsistencias_Result> _RegistroAsistencias = new List<ENTGetRegistroAsistencias_Result>();
             using (var db = new SqlConnection(CNConexiones.mpConnetionDinamycDap(appSession.EmpresaID)))
             {
-                _RegistroAsistencias.AddRange(db.Query<ENTGetRegistroAsistencias_Result>("EXEC CutRegistroAsistenciasGet @PeriodoID, @SemestreID,@CarreraID,@MateriaID,@TurnoID,@SeccionID,@AlumnoID,@SubSeccionID,@FechaSesion,@FiltroRetirados,@EmpresaID", new { PeriodoID = _PeriodoID, SemestreID = _SemestreID, CarreraID = _CarreraID, MateriaID = _MateriaID, TurnoID = _TurnoID, SeccionID = _SeccionID, AlumnoID = _AlumnoID, SubSeccionID = 0, FechaSesion = fechaSesion, FiltroRetirados = "%", EmpresaID = appSession.EmpresaID }, commandType: CommandType.StoredProcedure).ToList());               
+                _RegistroAsistencias.AddRange(db.Query<ENTGetRegistroAsistencias_Result>("EXEC CutRegistroAsistenciasGet @PeriodoID, @SemestreID,@CarreraID,@MateriaID,@TurnoID,@SeccionID,@AlumnoID,@SubSeccionID,@FechaSesion,@FiltroRetirados,@EmpresaID", new { PeriodoID = _PeriodoID, SemestreID = _SemestreID, CarreraID = _CarreraID, MateriaID = _MateriaID, TurnoID = _TurnoID, SeccionID = _SeccionID, AlumnoID = _AlumnoID, SubSeccionID = 0, FechaSesion = fechaSesion, FiltroRetirados = "%", EmpresaID = appSession.EmpresaID }, commandType: CommandType.Text).ToList());               
             }
             return _RegistroAsistencias;
         }
