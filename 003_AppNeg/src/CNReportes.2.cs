@@ -168,7 +168,7 @@ namespace AppNeg
                     // The words are built from the N2-formatted text, not the decimal. For
                     // example, 1250 becomes "1,250.00" before conversion, followed by the
                     // currency's long name.
-                    comprobanteTicket.TotalGeneralLetras = "SON:" + CNFunciones.mpConvertirNumerosAletras(comprobanteTicket.TotalGeneral.ToString()) + " " + datoTablaGenericaMoneda.Descripcion;
+                    comprobanteTicket.TotalGeneralLetras = "SON:" + CNFunciones.mpConvertirNumerosAletras(comprobanteTicket.TotalGeneral.ToString()) + " " + datoTablaGenericaMoneda?.Descripcion;
 
                     comprobanteTicket.MensajeImpresora = _ENTCaja.MensajeImpresora;
                     comprobanteTicket.RutaArchivoCPE = _ENTCaja.RutaArchivosSunat;
@@ -213,9 +213,8 @@ namespace AppNeg
                 var spPersonal = new CNPersonal(this.appSession);
                 var spPersonalPlus = spPersonal.mpObtenerPersonalPorID(Convert.ToInt32(spEgresoIngresoList[0].UsuarioAltaID));
                 var datoTablaGenerica = cnTablaGenerica.mpDevolverDescripcionValorSingleTG(CNFunciones.TablaGenerica.MONEDA_TIPO_CODIGO, Convert.ToString(spEgresoIngresoList[0].MonedaID).Trim());
-                // Unlike the sale receipt, the currency lookup here is not null-checked before
-                // DescripcionAux is read.
-                var monedaTicket = Convert.ToString(datoTablaGenerica.DescripcionAux).Trim();
+                // As in the sale receipt, a missing currency leaves the symbol empty.
+                var monedaTicket = datoTablaGenerica != null ? Convert.ToString(datoTablaGenerica.DescripcionAux).Trim() : string.Empty;
                 var descrTipoDocumentoCliente = string.Empty;
 
                 var _tipoDoc = _tipoDocumenList.Where(x => x.Tipo == "EMPRESA" && x.TipoDocumentoID == spEgresoIngresoList[0].TipoDocumentoCliente).ToList();
@@ -377,7 +376,7 @@ namespace AppNeg
                     }
 
                     comprobanteTicket.SunatCDR = string.IsNullOrEmpty(regIngresoList.HashCDR) ? regIngresoList.HashCPE : regIngresoList.HashCDR;
-                    comprobanteTicket.TotalGeneralLetras = "SON:" + CNFunciones.mpConvertirNumerosAletras(comprobanteTicket.TotalGeneral.ToString()) + " " + datoTablaGenerica.Descripcion;
+                    comprobanteTicket.TotalGeneralLetras = "SON:" + CNFunciones.mpConvertirNumerosAletras(comprobanteTicket.TotalGeneral.ToString()) + " " + datoTablaGenerica?.Descripcion;
 
                     comprobanteTicket.MensajeImpresora = _ENTCaja.MensajeImpresora;
 
