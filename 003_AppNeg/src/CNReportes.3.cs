@@ -187,9 +187,9 @@ namespace AppNeg
 
                 if (_EstadoMatriculaID == CNEnumeraciones.enEstadoMatriculaALL.enACTIVO.ToString())
                 {
-                    // Rows of this period are taken without a status filter for enACTIVO as well
-                    // as for any other value.
-                    _lstDhbMatriculasActivos = _lstDhbMatriculasActivosyRetirados.Where(obj => obj.PeriodoID == objPeriodo.PeriodoID).ToList();
+                    // For enACTIVO only the active rows of this period are taken.
+                    _lstDhbMatriculasActivos = _lstDhbMatriculasActivosyRetirados.Where(obj => obj.PeriodoID == objPeriodo.PeriodoID
+                                                                                        && obj.MatriculaTipoEstadoID == CNEnumeraciones.enEstadoMatricula.enMatriculadoActivo.ToString()).ToList();
                 }
                 else if (_EstadoMatriculaID == CNEnumeraciones.enEstadoMatriculaALL.enRETIRADO.ToString())
                 {
