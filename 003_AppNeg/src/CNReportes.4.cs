@@ -63,14 +63,14 @@ namespace AppNeg
                                                                               && p.CarreraID == _CarreraActual.CarreraID && p.SemestreID == _CicloActual.SemestreID).Select(p => p.EnrollmentID).GroupBy(p => p).Select(p => p.FirstOrDefault()).Count();
 
 
-                        // A zero count on either side is replaced by 1 before dividing, so a
-                        // percentage is never a division by zero and never exactly 0. Example: 0
-                        // working students out of 40 enrolled gives 1*100/40 = 2.5. With both
-                        // counts zero the result is 100. The count is multiplied by 100 as an int
+                        // A zero enrolled count is replaced by 1 before dividing, so a
+                        // percentage is never a division by zero. Example: 0
+                        // working students out of 40 enrolled gives 0. With both
+                        // counts zero the result is 0. The count is multiplied by 100 as an int
                         // before the decimal division.
-                        _RepIndiceAprovechamientoAlumno.PorAluTrabPer = CNFunciones.mpDevolverDecimal(Convert.ToDecimal(((_RepIndiceAprovechamientoAlumno.CantAluTrabPer == 0 ? 1 : _RepIndiceAprovechamientoAlumno.CantAluTrabPer) * 100) / Convert.ToDecimal((_RepIndiceAprovechamientoAlumno.CantMatrPer == 0 ? 1 : _RepIndiceAprovechamientoAlumno.CantMatrPer))), 1);
-                        _RepIndiceAprovechamientoAlumno.PorAluTrabPerCar = CNFunciones.mpDevolverDecimal(Convert.ToDecimal(((_RepIndiceAprovechamientoAlumno.CantAluTrabPerCar == 0 ? 1 : _RepIndiceAprovechamientoAlumno.CantAluTrabPerCar) * 100) / Convert.ToDecimal((_RepIndiceAprovechamientoAlumno.CantMatrPerCar == 0 ? 1 : _RepIndiceAprovechamientoAlumno.CantMatrPerCar))), 1);
-                        _RepIndiceAprovechamientoAlumno.PorAluTrabPerCarSem = CNFunciones.mpDevolverDecimal(Convert.ToDecimal(((_RepIndiceAprovechamientoAlumno.CantAluTrabPerCarSem == 0 ? 1 : _RepIndiceAprovechamientoAlumno.CantAluTrabPerCarSem) * 100) / Convert.ToDecimal((_RepIndiceAprovechamientoAlumno.CantMatrPerCarSem == 0 ? 1 : _RepIndiceAprovechamientoAlumno.CantMatrPerCarSem))), 1);
+                        _RepIndiceAprovechamientoAlumno.PorAluTrabPer = CNFunciones.mpDevolverDecimal(Convert.ToDecimal((_RepIndiceAprovechamientoAlumno.CantAluTrabPer * 100) / Convert.ToDecimal((_RepIndiceAprovechamientoAlumno.CantMatrPer == 0 ? 1 : _RepIndiceAprovechamientoAlumno.CantMatrPer))), 1);
+                        _RepIndiceAprovechamientoAlumno.PorAluTrabPerCar = CNFunciones.mpDevolverDecimal(Convert.ToDecimal((_RepIndiceAprovechamientoAlumno.CantAluTrabPerCar * 100) / Convert.ToDecimal((_RepIndiceAprovechamientoAlumno.CantMatrPerCar == 0 ? 1 : _RepIndiceAprovechamientoAlumno.CantMatrPerCar))), 1);
+                        _RepIndiceAprovechamientoAlumno.PorAluTrabPerCarSem = CNFunciones.mpDevolverDecimal(Convert.ToDecimal((_RepIndiceAprovechamientoAlumno.CantAluTrabPerCarSem * 100) / Convert.ToDecimal((_RepIndiceAprovechamientoAlumno.CantMatrPerCarSem == 0 ? 1 : _RepIndiceAprovechamientoAlumno.CantMatrPerCarSem))), 1);
 
                         #endregion
                         #region "7. y 8. Alumno Egresados Periodo / Alumno Egresados Periodo Carrera/ Alumno Egresados Periodo Carrera Ciclo"
@@ -89,9 +89,9 @@ namespace AppNeg
                         // The denominator is the graduate count from this region, with the same
                         // zero-to-1 substitution. Example: 30 working out of 60 graduates gives
                         // 50.
-                        _RepIndiceAprovechamientoAlumno.PorAluTrabEgrePer = CNFunciones.mpDevolverDecimal(Convert.ToDecimal(((_RepIndiceAprovechamientoAlumno.CantAluTrabPer == 0 ? 1 : _RepIndiceAprovechamientoAlumno.CantAluTrabPer) * 100) / Convert.ToDecimal((_RepIndiceAprovechamientoAlumno.CantAluEgrePer == 0 ? 1 : _RepIndiceAprovechamientoAlumno.CantAluEgrePer))), 1);
-                        _RepIndiceAprovechamientoAlumno.PorAluTrabEgrePerCar = CNFunciones.mpDevolverDecimal(Convert.ToDecimal(((_RepIndiceAprovechamientoAlumno.CantAluTrabPerCar == 0 ? 1 : _RepIndiceAprovechamientoAlumno.CantAluTrabPerCar) * 100) / Convert.ToDecimal((_RepIndiceAprovechamientoAlumno.CantAluEgrePerCar == 0 ? 1 : _RepIndiceAprovechamientoAlumno.CantAluEgrePerCar))), 1);
-                        _RepIndiceAprovechamientoAlumno.PorAluTrabEgrePerCarSem = CNFunciones.mpDevolverDecimal(Convert.ToDecimal(((_RepIndiceAprovechamientoAlumno.CantAluTrabPerCarSem == 0 ? 1 : _RepIndiceAprovechamientoAlumno.CantAluTrabPerCarSem) * 100) / Convert.ToDecimal((_RepIndiceAprovechamientoAlumno.CantAluEgrePerCarSem == 0 ? 1 : _RepIndiceAprovechamientoAlumno.CantAluEgrePerCarSem))), 1);
+                        _RepIndiceAprovechamientoAlumno.PorAluTrabEgrePer = CNFunciones.mpDevolverDecimal(Convert.ToDecimal((_RepIndiceAprovechamientoAlumno.CantAluTrabPer * 100) / Convert.ToDecimal((_RepIndiceAprovechamientoAlumno.CantAluEgrePer == 0 ? 1 : _RepIndiceAprovechamientoAlumno.CantAluEgrePer))), 1);
+                        _RepIndiceAprovechamientoAlumno.PorAluTrabEgrePerCar = CNFunciones.mpDevolverDecimal(Convert.ToDecimal((_RepIndiceAprovechamientoAlumno.CantAluTrabPerCar * 100) / Convert.ToDecimal((_RepIndiceAprovechamientoAlumno.CantAluEgrePerCar == 0 ? 1 : _RepIndiceAprovechamientoAlumno.CantAluEgrePerCar))), 1);
+                        _RepIndiceAprovechamientoAlumno.PorAluTrabEgrePerCarSem = CNFunciones.mpDevolverDecimal(Convert.ToDecimal((_RepIndiceAprovechamientoAlumno.CantAluTrabPerCarSem * 100) / Convert.ToDecimal((_RepIndiceAprovechamientoAlumno.CantAluEgrePerCarSem == 0 ? 1 : _RepIndiceAprovechamientoAlumno.CantAluEgrePerCarSem))), 1);
 
                         #endregion
                         #region "9. y 10. y 11. Alumno Titulados / Alumno Titulados Trabajan / Alumno Titulados Trabajan %"
@@ -106,13 +106,13 @@ namespace AppNeg
                         _RepIndiceAprovechamientoAlumno.CantAluTituTrabPer = _DatosMatriculas.Where(p => p.PeriodoID == _PeridodoActual.PeriodoID && p.Estatus3 == "TIT").
                                                                             Select(p => p.PersonID).GroupBy(p => p).Select(p => p.FirstOrDefault()).Count();
 
-                        // The titled count is divided by the period graduate count, with zero
-                        // replaced by 1 as above.
-                        _RepIndiceAprovechamientoAlumno.PorAluTituPer = CNFunciones.mpDevolverDecimal(Convert.ToDecimal(((_RepIndiceAprovechamientoAlumno.CantAluTituPer == 0 ? 1 : _RepIndiceAprovechamientoAlumno.CantAluTituPer) * 100) / Convert.ToDecimal((_RepIndiceAprovechamientoAlumno.CantAluEgrePer == 0 ? 1 : _RepIndiceAprovechamientoAlumno.CantAluEgrePer))), 1);
-                        // This one is not multiplied by 100, so the value is a fraction rather
-                        // than a percentage. Example: 3 out of 12 gives 0.25. A zero numerator
+                        // The titled count is divided by the period graduate count, with a zero
+                        // graduate count replaced by 1 as above.
+                        _RepIndiceAprovechamientoAlumno.PorAluTituPer = CNFunciones.mpDevolverDecimal(Convert.ToDecimal((_RepIndiceAprovechamientoAlumno.CantAluTituPer * 100) / Convert.ToDecimal((_RepIndiceAprovechamientoAlumno.CantAluEgrePer == 0 ? 1 : _RepIndiceAprovechamientoAlumno.CantAluEgrePer))), 1);
+                        // This one is multiplied by 100 like the others. Example: 3 out of 12
+                        // gives 25. A zero numerator
                         // stays 0 here, and only the denominator gets the zero-to-1 substitution.
-                        _RepIndiceAprovechamientoAlumno.PorAluTituTrabPer = CNFunciones.mpDevolverDecimal(Convert.ToDecimal(_RepIndiceAprovechamientoAlumno.CantAluTituTrabPer) / Convert.ToDecimal((_RepIndiceAprovechamientoAlumno.CantAluTituPer == 0 ? 1 : _RepIndiceAprovechamientoAlumno.CantAluTituPer)), 1);
+                        _RepIndiceAprovechamientoAlumno.PorAluTituTrabPer = CNFunciones.mpDevolverDecimal(Convert.ToDecimal(_RepIndiceAprovechamientoAlumno.CantAluTituTrabPer * 100) / Convert.ToDecimal((_RepIndiceAprovechamientoAlumno.CantAluTituPer == 0 ? 1 : _RepIndiceAprovechamientoAlumno.CantAluTituPer)), 1);
 
                         #endregion
                         #region "12. y 13. Alumnos Pasando / total % Alumnos Pasando"
