@@ -37,6 +37,8 @@ namespace AppNeg
                         //Periodo
                         item.PeriodoID = Convert.ToInt16(dataPeriodo.PeriodoID);
                         item.NombrePeriodo = dataPeriodo.NombrePeriodo;
+                        item.CarreraID = Convert.ToInt16(dataCarrera.CarreraID);
+                        item.NombreCarrera = dataCarrera.NombreCarrera;
                         item.SemestreID = Convert.ToByte(dataSemestre.SemestreID);
 
                         // Period-level and programme-level totals repeat unchanged on every
@@ -58,13 +60,12 @@ namespace AppNeg
                         item.CantRetiradosPerCar = dataAbandonadosxCarrera.Count;
                         item.CantRetiradosPerCarSem = dataAbandonadosxCarreraxSemestre.Count;
 
-                        // A zero count is replaced by 1 in both numerator and denominator, so a
-                        // group with no withdrawals reports 100 divided by the enrolment count
-                        // rather than 0. For example, 0 withdrawals out of 40 enrolments gives 100
-                        // / 40 = 2.5; 0 out of 0 gives 100.
-                        item.PorRetiradosPer = CNFunciones.mpDevolverDecimal((Convert.ToDecimal((((item.CantRetiradosPer == 0 ? 1 : item.CantRetiradosPer) * 100)) / Convert.ToDecimal(item.CantMatrPer == 0 ? 1 : item.CantMatrPer))), 1);
-                        item.PorRetiradosPerCar = CNFunciones.mpDevolverDecimal((Convert.ToDecimal((((item.CantRetiradosPerCar == 0 ? 1 : item.CantRetiradosPerCar) * 100)) / Convert.ToDecimal(item.CantMatrPerCar == 0 ? 1 : item.CantMatrPerCar))), 1);
-                        item.PorRetiradosPerCarSem = CNFunciones.mpDevolverDecimal((Convert.ToDecimal((((item.CantRetiradosPerCarSem == 0 ? 1 : item.CantRetiradosPerCarSem) * 100)) / Convert.ToDecimal(item.CantMatrPerCarSem == 0 ? 1 : item.CantMatrPerCarSem))), 1);
+                        // A zero enrolment count is replaced by 1 in the denominator only, so a
+                        // group with no withdrawals reports 0. For example, 0 withdrawals out of
+                        // 40 enrolments gives 0; 0 out of 0 gives 0.
+                        item.PorRetiradosPer = CNFunciones.mpDevolverDecimal((Convert.ToDecimal(((item.CantRetiradosPer * 100)) / Convert.ToDecimal(item.CantMatrPer == 0 ? 1 : item.CantMatrPer))), 1);
+                        item.PorRetiradosPerCar = CNFunciones.mpDevolverDecimal((Convert.ToDecimal(((item.CantRetiradosPerCar * 100)) / Convert.ToDecimal(item.CantMatrPerCar == 0 ? 1 : item.CantMatrPerCar))), 1);
+                        item.PorRetiradosPerCarSem = CNFunciones.mpDevolverDecimal((Convert.ToDecimal(((item.CantRetiradosPerCarSem * 100)) / Convert.ToDecimal(item.CantMatrPerCarSem == 0 ? 1 : item.CantMatrPerCarSem))), 1);
 
                         // Promoted students are enrolment rows minus distinct withdrawn students;
                         // this can go negative if the history holds withdrawals for students
@@ -73,12 +74,12 @@ namespace AppNeg
                         item.CantAluPromPerCar = item.CantMatrPerCar - dataAbandonadosxCarrera.Count;
                         item.CantAluPromPerCarSem = item.CantMatrPerCarSem - dataAbandonadosxCarreraxSemestre.Count;
 
-                        // Same zero-to-1 substitution as the withdrawal rates: when every enrolled
-                        // student withdrew, the promoted count 0 becomes 1, so 10 of 10 withdrawn
-                        // yields 10% promoted instead of 0%.
-                        item.PorAluPromPer = CNFunciones.mpDevolverDecimal((Convert.ToDecimal((((item.CantAluPromPer == 0 ? 1 : item.CantAluPromPer) * 100)) / Convert.ToDecimal(item.CantMatrPer == 0 ? 1 : item.CantMatrPer))), 1);
-                        item.PorAluPromPerCar = CNFunciones.mpDevolverDecimal((Convert.ToDecimal((((item.CantAluPromPerCar == 0 ? 1 : item.CantAluPromPerCar) * 100)) / Convert.ToDecimal(item.CantMatrPerCar == 0 ? 1 : item.CantMatrPerCar))), 1);
-                        item.PorAluPromPerCarSem = CNFunciones.mpDevolverDecimal((Convert.ToDecimal((((item.CantAluPromPerCarSem == 0 ? 1 : item.CantAluPromPerCarSem) * 100)) / Convert.ToDecimal(item.CantMatrPerCarSem == 0 ? 1 : item.CantMatrPerCarSem))), 1);
+                        // Same denominator-only zero-to-1 substitution as the withdrawal rates:
+                        // when every enrolled student withdrew, 10 of 10 withdrawn yields 0%
+                        // promoted.
+                        item.PorAluPromPer = CNFunciones.mpDevolverDecimal((Convert.ToDecimal(((item.CantAluPromPer * 100)) / Convert.ToDecimal(item.CantMatrPer == 0 ? 1 : item.CantMatrPer))), 1);
+                        item.PorAluPromPerCar = CNFunciones.mpDevolverDecimal((Convert.ToDecimal(((item.CantAluPromPerCar * 100)) / Convert.ToDecimal(item.CantMatrPerCar == 0 ? 1 : item.CantMatrPerCar))), 1);
+                        item.PorAluPromPerCarSem = CNFunciones.mpDevolverDecimal((Convert.ToDecimal(((item.CantAluPromPerCarSem * 100)) / Convert.ToDecimal(item.CantMatrPerCarSem == 0 ? 1 : item.CantMatrPerCarSem))), 1);
                         lst.Add(item);
                     }
                 }
