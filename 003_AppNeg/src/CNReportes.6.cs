@@ -30,11 +30,10 @@ namespace AppNeg
             }
             foreach (var item in list)
             {
-                // Both dates must be non-null whenever the procedure returns rows, because .Value
-                // throws InvalidOperationException on null. The text depends on the current
+                // A null date leaves its text empty. The text depends on the current
                 // culture's short date format.
-                item.FechaInicioString = fechaIni.Value.ToShortDateString();
-                item.FechaFinString = fechaFin.Value.ToShortDateString();
+                item.FechaInicioString = fechaIni.HasValue ? fechaIni.Value.ToShortDateString() : String.Empty;
+                item.FechaFinString = fechaFin.HasValue ? fechaFin.Value.ToShortDateString() : String.Empty;
                 // Every row gets exactly one count. "Nuevo" gives CantNuevos = 1. Any other value,
                 // null included, is relabelled "Antiguo" and gives CantAntiguos = 1, so summing
                 // each column gives the two totals.
