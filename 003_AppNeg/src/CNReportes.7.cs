@@ -105,9 +105,8 @@ namespace AppNeg
                     foreach (var item3 in _ListAgendas.Where(x => x.CarreraID == item2.CarreraID).GroupBy(x => x.FechaDia).Select(x => x.First()).OrderBy(x => x.FechaDia).ToList())
                     {
                         // The counter rises on a day that has an attendance record for this
-                        // student and schedule detail. On a day with none it drops by one without
-                        // going below zero, rather than being reset. For example, record, record,
-                        // none, record gives 1, 2, 1, 2.
+                        // student and schedule detail. On a day with none it is reset to zero.
+                        // For example, record, record, none, record gives 1, 2, 0, 1.
                         if (_ListRegistroAsistencias.Where(x => x.AlumnoID == item2.AlumnoID && x.HorarioDetalleID == item2.HorarioDetalleID && x.FechaDia == item3.FechaDia).GroupBy(x => x.FechaDia).Select(x => x.First()).ToList().Count > 0)
                         {
                             cont++;
@@ -115,7 +114,7 @@ namespace AppNeg
                         else
                         {
                             if (cont > 0)
-                            { cont--; }
+                            { cont = 0; }
                         }
 
                         if(cont >= _CantFaltas)
