@@ -154,7 +154,7 @@ namespace AppNeg
 
                 lENTGetRegistroAsistenciasXAlumno_Result = cn.Query<PeldeZa.ENTGetRegistroAsistenciasXAlumno_Result>(
                     "Select * From fcObtenerRegistroAsistenciaXAlumno(@PeriodoID, @FechaInicio, @FechaFin, @CodigoPersonal, @AlumnoID, @AppEmpresaID)",
-                    pars, commandType: CommandType.StoredProcedure).ToList();
+                    pars, commandType: CommandType.Text).ToList();
             }
 
             foreach (PeldeZa.ENTGetRegistroAsistenciasXAlumno_Result iENTRegistroAsistencia in lENTGetRegistroAsistenciasXAlumno_Result)
@@ -213,11 +213,11 @@ namespace AppNeg
                 // can then find its cycle whatever career it belongs to.
                 lPensum = cn.Query<ENTGetPensunAll_Result>(
                                 "exec dbo.OBTENER_PENSUM @CarreraID, @PeriodoID, @AppEmpresaID",
-                                new { CarreraID = 0, PeriodoID = 0, AppEmpresaID = appSession.EmpresaID }, commandType: CommandType.StoredProcedure).ToList();
+                                new { CarreraID = 0, PeriodoID = 0, AppEmpresaID = appSession.EmpresaID }, commandType: CommandType.Text).ToList();
                                 
                 lENTGetRegistroAsistenciasMarcacionDocente_Result = cn.Query<PeldeZa.ENTGetRegistroAsistenciasMarcacionDocente_Result>(
                     "exec MatriculaREF.sp_OBTENER_REGISTRO_MARCACION_HORARIO_DOCENTE @DocenteID, @FechaInicio, @FechaFin, @AppEmpresaID",
-                    new { DocenteID = _DocenteID, FechaInicio = _FechaInicio, FechaFin = _FechaFin, AppEmpresaID = appSession.EmpresaID }, commandType: CommandType.StoredProcedure).ToList();
+                    new { DocenteID = _DocenteID, FechaInicio = _FechaInicio, FechaFin = _FechaFin, AppEmpresaID = appSession.EmpresaID }, commandType: CommandType.Text).ToList();
 
             }
 
