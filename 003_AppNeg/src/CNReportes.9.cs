@@ -119,7 +119,7 @@ namespace AppNeg
                                 }
 
                                 // verificamos si el alumno registro entrada o relizo una exoneracion, justificacion u otro registro de BD
-                                var fndRegistroBiometrico = FindEntryExitRecord(lstRegistroDias, lstAlumno.CodigoAlumno, fechaBuscar);
+                                var fndRegistroBiometrico = FindEntryExitRecord(lstRegistroDias, lstAlumno.NroDocumento, fechaBuscar);
                                 // DayOfWeek is cast to int, so Sunday is 0 and Saturday is 6; the
                                 // schedule rows must use that same numbering.
                                 var fndHorarioAlumno = FindSchedule(lstHorarioDias, Convert.ToInt32(lstAlumno.AlumnoID), Convert.ToInt32(fechaBuscar.DayOfWeek));
@@ -202,11 +202,9 @@ namespace AppNeg
                             oRepEstructuraDias.ModoEstudioID = lstAlumno.ModoEstudioID;
                             oRepEstructuraDias.DescriModoEstudio = lstAlumno.DescriModoEstudio;
 
-                            // This branch looks up the enrollment state in the subject-state table
-                            // (lstEstadosMateria), while the weekday-only branch uses
-                            // lstEstadosMatricula, so the same student can get a different
-                            // description depending on the weekend flag.
-                            var lstEstadoMat = lstEstadosMateria.Where(a => a.TablaID == lstAlumno.EstadoMatricula).ToList();
+                            // This branch looks up the enrollment state in the enrollment-state table
+                            // (lstEstadosMatricula), as the weekday-only branch does.
+                            var lstEstadoMat = lstEstadosMatricula.Where(a => a.TablaID == lstAlumno.EstadoMatricula).ToList();
                             if (lstEstadoMat.Count > 0)
                             {
                                 oRepEstructuraDias.DescriEstadoMatricula = lstEstadoMat[0].Descripcion;
@@ -219,11 +217,10 @@ namespace AppNeg
                             if (fndRegistroBiometrico != null)
                             {
                                 // Any entry/exit record marks the day as attended, and it is
-                                // raised to enExonerado only when the group register for that day
-                                // holds both an "I" and an "O" row.
+                                // raised to enExonerado only when its state is the exonerated reason.
                                 oRepEstructuraDias.AsistioFalto = CNEnumeraciones.enRegularJustExo.enAsistio;
                                 var cntOperacion = lstFindRegistroMarcacion.Where(a => a.Operacion == "O").ToList().Count;
-                                if (lstFindRegistroMarcacion.Where(a => a.Operacion == "I").ToList().Count > 0 && cntOperacion > 0)
+                                if (fndRegistroBiometrico.EstadoID == CNEnumeraciones.enMotivoMarcacion.enExonerado)
                                 {
                                     oRepEstructuraDias.AsistioFalto = CNEnumeraciones.enRegularJustExo.enExonerado;
                                 }
