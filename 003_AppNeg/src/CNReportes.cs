@@ -142,11 +142,11 @@ namespace AppNeg
                 item.PorcentajeInasistencia = System.Convert.ToDecimal(inasistencia.PorInasistencia);
                 list3.Add(item);
             }
-            // Only the upper bound filters rows; _RangoInferior is never applied. Convert.ToInt32
+            // Rows are kept when within both bounds, inclusive. Convert.ToInt32
             // rounds half to even, so 75.5 becomes 76 and is dropped for a ceiling of 75, while
             // 74.5 becomes 74 and stays. Ordering is by the string form, so "100.00" sorts before
             // "9.50".
-            return list3.Where<AsistenciasPorcentaje>(p => System.Convert.ToInt32(p.Porcentaje) <= _RangoSuperior).OrderBy<AsistenciasPorcentaje, string>(p => System.Convert.ToString(p.Porcentaje)).ToList<AsistenciasPorcentaje>();
+            return list3.Where<AsistenciasPorcentaje>(p => System.Convert.ToInt32(p.Porcentaje) >= _RangoInferior && System.Convert.ToInt32(p.Porcentaje) <= _RangoSuperior).OrderBy<AsistenciasPorcentaje, string>(p => System.Convert.ToString(p.Porcentaje)).ToList<AsistenciasPorcentaje>();
         }
 
         public List<ENTGetDocumentosAlumnoPendientes_Result> mpAlumnosConDocumentosPendientes(int _AlumnoID, string _ListaCarreras, string _EstadoID)
