@@ -224,7 +224,7 @@ namespace AppNeg
                     _Out[0].NombrePaisNacionalidad = _ListaPaises[0].PaisNombre;
                 }
 
-                string _Foto = _Out[0].FotoAlumno.ToString().Trim();
+                string _Foto = _Out[0].FotoAlumno?.ToString().Trim();
             }
 
             return _Out;
