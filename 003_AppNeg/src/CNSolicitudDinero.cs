@@ -151,7 +151,7 @@ public class CNSolicitudDinero
             var queryParams2 = new
             {
                 SolicitudID = solicitudID,
-                PersonalID = _PersonalID,
+                PersonaID = _PersonalID,
                 EstadoID = _EstadoID,
                 FechaInicio = fechaInicio,
                 FechaFin = fechaFin,
@@ -168,7 +168,7 @@ public class CNSolicitudDinero
             var l = listaPersonal.Where(p => p.PersonalID == f.PersonaID).ToList();
             if(l.Count > 0)
             {
-                f.NombresPersonaSolicitante = Convert.ToString(l[0].ApellidoPaterno).Trim() + "/" + Convert.ToString(l[0].ApellidoMaterno).Trim() + "/" + Convert.ToString(l[0].NombresPersonal).Trim();
+                f.NombresPersonaSolicitante = (Convert.ToString(l[0].ApellidoPaterno) ?? "").Trim() + "/" + (Convert.ToString(l[0].ApellidoMaterno) ?? "").Trim() + "/" + (Convert.ToString(l[0].NombresPersonal) ?? "").Trim();
             }
             // The movement code is matched against TipoObjetoID of the generic rows. With no
             // match, only type "C" rows get the fixed "SOLICITUD" label, and the rest keep
