@@ -1,4 +1,5 @@
 using System.Data;
+using System.Linq;
 using System.Data.SqlClient;
 using PeldeZa;
 using Dapper;
@@ -59,10 +60,11 @@ namespace AppNeg
             {
                 dapper.Open();
 
-                // Of the parameters, only company, career and subject are sent; the rest are taken
-                // but not passed. The result is null when there is no row.
-                return dapper.QueryFirstOrDefault<ENTGetLeccion_Result>("SP_GetLeccion",
-                    new { EmpresaID = empresaID, CarreraID = carreraID, MateriaID = materiaID });
+                // Company, career and subject are sent to the procedure; the requested lesson is
+                // picked from its rows by LeccionID. The result is null when there is no such row.
+                return dapper.Query<ENTGetLeccion_Result>("SP_GetLeccion",
+                    new { EmpresaID = empresaID, CarreraID = carreraID, MateriaID = materiaID },
+                    commandType: CommandType.StoredProcedure).FirstOrDefault(l => l.LeccionID == leccionID);
             }
         }
         #endregion
