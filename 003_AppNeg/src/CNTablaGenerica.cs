@@ -2354,11 +2354,11 @@ namespace AppNeg
                 for (i = h1; i <= h2; i++)
                 {
                     Insertados = 0;
-                    for (j = m1; j <= (i == h2 ? m2 : 59); j++)
+                    for (j = (i == h1 ? m1 : 0); j <= (i == h2 ? m2 : 59); j++)
                     {
                         DataRow reg = dt.NewRow();
                         var ii = Convert.ToString(i).Length == 1 ? "0" + Convert.ToString(i) : Convert.ToString(i);
-                        var jj = Convert.ToString(Insertados).Length == 1 ? "0" + Convert.ToString(Insertados) : Convert.ToString(Insertados);
+                        var jj = Convert.ToString(j).Length == 1 ? "0" + Convert.ToString(j) : Convert.ToString(j);
                         reg["HoraDemo"] = ii + ":" + Convert.ToString(jj);
                         dt.Rows.Add(reg);
                         Insertados++;
@@ -2481,8 +2481,9 @@ namespace AppNeg
                 }
             }
 
-            // The generated code stays in xCam and is not copied onto the entity. The caller gets
-            // back the same instance it passed in, with its original CampoID.
+            // The code in xCam is copied onto the entity. The caller gets back the same instance
+            // it passed in, with its CampoID set to the saved code.
+            _TablaGenerica.CampoID = xCam;
             return _TablaGenerica;
         }
     }
