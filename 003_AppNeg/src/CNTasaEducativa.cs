@@ -225,10 +225,10 @@ namespace AppNeg
                                 EmpresaID = appSession.EmpresaID,
                                 TasaEducativaID = tasa.TasaEducativaID
                             };
-                            // The update is sent with no command type, and it reports success only
+                            // The update is sent as a stored procedure, and it reports success only
                             // when the affected-row count is above zero. The check relies on that
                             // count.
-                            if (db.Execute("mpUpdateTasaEducativa", dataUpdate, null, null, null) > 0)
+                            if (db.Execute("mpUpdateTasaEducativa", dataUpdate, null, null, System.Data.CommandType.StoredProcedure) > 0)
                             {
                                 return true;
                             }
@@ -307,7 +307,7 @@ namespace AppNeg
                                 TasaEducativaID = tasa.TasaEducativaID
                             };
                             // Success here depends on the affected-row count being above zero.
-                            if (db.Execute("mpUpdateTasaEducativa", dataUpdate, null, null, null) > 0)
+                            if (db.Execute("mpUpdateTasaEducativa", dataUpdate, null, null, System.Data.CommandType.StoredProcedure) > 0)
                             {
                                 return true;
                             }
