@@ -64,11 +64,13 @@ namespace AppNeg
         #region Metodos Auxiliares
 
         /// <summary>
-        /// Unlike fee validation, this does not clear ErrorMsg first. Any message left from an
-        /// earlier call makes it return false even when Descripcion is filled.
+        /// Like fee validation, this clears ErrorMsg first, so only messages from this call
+        /// decide the result.
         /// </summary>
         private bool mpValidarDatosEntrada(ENTGetTasaEducativaTipoAll_Result tipoTasaEducativaTodos)
         {
+            appSession.ErrorMsg.Clear();
+
             // A description of whitespace only passes this check.
             if (string.IsNullOrEmpty(tipoTasaEducativaTodos.Descripcion))
                 appSession.ErrorMsg.Add("Falta especificar la descripcion del tipo de tasa");
