@@ -508,8 +508,8 @@ namespace AppNeg
                                              WHERE TramiteID = @TramiteID AND flgActivo <> 0",
                          new
                          {
-                             EstadoTramiteID = "-1",
-                             ObservacionGeneral = "APROBADO / DENEGADO",
+                             EstadoTramiteID = _Tramite.EstadoTramiteID,
+                             ObservacionGeneral = _Tramite.ObservacionGeneral,
                              Fecha = FechaProceso,
                              FechaTramitado = FechaProceso,
                              ModificadoPor = appSession.UsuarioID.ToString(),
@@ -2159,7 +2159,7 @@ namespace AppNeg
                         _DatoColumna.Add("'" + item.DescripcionPago.ToString().Replace("'", "''") + "'");
                         _DatoColumna.Add(item.AlumnoID.ToString());
                         _DatoColumna.Add(item.NroCuota.ToString());
-                        _DatoColumna.Add(item.FechaVencimiento.ToShortDateString());
+                        _DatoColumna.Add("'" + item.FechaVencimiento.ToString("yyyyMMdd") + "'");
                         _DatoColumna.Add(item.MontoCuota.ToString());
                         _DatoColumna.Add(item.SaldoCuota.ToString());
                         _DatoColumna.Add("'" + item.EstadoID.ToString().Replace("'", "''") + "'");
@@ -2467,6 +2467,7 @@ namespace AppNeg
                                 this.appSession.ErrorMsg.Add(ex.Message);
                             }
                             _Transaction.Rollback();
+                            return false;
                         }
                         finally
                         {
@@ -2482,8 +2483,7 @@ namespace AppNeg
                     }
                 }
 
-                // Also reached after the inner catch has rolled back. In that case ErrorMsg holds
-                // the error even though the result is true.
+                // Reached only after the permits were stored and the request was closed.
                 return true;
 
             }
@@ -2616,6 +2616,7 @@ namespace AppNeg
                             this.appSession.ErrorMsg.Add(ex.Message);
                         }
                         _Transaction.Rollback();
+                        return false;
                     }
                     finally
                     {
@@ -2626,8 +2627,7 @@ namespace AppNeg
                     }
                 }
 
-                // Also returned after the inner catch has rolled back. Callers have to check
-                // ErrorMsg to tell the two cases apart.
+                // Returned only after the withdrawal was committed.
                 return true;
 
             }
