@@ -37,7 +37,7 @@ namespace AppNeg
 
             // A null code also returns empty here, since Convert.ToString turns null into an empty
             // string.
-            if (Convert.ToString(_UbigeoID).Trim() == string.Empty)
+            if (Convert.ToString((object)_UbigeoID).Trim() == string.Empty)
             {
                 return string.Empty;
             }
