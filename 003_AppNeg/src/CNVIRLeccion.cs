@@ -187,12 +187,12 @@ namespace AppNeg
                             // so both steps commit or roll back together.
                             List<ENTGetRecursoTablaCampo_Result> listaRecursos = dbcs.Query<ENTGetRecursoTablaCampo_Result>("Usp_GetRecursoTablaCampo_SXA_LMS_SICOA", recursoTablaCampo, commandType: CommandType.StoredProcedure, transaction: transaction).ToList();
 
-                            // Only the first resource's original name and extension are reported.
+                            // Only the first resource's stored name and extension are reported.
                             // If the lesson has several resources, the rest are not named.
                             if (listaRecursos.Count > 0)
                             {
                                 //Recurso se elimina en la App
-                                appResult.IDStringResult = listaRecursos[0].NombreArchivoOriginal + "." + listaRecursos[0].ExtensionArchivo;
+                                appResult.IDStringResult = listaRecursos[0].NombreArchivo + "." + listaRecursos[0].ExtensionArchivo;
 
                                 dbcs.Execute("Usp_EliminarRecursoTablaCampo_SXA_LMS_SICOA", new { EmpresaID = appSession.EmpresaID, TablaID = "LMS_Lecciones", TablaRegistroID = leccionID }, commandType: CommandType.StoredProcedure, transaction: transaction);
                             }
@@ -477,8 +477,8 @@ namespace AppNeg
                         appResult.IDStringListResult = new List<string>();
                         foreach (ENTGetRecursoTablaCampo_Result recurso in listaRecursos)
                         {
-                            // Uses the stored file name, not the original upload name the lesson
-                            // delete reports. For example, NombreArchivo "abc" with
+                            // Uses the stored file name, as the lesson delete does.
+                            // For example, NombreArchivo "abc" with
                             // ExtensionArchivo "pdf" gives "abc.pdf".
                             string archivo_path = recurso.NombreArchivo + "." + recurso.ExtensionArchivo;
 
