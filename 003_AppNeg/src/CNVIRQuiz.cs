@@ -843,7 +843,7 @@ namespace AppNeg
             }
 
             // The end must be strictly after the start. Equal times are rejected.
-            if (Cuestionario.FechaHoraFin <= Cuestionario.FechaHoraInicio)
+            if (!Cuestionario.FechaHoraFin.HasValue || !Cuestionario.FechaHoraInicio.HasValue || Cuestionario.FechaHoraFin <= Cuestionario.FechaHoraInicio)
             {
                 this.appSession.ErrorMsg.Add("La Fecha Fin No Puede Ser Anterior o Igual a la Fecha de Inicio");
             }
@@ -852,7 +852,7 @@ namespace AppNeg
             {
                 this.appSession.ErrorMsg.Add("La Duracion del Cuestionario debe ser mayor a cero");
             }
-            else
+            else if (Cuestionario.FechaHoraFin.HasValue && Cuestionario.FechaHoraInicio.HasValue)
             {
                 // The duration must fit inside the open window. For example, 08:00 to 09:30 gives
                 // 90 minutes, so a duration of 120 is rejected.
@@ -1025,7 +1025,7 @@ namespace AppNeg
                                 if (pregunta.TipoPreguntaID == "VP" || pregunta.TipoPreguntaID == "IE") {
                                     List<ENTQuizRespuesta> opcionesRespuesta = new List<ENTQuizRespuesta>();
                                     ENTQuizRespuesta opcRespuesta = new ENTQuizRespuesta() { TituloOpcion = "Verdadero", OrdenRespuesta = 1 };
-                                    if(pregunta.RespuestaCorrecta == "VP")
+                                    if(pregunta.RespuestaCorrecta == "V")
                                         opcRespuesta.Correcta = true;
 
                                     ENTQuizRespuesta opcRespuesta2 = new ENTQuizRespuesta() { TituloOpcion = "Falso", OrdenRespuesta = 2 };
