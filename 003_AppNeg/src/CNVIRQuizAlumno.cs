@@ -502,7 +502,8 @@ namespace AppNeg
                                 PuntajeRespuesta = respuestaAlumno.PuntajeRespuesta,
                                 QuizAlumnoID = respuestaAlumno.QuizAlumnoID,
                                 QuizPreguntaID = respuestaAlumno.QuizPreguntaID,
-                                QuizAlumnoDetalleID = respuestaAlumno.QuizAlumnoDetalleID
+                                QuizAlumnoDetalleID = respuestaAlumno.QuizAlumnoDetalleID,
+                                EmpresaID = appSession.EmpresaID
                             };
                             cn.Execute(queryUpdateRespuesta, paramsRespuestas, transaction);
 
