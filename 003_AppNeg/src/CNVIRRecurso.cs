@@ -214,6 +214,7 @@ namespace AppNeg
                                 appSession.ErrorMsg.Add(ex.Message);
                             }
                             Transaccion.Rollback();
+                            return false;
                         }
                     }
 
