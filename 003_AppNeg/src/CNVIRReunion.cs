@@ -398,8 +398,8 @@ namespace AppNeg
 
                             // Links the schedule row to the new attendance record. Both IDs are
                             // numbers formatted straight into the statement text.
-                            string qry = string.Format("update HorarioAcademico set RegistroAsistenciaID = {0} where HorarioAcademicoID in (select HorarioAcademicoID from HorarioAcademico where ReunionID in (select ReunionID from Reunion where RegistroAsistenciaID = {1})) and ReunionID = {2}",
-                                registroAsistenciaID, registroAsistenciaID, horarioInformacion.HorarioAcademicoID);
+                            string qry = string.Format("update HorarioAcademico set RegistroAsistenciaID = {0} where HorarioAcademicoID = {1}",
+                                registroAsistenciaID, horarioInformacion.HorarioAcademicoID);
                             con.Execute(qry, null, trans);
 
                             trans.Commit();
@@ -425,8 +425,8 @@ namespace AppNeg
                             horarioInformacion.RegistroAsistenciaID, horarioInformacion.RegistroAsistenciaID, horarioInformacion.ReunionID);
                         con.Execute(qry);
 
-                        var qryx = string.Format("update HorarioAcademico set RegistroAsistenciaID = {0} where HorarioAcademicoID =  {1} or HorarioAcademicoID = {2}",
-                            listRegistroAsistencias[0].RegistroAsistenciaID, listRegistroAsistencias[0].RegistroAsistenciaID, horarioInformacion.HorarioAcademicoID);
+                        var qryx = string.Format("update HorarioAcademico set RegistroAsistenciaID = {0} where HorarioAcademicoID = {1}",
+                            listRegistroAsistencias[0].RegistroAsistenciaID, horarioInformacion.HorarioAcademicoID);
                         con.Execute(qryx);
                     }
                     appResult.StatusCode = AppResult.enStatusCode.Success;
