@@ -343,11 +343,9 @@ namespace AppNeg
                                 {
                                     TareaID = tareaID
                                 };
-                                // Deleting the assignment row comes first. The resource lookup and
-                                // criterion cleanup below use the same ID inside the same
-                                // transaction, so a failure in any of them also undoes this
-                                // delete.
-                                cnn.Execute("prDelTarea", _tarea, transaction, commandType: CommandType.StoredProcedure);
+                                // The resource lookup and criterion cleanup below use the same ID
+                                // inside the same transaction as the assignment row delete, so a
+                                // failure in any of them also undoes that delete.
                                 var _recursoTablaCampo = new
                                 {
                                     nombreTabla = "Tarea",
@@ -427,6 +425,8 @@ namespace AppNeg
                                     }
                                 }
 
+                                cnn.Execute("prDelTarea", _tarea, transaction, commandType: CommandType.StoredProcedure);
+
                                 // StatusCode is set to Ok only after Commit succeeds. Any earlier
                                 // failure leaves the Error status set by the catch.
                                 transaction.Commit();
@@ -493,12 +493,12 @@ namespace AppNeg
             }
 
             // Year 1 is DateTime's default value and is treated here as an unset date.
-            if (Tarea.FechaHoraInicio.Value.Year == 1)
+            if (!Tarea.FechaHoraInicio.HasValue || Tarea.FechaHoraInicio.Value.Year == 1)
             {
                 this.appSession.ErrorMsg.Add("La Fecha de inicio no puede estar vacía");
             }
 
-            if (Tarea.FechaHoraFin.Value.Year == 1)
+            if (!Tarea.FechaHoraFin.HasValue || Tarea.FechaHoraFin.Value.Year == 1)
             {
                 this.appSession.ErrorMsg.Add("La Fecha de fin no puede estar vacía");
             }
@@ -614,7 +614,7 @@ namespace AppNeg
                             TurnoID = Tarea.TurnoID,
                             SeccionID = Tarea.SeccionID,
                             UnidadID = Tarea.UnidadID,
-                            TituloTarea = Tarea.TipoCriterioID,
+                            TituloTarea = Tarea.TituloTarea,
                             DescripcionCriterio = Tarea.DescripcionCriterio,
                             DescripcionTarea = Tarea.DescripcionTarea,
                             Comentario = Tarea.DescripcionTarea,
