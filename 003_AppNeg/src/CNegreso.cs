@@ -176,9 +176,9 @@ namespace AppNeg
                 {
                     var parmVer = new { EgresoID = egresoID };
 
-                    // The existence check runs as text, without CommandType.StoredProcedure. Any
+                    // The existence check runs as a stored procedure. Any
                     // positive count blocks a second note for the same expense.
-                    int existNCE = _cnnEgo.QuerySingleOrDefault<int>("SP_VerificarExistenciaNotadeCreditoEmitida", parmVer);
+                    int existNCE = _cnnEgo.QuerySingleOrDefault<int>("SP_VerificarExistenciaNotadeCreditoEmitida", parmVer, commandType: CommandType.StoredProcedure);
                     if (existNCE > 0)
                     {
                         appSession.ErrorMsg.Add("Este Ingreso ya cuenta con una Nota de Credito..!!");
@@ -611,9 +611,9 @@ namespace AppNeg
                        
                         var parmActu = new { EgresoID = inegresoIDIns };
                         // Called after the header insert so that the procedure can recompute the
-                        // stored total for the new EgresoID. It runs without
-                        // CommandType.StoredProcedure, so Dapper sends it as text.
-                        _cnnEgo.Execute("SP_ActualizarMonTotalEgresoElectronico", parmActu, transaction);
+                        // stored total for the new EgresoID. It runs with
+                        // CommandType.StoredProcedure.
+                        _cnnEgo.Execute("SP_ActualizarMonTotalEgresoElectronico", parmActu, transaction, commandType: CommandType.StoredProcedure);
 
                         // Grabar Egreso Detalle
                         foreach (var row in lEDeta)
@@ -646,7 +646,7 @@ namespace AppNeg
                             // line as cancelled. Returns leave the sale lines as they are.
                             if (motivoNotaCredito == MotivoNotaCreditoNotaDebito.AnulacionDeOperacion)
                             {
-                                _cnnEgo.Execute("SP_ActualizarIngresoDetalleAnulado", new { DetalleIngresoID = inegresoDetalleIDIns, PorDscto = row.PorDscto }, transaction, commandType: CommandType.StoredProcedure);
+                                _cnnEgo.Execute("SP_ActualizarIngresoDetalleAnulado", new { DetalleIngresoID = row.IngresoDetalleID, PorDscto = row.PorDscto }, transaction, commandType: CommandType.StoredProcedure);
                             }
                         }
 
@@ -816,12 +816,12 @@ namespace AppNeg
                                 case TipoAfectacionGeneral.Exonerado:
                                     if (tipoNotaCreditoDebito == TipoComprobanteNotaCreditoDebito.BOLETA_VENTA)
                                     {
-                                          lRespuestaNCE = lTransmitirNCE.mpTramsmitir(lTipoProceso, 1, TipoPeracion.VENTA_INTERNA, TipoAfectacionDocumentoIGV.GRAVADO, _MontoTo, 0, 0, 0,0, _MontoTo, 0, string.Empty, null, string.Empty, string.Empty, string.Empty, seriedoc, numerodoc, fechadoc, fechadoc, Tip_Doc, TipoMoneda.HNL, string.Empty,
+                                          lRespuestaNCE = lTransmitirNCE.mpTramsmitir(lTipoProceso, 1, TipoPeracion.VENTA_INTERNA, TipoAfectacionDocumentoIGV.EXONERADO, _MontoTo, 0, 0, 0,0, _MontoTo, 0, string.Empty, null, string.Empty, string.Empty, string.Empty, seriedoc, numerodoc, fechadoc, fechadoc, Tip_Doc, TipoMoneda.HNL, string.Empty,
                                                    tipoNotaCreditoDebito, (seriedocref + "-" + numerodocref) , motivoNotaCredito, Cliente1, Empresa1, lDetalles);
                                     }
                                     else if (tipoNotaCreditoDebito == TipoComprobanteNotaCreditoDebito.FACTURA)
                                     {
-                                        lRespuestaNCE = lTransmitirNCE.mpTramsmitir(lTipoProceso, 1, TipoPeracion.VENTA_INTERNA, TipoAfectacionDocumentoIGV.EXPORTACION, _BaseImponible, 0,0, 0, 0, _MontoTo, 0, string.Empty, null, string.Empty, string.Empty, string.Empty, seriedoc, numerodoc, fechadoc, fechadoc, Tip_Doc, TipoMoneda.HNL, string.Empty,
+                                        lRespuestaNCE = lTransmitirNCE.mpTramsmitir(lTipoProceso, 1, TipoPeracion.VENTA_INTERNA, TipoAfectacionDocumentoIGV.EXONERADO, _BaseImponible, 0,0, 0, 0, _MontoTo, 0, string.Empty, null, string.Empty, string.Empty, string.Empty, seriedoc, numerodoc, fechadoc, fechadoc, Tip_Doc, TipoMoneda.HNL, string.Empty,
                                                    tipoNotaCreditoDebito, (seriedocref + "-" + numerodocref),  motivoNotaCredito,Cliente1, Empresa1, lDetalles);
                                     }
                                     break;
@@ -830,7 +830,7 @@ namespace AppNeg
                                                    tipoNotaCreditoDebito, (seriedocref + "-" + numerodocref), motivoNotaCredito, Cliente1, Empresa1, lDetalles);
                                     break;
                                 case TipoAfectacionGeneral.Gravado:
-                                    lRespuestaNCE = lTransmitirNCE.mpTramsmitir(lTipoProceso, 1, TipoPeracion.VENTA_INTERNA,             TipoAfectacionDocumentoIGV.EXONERADO, _BaseImponible, lporcentaje_igv, _MontoIgv, 0,0, _MontoTo, 0, string.Empty, null, string.Empty,          string.Empty, string.Empty, seriedoc, numerodoc, fechadoc, fechadoc, Tip_Doc, TipoMoneda.HNL, string.Empty,
+                                    lRespuestaNCE = lTransmitirNCE.mpTramsmitir(lTipoProceso, 1, TipoPeracion.VENTA_INTERNA,             TipoAfectacionDocumentoIGV.GRAVADO, _BaseImponible, lporcentaje_igv, _MontoIgv, 0,0, _MontoTo, 0, string.Empty, null, string.Empty,          string.Empty, string.Empty, seriedoc, numerodoc, fechadoc, fechadoc, Tip_Doc, TipoMoneda.HNL, string.Empty,
                                                    tipoNotaCreditoDebito, (seriedocref + "-" + numerodocref), motivoNotaCredito, Cliente1, Empresa1, lDetalles);
                                     break;
                                 case TipoAfectacionGeneral.NINGUNO:
@@ -940,9 +940,9 @@ namespace AppNeg
                 {
                     ENTCaja RECI = new ENTCaja();
                     List<ENTGetIngreso_Result> llistaENTIngreso = lClsNIng.mpBuscarIngresoXID(llistaENTEgreso[0].IngresoIDDocRef, string.Empty);
-                    // mpBuscarIngresoXID may return an empty list. Indexing [0] here and below
-                    // assumes at least one referenced sale exists.
-                    if (llistaENTIngreso != null)
+                    // mpBuscarIngresoXID may return an empty list. The caja lookup here runs only
+                    // when a referenced sale exists; the note path below assumes one.
+                    if (llistaENTIngreso != null && llistaENTIngreso.Count > 0)
                     {
                         RECI = lCaja.mpObtenerCajasXID(llistaENTIngreso[0].CajaID);
                     }
@@ -1085,7 +1085,7 @@ namespace AppNeg
                                 switch (llistaENTIngreso[0].TipoOpeElectronica)
                                 {
                                     case "GRAVADO":                                        
-                                        if(llistaENTIngreso[0].TipoDocumentoID == 1)//comprobante de venta es boleta
+                                        if(llistaENTIngreso[0].TipoDocumentoID == 3)//comprobante de venta es boleta
                                         {
                                             lRespuestaAnulacion = lAnularNCE.mpBajaNotaCreditoBoleta(lTipoProceso, TipoAfectacionDocumentoIGV.GRAVADO, lEmpresa, lDatosdocu, lCantidadAnulacionesHoy, llistaENTIngreso[0].TipoDocumentoID);
                                         }
@@ -1095,7 +1095,7 @@ namespace AppNeg
                                         }                                                 
                                         break;
                                     case "EXONERADO":
-                                        if (llistaENTIngreso[0].TipoDocumentoID == 1)//comprobante de venta es boleta
+                                        if (llistaENTIngreso[0].TipoDocumentoID == 3)//comprobante de venta es boleta
                                         {
                                             lRespuestaAnulacion = lAnularNCE.mpBajaNotaCreditoBoleta(lTipoProceso, TipoAfectacionDocumentoIGV.EXONERADO,  lEmpresa, lDatosdocu, lCantidadAnulacionesHoy, llistaENTIngreso[0].TipoDocumentoID);
                                         }
@@ -1312,9 +1312,9 @@ namespace AppNeg
                     {
 
                         var parameters = new { EgresoID = Convert.ToInt32(_EgresoID) };
-                        // The delete runs as text, without CommandType.StoredProcedure, and must
+                        // The delete runs as a stored procedure and must
                         // come before the inserts so that the rows are not duplicated.
-                        _cnnEgre.Execute("SP_DeleteEgresoDetalleXEgresoID", parameters, transaction);
+                        _cnnEgre.Execute("SP_DeleteEgresoDetalleXEgresoID", parameters, transaction, commandType: CommandType.StoredProcedure);
 
                         var lparams = lEDeta.Select(c => new
                         {
@@ -1351,6 +1351,7 @@ namespace AppNeg
                             appSession.ErrorMsg.Add(ex.Message);
                         }
                         transaction.Rollback();
+                        return false;
                     }
 
                 }
@@ -1476,12 +1477,11 @@ namespace AppNeg
                         var datosmontototal = lEDeta.GroupBy(ip=> new {ip.EgresoIDDocRef,ip.TipoDocumentoID,ip.SerieDoc,ip.NumeroDoc}).Select(ip => ip.FirstOrDefault()).ToList();
                         foreach (var parpt in datosmontototal)
                         {
-                            // The template row's MontoTotal is overwritten with the sum over its
-                            // group before the header is built. For example, rows of 30.00 and
-                            // 20.00 with the same key produce one header of 50.00. This mutates an
-                            // item of lEDeta itself, so the caller's list no longer holds the
-                            // original per-row amount for that row.
-                            parpt.MontoTotal = Convert.ToDecimal(lEDeta.Where(ip => ip.EgresoIDDocRef == parpt.EgresoIDDocRef && ip.TipoDocumentoID == parpt.TipoDocumentoID && ip.SerieDoc == parpt.SerieDoc && ip.NumeroDoc == parpt.NumeroDoc).Sum(ip=> ip.MontoTotal));
+                            // The sum over the template row's group is taken before the header is
+                            // built. For example, rows of 30.00 and 20.00 with the same key
+                            // produce one header of 50.00. The items of lEDeta keep their own
+                            // per-row amounts.
+                            var lMontoGrupo = Convert.ToDecimal(lEDeta.Where(ip => ip.EgresoIDDocRef == parpt.EgresoIDDocRef && ip.TipoDocumentoID == parpt.TipoDocumentoID && ip.SerieDoc == parpt.SerieDoc && ip.NumeroDoc == parpt.NumeroDoc).Sum(ip=> ip.MontoTotal));
                             var ltameterss = new
                             {
                                 CajaID = appSession.CajaID,
@@ -1511,7 +1511,7 @@ namespace AppNeg
                                 DocExonIgv = parpt.DocExonIgv,
                                 BaseImponible = parpt.BaseImponible,
                                 MontoIgv = parpt.MontoIgv,
-                                MontoTotal = Convert.ToDecimal(parpt.MontoTotal),
+                                MontoTotal = lMontoGrupo,
                                 TotalExonerado = (decimal?)null,
                                 SolicitudID = parpt.SolicitudID,
                                 UsuarioID= appSession.UsuarioID,
@@ -1570,6 +1570,7 @@ namespace AppNeg
                             appSession.ErrorMsg.Add(ex.Message);
                         }
                         transaction.Rollback();
+                        return false;
                     }
                 }
 
