@@ -234,10 +234,10 @@ namespace AppNeg
                                 _cn.Execute("INGRESO_ACTUALIZAR_SUNAT", new { P_IntIngresoID = _Cabecera.MovimientoID, P_VchSunatCodMsgSunat = "0000", P_VchSunatMsgSunat = msgsunat, P_VchSunatXmlFirmadoSunat = "", P_VchSunatCdrSunat = "", P_VchIdentityUserHost = (string)null, P_IntEmpresaID = appSession.EmpresaID }, commandType: CommandType.StoredProcedure);
                                 break;
                             case 13:
-                                // This call passes no message text, unlike the two INGRESO cases
-                                // above, so only the code and the empty XML and CDR fields are
-                                // written for an EGRESO row.
-                                _cn.Execute("EGRESO_ACTUALIZAR_SUNAT", new { P_IntIngresoID = _Cabecera.MovimientoID, P_VchSunatCodMsgSunat = "0000", P_VchSunatXmlFirmadoSunat = "", P_VchSunatCdrSunat = "", P_VchIdentityUserHost = (string)null, P_IntEmpresaID = appSession.EmpresaID }, commandType: CommandType.StoredProcedure);
+                                // This call passes an empty message text, unlike the two INGRESO
+                                // cases above, so only the code and the empty message and XML
+                                // fields are written for an EGRESO row.
+                                _cn.Execute("EGRESO_ACTUALIZAR_SUNAT", new { P_IntIngNroRegistro = Convert.ToInt32(_Cabecera.MovimientoID), P_VchSunatCodMsgSunat = "0000", P_VchSunatMsgSunat = "", P_VchSunatXmlFirmadoSunat = "", P_IntEmpresaID = appSession.EmpresaID }, commandType: CommandType.StoredProcedure);
                                 break;
                         }
                     }
@@ -735,7 +735,7 @@ namespace AppNeg
                     _NubeFactBoletaFactura.venta.total_inafecta = 0;
                     break;
                 case Enumeraciones.TipoAfectacionGeneral.Grabado_IGV:
-                    _NubeFactBoletaFactura.venta.total_gravada = _Cabecera.MontoTotal;
+                    _NubeFactBoletaFactura.venta.total_gravada = _Cabecera.BaseImponible;
                     _NubeFactBoletaFactura.venta.total_igv = _Cabecera.MontoIgv;
                     _NubeFactBoletaFactura.venta.total_exonerada = 0;
                     _NubeFactBoletaFactura.venta.total_inafecta = 0;
@@ -790,7 +790,7 @@ namespace AppNeg
             { 
                 string _Ruta = _ObjCSistema.cgUrlAPIEnvioDocumentosSunat;
                 _httpClient.BaseAddress = new Uri(_Ruta);
-                var _HttpContent = new StringContent(JsonConvert.SerializeObject(_JsonEnviar), Encoding.UTF8, "application/json");
+                var _HttpContent = new StringContent(_JsonEnviar, Encoding.UTF8, "application/json");
                 // The body is read before EnsureSuccessStatusCode, so a non-success status throws
                 // after the body has been read and skips deserialization.
                 using (var _Response = await _httpClient.PostAsync(_Ruta, _HttpContent))
@@ -949,7 +949,7 @@ namespace AppNeg
             {
                 string _Ruta = _ObjCSistema.cgUrlAPIEnvioDocumentosSunat;
                 _httpClient.BaseAddress = new Uri(_Ruta);
-                var _HttpContent = new StringContent(JsonConvert.SerializeObject(_JsonEnviar), Encoding.UTF8, "application/json");
+                var _HttpContent = new StringContent(_JsonEnviar, Encoding.UTF8, "application/json");
                 using (var _Response = await _httpClient.PostAsync(_Ruta, _HttpContent))
                 {
 
