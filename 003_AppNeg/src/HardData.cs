@@ -985,7 +985,7 @@ namespace AppNeg
                 new PeldeZa.ENTTGEN(){CampoID=PeldeZa.WebConstantes.TablaGenericaTabla.gCriterioEvalGrafico.ToString(),Descripcion=PeldeZa.AppMensajesGen.gTipolCriterioGrafico,OrdenID=3},
                 new PeldeZa.ENTTGEN(){CampoID=PeldeZa.WebConstantes.TablaGenericaTabla.gCriterioEvalNota.ToString(),Descripcion=PeldeZa.AppMensajesGen.gTipolCriterioNota,OrdenID=5},
                 new PeldeZa.ENTTGEN(){CampoID=PeldeZa.WebConstantes.TablaGenericaTabla.gCriterioEvalNumero.ToString(),Descripcion=PeldeZa.AppMensajesGen.gTipolCriterioNumero,OrdenID=6},
-                new PeldeZa.ENTTGEN(){CampoID=PeldeZa.WebConstantes.TablaGenericaTabla.gCriterioEvalNumero.ToString(),Descripcion=PeldeZa.AppMensajesGen.gTipolCriterioPorcenje,OrdenID=7},
+                new PeldeZa.ENTTGEN(){CampoID=PeldeZa.WebConstantes.TablaGenericaTabla.gCriterioEvalPorcentaje.ToString(),Descripcion=PeldeZa.AppMensajesGen.gTipolCriterioPorcenje,OrdenID=7},
                 new PeldeZa.ENTTGEN(){CampoID=PeldeZa.WebConstantes.TablaGenericaTabla.gCriterioEvalColorJALLETEC.ToString(),Descripcion=PeldeZa.AppMensajesGen.gTipolCriterioColorJALLETEC,OrdenID=1},
                 new PeldeZa.ENTTGEN(){CampoID=PeldeZa.WebConstantes.TablaGenericaTabla.gCriterioEvalDescripJALLETEC.ToString(),Descripcion=PeldeZa.AppMensajesGen.gTipolCriterioDescripcionJALLETEC,OrdenID=2},
                 new PeldeZa.ENTTGEN(){CampoID=PeldeZa.WebConstantes.TablaGenericaTabla.gCriterioEvalGraficoJALLETEC.ToString(),Descripcion=PeldeZa.AppMensajesGen.gTipolCriterioGraficoJALLETEC,OrdenID=3},
