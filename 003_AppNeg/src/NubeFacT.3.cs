@@ -73,9 +73,9 @@ namespace AppNeg
 
             dynamic jObject = JsonConvert.DeserializeObject<Respuesta>(textoRespuesta);
 
-            // A reply with no tipo takes this branch, so x becomes the deserialized reply itself
+            // A reply with a tipo takes this branch, so x becomes the deserialized reply itself
             // and the copies below assign each field back onto the same object.
-            if (jObject.tipo == null)
+            if (jObject.tipo != null)
             {
                 x = jObject;
                 x.tipo = jObject.tipo;
