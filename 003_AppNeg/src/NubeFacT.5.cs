@@ -25,6 +25,8 @@ namespace AppNeg
 			{
 				// The body of an error reply is read from the response stream and returned instead
 				// of throwing.
+				if (ex.Response == null)
+					return ex.Message;
 				return new StreamReader(ex.Response.GetResponseStream()).ReadToEnd();
 			}
 		}
