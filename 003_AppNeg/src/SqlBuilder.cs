@@ -34,7 +34,7 @@ namespace AppNeg
                 sValores = sValores + "),";
                 CadenaSQL = CadenaSQL + sValores;
             }
-            CadenaSQL = CadenaSQL.Substring(0, CadenaSQL.Length - 2);
+            CadenaSQL = CadenaSQL.Substring(0, CadenaSQL.Length - 1);
             return CadenaSQL;
         }
         public string mpArmarCadenaDeleteSQL(string _EsquemaTabla, List<string> _Campos, List<string[]> _Valores)
@@ -49,7 +49,7 @@ namespace AppNeg
                 {
                     for (int i = 0; i < _Valores.Count; i++)
                     {
-                        CadenaSQL = CadenaSQL + "(" + campo + "=" + _Valores[0][valorIndice].ToString() + " AND ";
+                        CadenaSQL = CadenaSQL + "(" + campo + "=" + _Valores[fila][valorIndice].ToString() + ") AND ";
                         valorIndice++;
                         break;
                     }
