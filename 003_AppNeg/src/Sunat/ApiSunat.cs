@@ -76,7 +76,7 @@ namespace AppNeg.Sunat
                 foreach(ENTGetIngresoEgresoElectronico_Result dt in detalle)
                 {
                     InvoiceLine invoiceLine = new InvoiceLine();
-                    invoiceLine.CbcID = new CbcID { _text = "1" };
+                    invoiceLine.CbcID = new CbcID { _text = (lstInvoiceLine.Count + 1).ToString() };
                     // Quantity is fixed at 1, so the unit price and the line amount are the same
                     // figure.
                     invoiceLine.InvoicedQuantity = new InvoicedQuantity
