@@ -12,7 +12,7 @@ namespace CPE
             {
                 XmlDocument xmlDocument = new XmlDocument();
                 string str = "<Invoice xmlns=\"urn:oasis:names:specification:ubl:schema:xsd:Invoice-2\" xmlns:cac=\"urn:oasis:names:specification:ubl:schema:xsd:CommonAggregateComponents-2\" xmlns:cbc=\"urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2\" xmlns:ds=\"http://www.w3.org/2000/09/xmldsig#\" xmlns:ext=\"urn:oasis:names:specification:ubl:schema:xsd:CommonExtensionComponents-2\" xmlns:qdt=\"urn:oasis:names:specification:ubl:schema:xsd:QualifiedDatatypes-2\" xmlns:sac=\"urn:sunat:names:specification:ubl:peru:schema:xsd:SunatAggregateComponents-1\" xmlns:udt=\"urn:un:unece:uncefact:data:specification:UnqualifiedDataTypesSchemaModule:2\" xmlns:xsi=\"http://www.w3.org/2001/XMLSchema-instance\">";
-                string xml = str + "<cbc:UBLVersionID>" + comprobante.TIPO_OPERACION
+                string xml = str + "<cbc:UBLVersionID>2.1"
                     + "</cbc:UBLVersionID><cbc:CustomizationID>2.0</cbc:CustomizationID><cbc:ID>" + comprobante.NRO_COMPROBANTE
                     + "</cbc:ID><cbc:IssueDate>" + comprobante.FECHA_DOCUMENTO
                     + "</cbc:IssueDate><cbc:DueDate>" + comprobante.FECHA_VTO
