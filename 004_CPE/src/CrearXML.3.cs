@@ -737,7 +737,7 @@ namespace CPE
                         docInicio = docInicio +
                                 "</cac:Item>" +
                                 "<cac:Price>" +
-                                    "<cbc:PriceAmount currencyID=" + '\u0022' + EscaparXml(comprobante.COD_MONEDA) + '\u0022' + ">0.00</cbc:PriceAmount>" +
+                                    "<cbc:PriceAmount currencyID=" + '\u0022' + EscaparXml(comprobante.COD_MONEDA) + '\u0022' + ">" + comprobante.detalle[i].PRECIO.ToString() + "</cbc:PriceAmount>" +
                                 "</cac:Price>" +
                             "</cac:DebitNoteLine>";
                     }
