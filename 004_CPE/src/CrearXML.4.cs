@@ -95,21 +95,18 @@ namespace CPE
                         cadena += "1003=\"" + EscaparAtributo(comprobante.detalle[i].COD_MONEDA) + "\" _sd_amt1003=\"" + EscaparAtributo(comprobante.detalle[i].MONTO_CARGO_X_ASIG) + "\"";
                     }
 
-                    // This block, the ICBP block and the IGV step below can each write _sd_cur9999
-                    // and _sd_amt9999 on the same element. The OTROS block likewise repeats
-                    // _sd_cur7152 and _sd_cur1000 names already written. XML forbids duplicate
-                    // attribute names, so LoadXml throws in those cases and the catch returns code
-                    // -1.
+                    // The _sd_cur9999 and _sd_amt9999 pair is written only by the IGV step below.
+                    // The OTROS block repeats _sd_cur7152 and _sd_cur1000 names already written.
+                    // XML forbids duplicate attribute names, so LoadXml throws in those cases and
+                    // the catch returns code -1.
                     if (comprobante.detalle[i].ISC > 0)
                     {
-                        cadena += " _sd_cur2000=\"" + EscaparAtributo(comprobante.detalle[i].COD_MONEDA) + "\" _sd_amt2000=\"" + EscaparAtributo(comprobante.detalle[i].ISC) + "\"" + " _sd_cur9999=\"" +
-                            EscaparAtributo(comprobante.detalle[i].COD_MONEDA) + "\" _sd_amt9999=\"" + EscaparAtributo(comprobante.detalle[i].ISC) + "\"";
+                        cadena += " _sd_cur2000=\"" + EscaparAtributo(comprobante.detalle[i].COD_MONEDA) + "\" _sd_amt2000=\"" + EscaparAtributo(comprobante.detalle[i].ISC) + "\"";
                     }
 
                     if (comprobante.detalle[i].ICBP > 0)
                     {
-                        cadena += " _sd_cur7152=\"" + EscaparAtributo(comprobante.detalle[i].COD_MONEDA) + "\" _sd_amt7152=\"" + EscaparAtributo(comprobante.detalle[i].ICBP) + "\"" + " _sd_cur9999=\"" +
-                            EscaparAtributo(comprobante.detalle[i].COD_MONEDA) + "\" _sd_amt9999=\"" + EscaparAtributo(comprobante.detalle[i].ICBP) + "\"";
+                        cadena += " _sd_cur7152=\"" + EscaparAtributo(comprobante.detalle[i].COD_MONEDA) + "\" _sd_amt7152=\"" + EscaparAtributo(comprobante.detalle[i].ICBP) + "\"";
                     }
 
                     // The IGV amount is always written under both the 9999 and 1000 attribute
