@@ -31,7 +31,7 @@ namespace CPE
                 "<cbc:IssueDate>" + comprobante.FECHA_DOCUMENTO + "</cbc:IssueDate>" +
                 "<cbc:DueDate>" + comprobante.FECHA_VTO + "</cbc:DueDate>" +
 
-                "<cbc:InvoiceTypeCode listAgencyName=\"PE:SUNAT\" listName=\"SUNAT:Identificador de Tipo de Documento\" listURI=\"urn:pe:gob:sunat:cpe:see:gem:catalogos:catalogo01\">" + comprobante.TIPO_OPERACION + "#" + comprobante.COD_TIPO_DOCUMENTO + "</cbc:InvoiceTypeCode>";
+                "<cbc:InvoiceTypeCode listAgencyName=\"PE:SUNAT\" listName=\"SUNAT:Identificador de Tipo de Documento\" listURI=\"urn:pe:gob:sunat:cpe:see:gem:catalogos:catalogo01\">" + comprobante.COD_TIPO_DOCUMENTO + "</cbc:InvoiceTypeCode>";
 
                 if (comprobante.TOTAL_LETRAS != string.Empty)
                 {
@@ -63,19 +63,22 @@ namespace CPE
                 if (comprobante.FLG_REGU_ANTICIPO == 1)
                 {
                     string nombre = string.Empty;
+                    string codigo = string.Empty;
                     if (comprobante.COD_TIPO_DOCUMENTO == "01")
                     {
                         nombre = "Factura";
+                        codigo = "02";
                     }
                     else
                     {
                         nombre = "Boleta de venta electrónica";
+                        codigo = "03";
                     }
 
                     psComprobanteCreado += "<cac:AdditionalDocumentReference>" +
                 "<cbc:ID>" + comprobante.NRO_COMPROBANTE_REF_ANT + "</cbc:ID>" +
                 "<cbc:DocumentType>" + nombre + "</cbc:DocumentType>" +
-                "<cbc:DocumentTypeCode listAgencyName=\"PE:SUNAT\" listName=\"SUNAT:Identificador de Documento Relacionado\" listURI=\"urn:pe:gob:sunat:cpe:see:gem:catalogos:catalogo12\">" + comprobante.NRO_COMPROBANTE_REF_ANT + "</cbc:DocumentTypeCode>" +
+                "<cbc:DocumentTypeCode listAgencyName=\"PE:SUNAT\" listName=\"SUNAT:Identificador de Documento Relacionado\" listURI=\"urn:pe:gob:sunat:cpe:see:gem:catalogos:catalogo12\">" + codigo + "</cbc:DocumentTypeCode>" +
                 "<cac:IssuerParty>" +
                 "<cac:PartyIdentification>" +
                 "<cbc:ID schemeAgencyName=\"PE:SUNAT\" schemeID=\"" + comprobante.TIPO_DOCUMENTO_EMP_REGU_ANT + "\" schemeName=\"SUNAT:Identificador de Documento de Identidad\" schemeURI=\"urn:pe:gob:sunat:cpe:see:gem:catalogos:catalogo06\">" + comprobante.NRO_DOCUMENTO_EMP_REGU_ANT + "</cbc:ID>" +
@@ -87,17 +90,17 @@ namespace CPE
                 psComprobanteCreado += "<cac:AdditionalDocumentReference>" +
                 "<cbc:ID>" + comprobante.NRO_COMPROBANTE + "</cbc:ID>" +
                 "<cbc:DocumentStatusCode listName=\"Anticipo\" listURI=\"urn:pe:gob:sunat:cpe:see:gem:catalogos:catalogoXXX\">" + comprobante.NRO_DOCUMENTO_EMPRESA + "</cbc:DocumentStatusCode>" +
-                "<cbc:DocumentType>" + comprobante.RAZON_SOCIAL_EMPRESA + "</cbc:DocumentType>" +
+                "<cbc:DocumentType><![CDATA[" + comprobante.RAZON_SOCIAL_EMPRESA + "]]></cbc:DocumentType>" +
                 "</cac:AdditionalDocumentReference>" +
 
                 "<cac:AdditionalDocumentReference>" +
                 "<cbc:ID>" + comprobante.NRO_COMPROBANTE + "</cbc:ID>" +
                 "<cbc:DocumentTypeCode listAgencyName=\"PE:SUNAT\" listName=\"SUNAT:Identificador de Documento Relacionado\" listURI=\"urn:pe:gob:sunat:cpe:see:gem:catalogos:catalogo12\">" + comprobante.TIPO_DOCUMENTO_EMPRESA + "</cbc:DocumentTypeCode>" +
-                "<cbc:DocumentType schemeID=\"" + comprobante.NRO_DOCUMENTO_EMPRESA + "\" schemeName=\"SUNAT:Identificador de Documento Relacionado\" schemeAgencyID=\"6\" schemeAgencyName=\"PE:SUNAT\" schemeURI=\"urn:pe:gob:sunat:cpe:see:gem:catalogos:catalogo12\" >" + comprobante.NOMBRE_COMERCIAL_EMPRESA + "</cbc:DocumentType>" +
+                "<cbc:DocumentType schemeID=\"" + comprobante.NRO_DOCUMENTO_EMPRESA + "\" schemeName=\"SUNAT:Identificador de Documento Relacionado\" schemeAgencyID=\"6\" schemeAgencyName=\"PE:SUNAT\" schemeURI=\"urn:pe:gob:sunat:cpe:see:gem:catalogos:catalogo12\" ><![CDATA[" + comprobante.NOMBRE_COMERCIAL_EMPRESA + "]]></cbc:DocumentType>" +
                 "</cac:AdditionalDocumentReference>" +
 
                 "<cac:Signature>" +
-                "<cbc:ID schemeName=\"SUNAT:Identificador de firma digital\" schemeAgencyName=\"PE:SUNAT\" schemeURI=\"EMISOR ELECTRÓNICO\">" + comprobante.RAZON_SOCIAL_EMPRESA + "</cbc:ID>" +
+                "<cbc:ID schemeName=\"SUNAT:Identificador de firma digital\" schemeAgencyName=\"PE:SUNAT\" schemeURI=\"EMISOR ELECTRÓNICO\"><![CDATA[" + comprobante.RAZON_SOCIAL_EMPRESA + "]]></cbc:ID>" +
                 "<cac:SignatoryParty>" +
                 "<cac:PartyIdentification>" +
                 "<cbc:ID>" + comprobante.TIPO_DOCUMENTO_EMPRESA + "#" + comprobante.NRO_DOCUMENTO_EMPRESA + "</cbc:ID>" +
@@ -108,14 +111,14 @@ namespace CPE
                 "</cac:SignatoryParty>" +
                 "<cac:DigitalSignatureAttachment>" +
                 "<cac:ExternalReference>" +
-                "<cbc:URI>#" + comprobante.RAZON_SOCIAL_EMPRESA + "</cbc:URI>" +
+                "<cbc:URI><![CDATA[#" + comprobante.RAZON_SOCIAL_EMPRESA + "]]></cbc:URI>" +
                 "</cac:ExternalReference>" +
                 "</cac:DigitalSignatureAttachment>" +
                 "</cac:Signature>" +
                 "<cac:AccountingSupplierParty>" +
                 "<cac:Party>" +
                 "<cac:PartyIdentification>" +
-                "<cbc:ID schemeName=\"SUNAT:Identificador de Documento de Identidad\" schemeAgencyName=\"PE:SUNAT\" schemeURI=\"urn:pe:gob:sunat:cpe:see:gem:catalogos:catalogo06\">" + comprobante.CODIGO_UBIGEO_EMPRESA + "</cbc:ID>" +
+                "<cbc:ID schemeName=\"SUNAT:Identificador de Documento de Identidad\" schemeAgencyName=\"PE:SUNAT\" schemeURI=\"urn:pe:gob:sunat:cpe:see:gem:catalogos:catalogo06\">" + comprobante.NRO_DOCUMENTO_EMPRESA + "</cbc:ID>" +
                 "</cac:PartyIdentification>" +
                 "<cac:PartyLegalEntity>" +
                 "<cac:RegistrationAddress>" +
@@ -373,7 +376,7 @@ namespace CPE
                 if (comprobante.FLG_REGU_ANTICIPO == 1)
                 {
                     psComprobanteCreado += "<cbc:PrepaidAmount currencyID=\"" + comprobante.COD_MONEDA + "\">" + comprobante.MONTO_REGU_ANTICIPO + "</cbc:PrepaidAmount>" +
-                    "<cbc:PayableAmount currencyID=\"" + comprobante.COD_MONEDA + "\">0.00</cbc:PayableAmount>";
+                    "<cbc:PayableAmount currencyID=\"" + comprobante.COD_MONEDA + "\">" + (Convert.ToDecimal(comprobante.TOTAL) - Convert.ToDecimal(comprobante.MONTO_REGU_ANTICIPO)).ToString("0.00") + "</cbc:PayableAmount>";
                 }
 
                 else
@@ -458,9 +461,9 @@ namespace CPE
                         for (int z = 0; z <= comprobante.detalle[lnI].adicional_detalle.Count - 1; z++)
                         {
                             psComprobanteCreado += "<cac:AdditionalItemProperty>" +
-                            "<cbc:Name>" + comprobante.detalle[lnI].adicional_detalle[z].NOMBRE + "</cbc:Name>" +
+                            "<cbc:Name><![CDATA[" + comprobante.detalle[lnI].adicional_detalle[z].NOMBRE + "]]></cbc:Name>" +
                             "<cbc:NameCode listName=\"Propiedad del item\" listAgencyName=\"PE:SUNAT\">" + comprobante.detalle[lnI].adicional_detalle[z].CODIGO + "</cbc:NameCode>" +
-                            "<cbc:Value>" + comprobante.detalle[lnI].adicional_detalle[z].VALOR + "</cbc:Value>" +
+                            "<cbc:Value><![CDATA[" + comprobante.detalle[lnI].adicional_detalle[z].VALOR + "]]></cbc:Value>" +
                             "</cac:AdditionalItemProperty>";
                         }
 
@@ -490,98 +493,16 @@ namespace CPE
                         {
                             psComprobanteCreado += "<cbc:RoundingAmount currencyID=\"" + comprobante.COD_MONEDA + "\">" + comprobante.detalle[lnI].IMPORTE_BP + "</cbc:RoundingAmount>" +
                             "<cbc:BaseUnitMeasure unitCode=\"" + comprobante.detalle[lnI].UNIDAD_MEDIDA + "\">" + Convert.ToDecimal(comprobante.detalle[lnI].CANTIDAD).ToString("0.00") + "</cbc:BaseUnitMeasure>" +
-                            "<cbc:PerUnitAmount currencyID=\"" + comprobante.COD_MONEDA + "\">" + comprobante.detalle[lnI].PRECIO + "</cbc:PerUnitAmount>";
+                            "<cbc:PerUnitAmount currencyID=\"" + comprobante.COD_MONEDA + "\">" + comprobante.detalle[lnI].IMPUESTO_BP + "</cbc:PerUnitAmount>";
                         }
 
                         psComprobanteCreado += "<cac:TaxSubtotal>" +
                         "<cbc:TaxableAmount currencyID=\"" + comprobante.COD_MONEDA + "\">" + comprobante.detalle[lnI].IMPORTE + "</cbc:TaxableAmount>" +
                         "<cbc:TaxAmount currencyID=\"" + comprobante.COD_MONEDA + "\">" + comprobante.detalle[lnI].IGV + "</cbc:TaxAmount>" +
                         "<cac:TaxCategory>" +
-                        "<cbc:Percent>" + comprobante.POR_IGV + "</cbc:Percent>" +
-                        "<cbc:TaxExemptionReasonCode>" + comprobante.detalle[lnI].COD_TIPO_OPERACION + "</cbc:TaxExemptionReasonCode>" +
-                        "<cac:TaxScheme><cbc:ID schemeID=\"UN/ECE 5153\" schemeName=\"Codigo de tributos\" schemeAgencyName=\"PE:SUNAT\">1000</cbc:ID>" +
-                        "<cbc:Name>IGV</cbc:Name>" +
-                        "<cbc:TaxTypeCode>VAT</cbc:TaxTypeCode>" +
-                        "</cac:TaxScheme>" +
-                        "</cac:TaxCategory>" +
-                        "</cac:TaxSubtotal>";
-
-                        if (comprobante.detalle[lnI].ISC > 0)
-                        {
-                            psComprobanteCreado += "<cac:TaxSubtotal>" +
-                            "<cbc:TaxableAmount currencyID=\"" + comprobante.COD_MONEDA + "\">" + comprobante.detalle[lnI].BI_ISC + "</cbc:TaxableAmount>" +
-                            "<cbc:TaxAmount currencyID=\"" + comprobante.COD_MONEDA + "\">" + comprobante.detalle[lnI].ISC + "</cbc:TaxAmount>" +
-                            "<cac:TaxCategory>" +
-                            "<cbc:Percent>" + comprobante.detalle[lnI].POR_ISC + "</cbc:Percent>" +
-                            "<cbc:TaxExemptionReasonCode>" + comprobante.detalle[lnI].COD_TIPO_OPERACION + "</cbc:TaxExemptionReasonCode>" +
-                            "<cbc:TierRange>" + comprobante.detalle[lnI].TIPO_ISC + "</cbc:TierRange>" +
-                            "<cac:TaxScheme>" +
-                            "<cbc:ID schemeID=\"UN/ECE 5153\" schemeName=\"Codigo de tributos\" schemeAgencyName=\"PE:SUNAT\">2000</cbc:ID>" +
-                            "<cbc:Name>ISC</cbc:Name>" +
-                            "<cbc:TaxTypeCode>EXC</cbc:TaxTypeCode>" +
-                            "</cac:TaxScheme>" +
-                            "</cac:TaxCategory>" +
-                            "</cac:TaxSubtotal>";
-                        }
-
-                        psComprobanteCreado += "</cac:TaxTotal>" +
-                        "<cac:Item>" +
-                        "<cbc:Description><![CDATA[" + comprobante.detalle[lnI].DESCRIPCION + "]]></cbc:Description>" +
-                        "<cac:SellersItemIdentification>" +
-                        "<cbc:ID><![CDATA[" + comprobante.detalle[lnI].CODIGO + "]]></cbc:ID>" +
-                        "</cac:SellersItemIdentification>";
-
-                        if (comprobante.detalle[lnI].COD_SUNAT != string.Empty)
-                        {
-                            psComprobanteCreado += "<cbc:ExtendedID>" + comprobante.detalle[lnI].COD_SUNAT + "</cbc:ExtendedID>";
-                        }
-
-                        for (int z = 0; z <= comprobante.detalle[lnI].adicional_detalle.Count - 1; z++)
-                        {
-                            psComprobanteCreado += "<cac:AdditionalItemProperty>" +
-                            "<cbc:Name>" + comprobante.detalle[lnI].adicional_detalle[z].NOMBRE + "</cbc:Name>" +
-                            "<cbc:NameCode listName=\"Propiedad del item\" listAgencyName=\"PE:SUNAT\">" + comprobante.detalle[lnI].adicional_detalle[z].CODIGO + "</cbc:NameCode>" +
-                            "<cbc:Value>" + comprobante.detalle[lnI].adicional_detalle[z].VALOR + "</cbc:Value>" +
-                            "</cac:AdditionalItemProperty>";
-                        }
-
-                        psComprobanteCreado += "</cac:Item>" +
-                        "<cac:Price>" +
-                        "<cbc:PriceAmount currencyID=\"" + comprobante.COD_MONEDA + "\">" + comprobante.detalle[lnI].PRECIO_SIN_IMPUESTO + "</cbc:PriceAmount>" +
-                        "</cac:Price>" +
-                        "</cac:InvoiceLine>";
-                    }
-
-                    else if (comprobante.detalle[lnI].COD_TIPO_OPERACION == "30")
-                    {
-                        psComprobanteCreado += "<cac:InvoiceLine> " +
-                        "<cbc:ID>" + comprobante.detalle[lnI].ITEM + "</cbc:ID>" +
-                        "<cbc:InvoicedQuantity unitCode=\"" + comprobante.detalle[lnI].UNIDAD_MEDIDA + "\" unitCodeListID=\"UN/ECE rec 20\" unitCodeListAgencyName=\"United Nation Economic Commission for Europe\">" + comprobante.detalle[lnI].CANTIDAD + "</cbc:InvoicedQuantity>" +
-                        "<cbc:LineExtensionAmount currencyID=\"" + comprobante.COD_MONEDA + "\">" + comprobante.detalle[lnI].IMPORTE + "</cbc:LineExtensionAmount>" +
-                        "<cac:PricingReference>" +
-                        "<cac:AlternativeConditionPrice>" +
-                        "<cbc:PriceAmount currencyID=\"" + comprobante.COD_MONEDA + "\">" + comprobante.detalle[lnI].PRECIO + "</cbc:PriceAmount>" +
-                        "<cbc:PriceTypeCode listName=\"SUNAT:Indicador de Tipo de Precio\" listAgencyName=\"PE:SUNAT\" listURI=\"urn:pe:gob:sunat:cpe:see:gem:catalogos:catalogo16\">01</cbc:PriceTypeCode>" +
-                        "</cac:AlternativeConditionPrice>" +
-                        "</cac:PricingReference>" +
-                        "<cac:TaxTotal>" +
-                        "<cbc:TaxAmount currencyID=\"" + comprobante.COD_MONEDA + "\">0.00</cbc:TaxAmount>";
-
-                        if (comprobante.detalle[lnI].FLG_ICBPER != null && comprobante.detalle[lnI].FLG_ICBPER > 0)
-                        {
-                            psComprobanteCreado += "<cbc:RoundingAmount currencyID=\"" + comprobante.COD_MONEDA + "\">" + comprobante.detalle[lnI].IMPORTE_BP + "</cbc:RoundingAmount>" +
-                            "<cbc:BaseUnitMeasure unitCode=\"" + comprobante.detalle[lnI].UNIDAD_MEDIDA + "\">" + Convert.ToDecimal(comprobante.detalle[lnI].CANTIDAD).ToString("0.00") + "</cbc:BaseUnitMeasure>" +
-                            "<cbc:PerUnitAmount currencyID=\"" + comprobante.COD_MONEDA + "\">" + comprobante.detalle[lnI].PRECIO + "</cbc:PerUnitAmount>";
-                        }
-
-                        psComprobanteCreado += "<cac:TaxSubtotal>" +
-                        "<cbc:TaxableAmount currencyID=\"" + comprobante.COD_MONEDA + "\">" + comprobante.detalle[lnI].IMPORTE + "</cbc:TaxableAmount>" +
-                        "<cbc:TaxAmount currencyID=\"" + comprobante.COD_MONEDA + "\">0.00</cbc:TaxAmount>" +
-                        "<cac:TaxCategory>" +
                         "<cbc:Percent>0.00</cbc:Percent>" +
                         "<cbc:TaxExemptionReasonCode>" + comprobante.detalle[lnI].COD_TIPO_OPERACION + "</cbc:TaxExemptionReasonCode>" +
-                        "<cac:TaxScheme>" +
-                        "<cbc:ID schemeID=\"UN/ECE 5153\" schemeName=\"Codigo de tributos\" schemeAgencyName=\"PE:SUNAT\">9997</cbc:ID>" +
+                        "<cac:TaxScheme><cbc:ID schemeID=\"UN/ECE 5153\" schemeName=\"Codigo de tributos\" schemeAgencyName=\"PE:SUNAT\">9997</cbc:ID>" +
                         "<cbc:Name>EXO</cbc:Name>" +
                         "<cbc:TaxTypeCode>VAT</cbc:TaxTypeCode>" +
                         "</cac:TaxScheme>" +
@@ -621,9 +542,91 @@ namespace CPE
                         for (int z = 0; z <= comprobante.detalle[lnI].adicional_detalle.Count - 1; z++)
                         {
                             psComprobanteCreado += "<cac:AdditionalItemProperty>" +
-                            "<cbc:Name>" + comprobante.detalle[lnI].adicional_detalle[z].NOMBRE + "</cbc:Name>" +
+                            "<cbc:Name><![CDATA[" + comprobante.detalle[lnI].adicional_detalle[z].NOMBRE + "]]></cbc:Name>" +
                             "<cbc:NameCode listName=\"Propiedad del item\" listAgencyName=\"PE:SUNAT\">" + comprobante.detalle[lnI].adicional_detalle[z].CODIGO + "</cbc:NameCode>" +
-                            "<cbc:Value>" + comprobante.detalle[lnI].adicional_detalle[z].VALOR + "</cbc:Value>" +
+                            "<cbc:Value><![CDATA[" + comprobante.detalle[lnI].adicional_detalle[z].VALOR + "]]></cbc:Value>" +
+                            "</cac:AdditionalItemProperty>";
+                        }
+
+                        psComprobanteCreado += "</cac:Item>" +
+                        "<cac:Price>" +
+                        "<cbc:PriceAmount currencyID=\"" + comprobante.COD_MONEDA + "\">" + comprobante.detalle[lnI].PRECIO_SIN_IMPUESTO + "</cbc:PriceAmount>" +
+                        "</cac:Price>" +
+                        "</cac:InvoiceLine>";
+                    }
+
+                    else if (comprobante.detalle[lnI].COD_TIPO_OPERACION == "30")
+                    {
+                        psComprobanteCreado += "<cac:InvoiceLine> " +
+                        "<cbc:ID>" + comprobante.detalle[lnI].ITEM + "</cbc:ID>" +
+                        "<cbc:InvoicedQuantity unitCode=\"" + comprobante.detalle[lnI].UNIDAD_MEDIDA + "\" unitCodeListID=\"UN/ECE rec 20\" unitCodeListAgencyName=\"United Nation Economic Commission for Europe\">" + comprobante.detalle[lnI].CANTIDAD + "</cbc:InvoicedQuantity>" +
+                        "<cbc:LineExtensionAmount currencyID=\"" + comprobante.COD_MONEDA + "\">" + comprobante.detalle[lnI].IMPORTE + "</cbc:LineExtensionAmount>" +
+                        "<cac:PricingReference>" +
+                        "<cac:AlternativeConditionPrice>" +
+                        "<cbc:PriceAmount currencyID=\"" + comprobante.COD_MONEDA + "\">" + comprobante.detalle[lnI].PRECIO + "</cbc:PriceAmount>" +
+                        "<cbc:PriceTypeCode listName=\"SUNAT:Indicador de Tipo de Precio\" listAgencyName=\"PE:SUNAT\" listURI=\"urn:pe:gob:sunat:cpe:see:gem:catalogos:catalogo16\">01</cbc:PriceTypeCode>" +
+                        "</cac:AlternativeConditionPrice>" +
+                        "</cac:PricingReference>" +
+                        "<cac:TaxTotal>" +
+                        "<cbc:TaxAmount currencyID=\"" + comprobante.COD_MONEDA + "\">0.00</cbc:TaxAmount>";
+
+                        if (comprobante.detalle[lnI].FLG_ICBPER != null && comprobante.detalle[lnI].FLG_ICBPER > 0)
+                        {
+                            psComprobanteCreado += "<cbc:RoundingAmount currencyID=\"" + comprobante.COD_MONEDA + "\">" + comprobante.detalle[lnI].IMPORTE_BP + "</cbc:RoundingAmount>" +
+                            "<cbc:BaseUnitMeasure unitCode=\"" + comprobante.detalle[lnI].UNIDAD_MEDIDA + "\">" + Convert.ToDecimal(comprobante.detalle[lnI].CANTIDAD).ToString("0.00") + "</cbc:BaseUnitMeasure>" +
+                            "<cbc:PerUnitAmount currencyID=\"" + comprobante.COD_MONEDA + "\">" + comprobante.detalle[lnI].IMPUESTO_BP + "</cbc:PerUnitAmount>";
+                        }
+
+                        psComprobanteCreado += "<cac:TaxSubtotal>" +
+                        "<cbc:TaxableAmount currencyID=\"" + comprobante.COD_MONEDA + "\">" + comprobante.detalle[lnI].IMPORTE + "</cbc:TaxableAmount>" +
+                        "<cbc:TaxAmount currencyID=\"" + comprobante.COD_MONEDA + "\">0.00</cbc:TaxAmount>" +
+                        "<cac:TaxCategory>" +
+                        "<cbc:Percent>0.00</cbc:Percent>" +
+                        "<cbc:TaxExemptionReasonCode>" + comprobante.detalle[lnI].COD_TIPO_OPERACION + "</cbc:TaxExemptionReasonCode>" +
+                        "<cac:TaxScheme>" +
+                        "<cbc:ID schemeID=\"UN/ECE 5153\" schemeName=\"Codigo de tributos\" schemeAgencyName=\"PE:SUNAT\">9998</cbc:ID>" +
+                        "<cbc:Name>INA</cbc:Name>" +
+                        "<cbc:TaxTypeCode>FRE</cbc:TaxTypeCode>" +
+                        "</cac:TaxScheme>" +
+                        "</cac:TaxCategory>" +
+                        "</cac:TaxSubtotal>";
+
+                        if (comprobante.detalle[lnI].ISC > 0)
+                        {
+                            psComprobanteCreado += "<cac:TaxSubtotal>" +
+                            "<cbc:TaxableAmount currencyID=\"" + comprobante.COD_MONEDA + "\">" + comprobante.detalle[lnI].BI_ISC + "</cbc:TaxableAmount>" +
+                            "<cbc:TaxAmount currencyID=\"" + comprobante.COD_MONEDA + "\">" + comprobante.detalle[lnI].ISC + "</cbc:TaxAmount>" +
+                            "<cac:TaxCategory>" +
+                            "<cbc:Percent>" + comprobante.detalle[lnI].POR_ISC + "</cbc:Percent>" +
+                            "<cbc:TaxExemptionReasonCode>" + comprobante.detalle[lnI].COD_TIPO_OPERACION + "</cbc:TaxExemptionReasonCode>" +
+                            "<cbc:TierRange>" + comprobante.detalle[lnI].TIPO_ISC + "</cbc:TierRange>" +
+                            "<cac:TaxScheme>" +
+                            "<cbc:ID schemeID=\"UN/ECE 5153\" schemeName=\"Codigo de tributos\" schemeAgencyName=\"PE:SUNAT\">2000</cbc:ID>" +
+                            "<cbc:Name>ISC</cbc:Name>" +
+                            "<cbc:TaxTypeCode>EXC</cbc:TaxTypeCode>" +
+                            "</cac:TaxScheme>" +
+                            "</cac:TaxCategory>" +
+                            "</cac:TaxSubtotal>";
+                        }
+
+                        psComprobanteCreado += "</cac:TaxTotal>" +
+                        "<cac:Item>" +
+                        "<cbc:Description><![CDATA[" + comprobante.detalle[lnI].DESCRIPCION + "]]></cbc:Description>" +
+                        "<cac:SellersItemIdentification>" +
+                        "<cbc:ID><![CDATA[" + comprobante.detalle[lnI].CODIGO + "]]></cbc:ID>" +
+                        "</cac:SellersItemIdentification>";
+
+                        if (comprobante.detalle[lnI].COD_SUNAT != string.Empty)
+                        {
+                            psComprobanteCreado += "<cbc:ExtendedID>" + comprobante.detalle[lnI].COD_SUNAT + "</cbc:ExtendedID>";
+                        }
+
+                        for (int z = 0; z <= comprobante.detalle[lnI].adicional_detalle.Count - 1; z++)
+                        {
+                            psComprobanteCreado += "<cac:AdditionalItemProperty>" +
+                            "<cbc:Name><![CDATA[" + comprobante.detalle[lnI].adicional_detalle[z].NOMBRE + "]]></cbc:Name>" +
+                            "<cbc:NameCode listName=\"Propiedad del item\" listAgencyName=\"PE:SUNAT\">" + comprobante.detalle[lnI].adicional_detalle[z].CODIGO + "</cbc:NameCode>" +
+                            "<cbc:Value><![CDATA[" + comprobante.detalle[lnI].adicional_detalle[z].VALOR + "]]></cbc:Value>" +
                             "</cac:AdditionalItemProperty>";
                         }
 
@@ -653,7 +656,7 @@ namespace CPE
                         {
                             psComprobanteCreado += "<cbc:RoundingAmount currencyID=\"" + comprobante.COD_MONEDA + "\">" + comprobante.detalle[lnI].IMPORTE_BP + "</cbc:RoundingAmount>" +
                             "<cbc:BaseUnitMeasure unitCode=\"" + comprobante.detalle[lnI].UNIDAD_MEDIDA + "\">" + Convert.ToDecimal(comprobante.detalle[lnI].CANTIDAD).ToString("0.00") + "</cbc:BaseUnitMeasure>" +
-                            "<cbc:PerUnitAmount currencyID=\"" + comprobante.COD_MONEDA + "\">" + comprobante.detalle[lnI].PRECIO + "</cbc:PerUnitAmount>";
+                            "<cbc:PerUnitAmount currencyID=\"" + comprobante.COD_MONEDA + "\">" + comprobante.detalle[lnI].IMPUESTO_BP + "</cbc:PerUnitAmount>";
                         }
 
                         psComprobanteCreado += "<cac:TaxSubtotal>" +
@@ -703,9 +706,9 @@ namespace CPE
                         for (int z = 0; z <= comprobante.detalle[lnI].adicional_detalle.Count - 1; z++)
                         {
                             psComprobanteCreado += "<cac:AdditionalItemProperty>" +
-                            "<cbc:Name>" + comprobante.detalle[lnI].adicional_detalle[z].NOMBRE + "</cbc:Name>" +
+                            "<cbc:Name><![CDATA[" + comprobante.detalle[lnI].adicional_detalle[z].NOMBRE + "]]></cbc:Name>" +
                             "<cbc:NameCode listName=\"Propiedad del item\" listAgencyName=\"PE:SUNAT\">" + comprobante.detalle[lnI].adicional_detalle[z].CODIGO + "</cbc:NameCode>" +
-                            "<cbc:Value>" + comprobante.detalle[lnI].adicional_detalle[z].VALOR + "</cbc:Value>" +
+                            "<cbc:Value><![CDATA[" + comprobante.detalle[lnI].adicional_detalle[z].VALOR + "]]></cbc:Value>" +
                             "</cac:AdditionalItemProperty>";
                         }
 
@@ -735,7 +738,7 @@ namespace CPE
                         {
                             psComprobanteCreado += "<cbc:RoundingAmount currencyID=\"" + comprobante.COD_MONEDA + "\">" + comprobante.detalle[lnI].IMPORTE_BP + "</cbc:RoundingAmount>" +
                             "<cbc:BaseUnitMeasure unitCode=\"" + comprobante.detalle[lnI].UNIDAD_MEDIDA + "\">" + Convert.ToDecimal(comprobante.detalle[lnI].CANTIDAD).ToString("0.00") + "</cbc:BaseUnitMeasure>" +
-                            "<cbc:PerUnitAmount currencyID=\"" + comprobante.COD_MONEDA + "\">" + comprobante.detalle[lnI].PRECIO + "</cbc:PerUnitAmount>";
+                            "<cbc:PerUnitAmount currencyID=\"" + comprobante.COD_MONEDA + "\">" + comprobante.detalle[lnI].IMPUESTO_BP + "</cbc:PerUnitAmount>";
                         }
 
                         psComprobanteCreado += "<cac:TaxSubtotal>" +
@@ -785,9 +788,9 @@ namespace CPE
                         for (int z = 0; z <= comprobante.detalle[lnI].adicional_detalle.Count - 1; z++)
                         {
                             psComprobanteCreado += "<cac:AdditionalItemProperty>" +
-                            "<cbc:Name>" + comprobante.detalle[lnI].adicional_detalle[z].NOMBRE + "</cbc:Name>" +
+                            "<cbc:Name><![CDATA[" + comprobante.detalle[lnI].adicional_detalle[z].NOMBRE + "]]></cbc:Name>" +
                             "<cbc:NameCode listName=\"Propiedad del item\" listAgencyName=\"PE:SUNAT\">" + comprobante.detalle[lnI].adicional_detalle[z].CODIGO + "</cbc:NameCode>" +
-                            "<cbc:Value>" + comprobante.detalle[lnI].adicional_detalle[z].VALOR + "</cbc:Value>" +
+                            "<cbc:Value><![CDATA[" + comprobante.detalle[lnI].adicional_detalle[z].VALOR + "]]></cbc:Value>" +
                             "</cac:AdditionalItemProperty>";
                         }
 
