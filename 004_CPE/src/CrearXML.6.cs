@@ -52,23 +52,23 @@ namespace CPE
                 //Datos de la Empresa
                 + "<cac:AccountingSupplierParty>"
                 + "<cbc:CustomerAssignedAccountID>" + EscaparXml(comprobante.NRO_DOCUMENTO_EMPRESA) + "</cbc:CustomerAssignedAccountID> "//Numero de RUC
-                + "<cbc:AdditionalAccountID schemeName=\"Documento de Identidad\" schemeAgencyName=\"PE:SUNAT\" schemeURI=\"urn:pe:gob:sunat:cpe:see:gem:catalogos:catalogo06\">" + EscaparXml(comprobante.RAZON_SOCIAL_EMPRESA) + "</cbc:AdditionalAccountID> "
+                + "<cbc:AdditionalAccountID schemeName=\"Documento de Identidad\" schemeAgencyName=\"PE:SUNAT\" schemeURI=\"urn:pe:gob:sunat:cpe:see:gem:catalogos:catalogo06\">" + EscaparXml(comprobante.TIPO_DOCUMENTO_EMPRESA) + "</cbc:AdditionalAccountID> "
                 + "<cac:Party>"
                 + "<cac:PartyName>"
                 + "<cbc:Name>" + EscaparXml(comprobante.TIPO_DOCUMENTO_EMPRESA) + "</cbc:Name>"
                 + "</cac:PartyName>"
                 + "<cac:PartyLegalEntity>"
-                + "<cbc:RegistrationName>" + EscaparXml(comprobante.NRO_DOCUMENTO_EMPRESA) + "</cbc:RegistrationName>"
+                + "<cbc:RegistrationName>" + EscaparXml(comprobante.RAZON_SOCIAL_EMPRESA) + "</cbc:RegistrationName>"
                 + "<cbc:Telephone>" + EscaparXml(comprobante.NOMBRE_COMERCIAL_EMPRESA) + "</cbc:Telephone>"
-                + "<cbc:CompanyID schemeAgencyName=\"PE:SUNAT\" schemeID=\"6\" schemeName=\"Documento de Identidad\" schemeURI=\"urn:pe:gob:sunat:cpe:see:gem:catalogos:catalogo06\">" + EscaparXml(comprobante.RAZON_SOCIAL_EMPRESA) + "</cbc:CompanyID>"//Razon Social
+                + "<cbc:CompanyID schemeAgencyName=\"PE:SUNAT\" schemeID=\"6\" schemeName=\"Documento de Identidad\" schemeURI=\"urn:pe:gob:sunat:cpe:see:gem:catalogos:catalogo06\">" + EscaparXml(comprobante.NRO_DOCUMENTO_EMPRESA) + "</cbc:CompanyID>"//Numero de RUC
                 + "</cac:PartyLegalEntity>"
                 + "</cac:Party>"
                 + "</cac:AccountingSupplierParty>"
 
                 //Datos del Cliente
                 + "<cac:AccountingCustomerParty>"
-                + "<cbc:CustomerAssignedAccountID>" + EscaparXml(comprobante.TIPO_DOCUMENTO_CLIENTE) + "</cbc:CustomerAssignedAccountID>"
-                + "<cbc:AdditionalAccountID schemeName=\"Documento de Identidad\" schemeAgencyName=\"PE:SUNAT\" schemeURI=\"urn:pe:gob:sunat:cpe:see:gem:catalogos:catalogo06\">" + EscaparXml(comprobante.NRO_DOCUMENTO_CLIENTE) + "</cbc:AdditionalAccountID>"
+                + "<cbc:CustomerAssignedAccountID>" + EscaparXml(comprobante.NRO_DOCUMENTO_CLIENTE) + "</cbc:CustomerAssignedAccountID>"
+                + "<cbc:AdditionalAccountID schemeName=\"Documento de Identidad\" schemeAgencyName=\"PE:SUNAT\" schemeURI=\"urn:pe:gob:sunat:cpe:see:gem:catalogos:catalogo06\">" + EscaparXml(comprobante.TIPO_DOCUMENTO_CLIENTE) + "</cbc:AdditionalAccountID>"
                 + "<cac:Party>"
                 + "<cac:PartyLegalEntity>"
                 + "<cbc:RegistrationName>" + EscaparXml(comprobante.RAZON_SOCIAL_CLIENTE) + "</cbc:RegistrationName>"
@@ -219,13 +219,15 @@ namespace CPE
                         + "<cac:TaxCategory>"
                         + "<cbc:TaxExemptionReasonCode>" + comprobante.detalle[i].COD_TIPO_OPERACION + "</cbc:TaxExemptionReasonCode>"
                         + "<cac:TaxScheme>"
-                        + "<cbc:ID schemeAgencyName=\"PE:SUNAT\" schemeID=\"UN/ECE 5153\" schemeName=\"Tax Category Identifier\">" + EscaparXml(comprobante.detalle[i].DESCRIPCION) + "</cbc:ID>"
-                        + "<cbc:Name>" + EscaparXml(comprobante.detalle[i].CODIGO) + "</cbc:Name>"
+                        + "<cbc:ID schemeAgencyName=\"PE:SUNAT\" schemeID=\"UN/ECE 5153\" schemeName=\"Tax Category Identifier\">9996</cbc:ID>"
+                        + "<cbc:Name>GRA</cbc:Name>"
                         + "<cbc:TaxTypeCode>FRE</cbc:TaxTypeCode>"
                         + "</cac:TaxScheme>"
                         + "</cac:TaxCategory>"
                         + "</cac:TaxSubtotal>"
-                        + "</cac:TaxTotal>";
+                        + "</cac:TaxTotal>"
+                        + "<cac:Item><cbc:Description>" + EscaparXml(comprobante.detalle[i].DESCRIPCION) + "</cbc:Description>"
+                        + "<cac:SellersItemIdentification><cbc:ID>" + EscaparXml(comprobante.detalle[i].CODIGO) + "</cbc:ID></cac:SellersItemIdentification>";
 
                         /*CODIGO PRODUCTOS SUNAT*/
                         if (comprobante.detalle[i].COD_SUNAT != string.Empty)
@@ -245,9 +247,10 @@ namespace CPE
                             + "<cbc:Value>" + EscaparXml(comprobante.detalle[i].adicional_detalle[k].VALOR) + "</cbc:Value>"
                             + "</cac:AdditionalItemProperty>";
                         }
-                        // This closes the line. The unit price is appended with its default string
+                        // This closes Item and the line. The unit price is appended with its default string
                         // conversion.
-                        xmlString = xmlString + "<cac:Price>"
+                        xmlString = xmlString + "</cac:Item>"
+                        + "<cac:Price>"
                         + "<cbc:PriceAmount currencyID=\"" + comprobante.COD_MONEDA + "\">" + comprobante.detalle[i].PRECIO + "</cbc:PriceAmount>"
                         + "</cac:Price>"
                         + "</cac:CreditNoteLine>";
