@@ -4,6 +4,8 @@ using System.IO;
 using System.Xml;
 using System.Text;
 using System.Security;
+using System.Globalization;
+using System.Threading;
 
 namespace CPE
 {
@@ -16,8 +18,12 @@ namespace CPE
             // Both the success and failure paths fill the same six keys so callers can read any of
             // them without checking presence; only CODIGO and MENSAJE differ.
             Dictionary<string, string> rpta;
+            CultureInfo cultura = Thread.CurrentThread.CurrentCulture;
             try
             {
+                // Amounts are written with a point as the decimal separator, whatever the
+                // machine's regional settings; the caller's culture is restored on the way out.
+                Thread.CurrentThread.CurrentCulture = CultureInfo.InvariantCulture;
                 int i, j, k, l, adi;
                 XmlDocument doc = new XmlDocument();
                 string docInicio;
@@ -90,8 +96,7 @@ namespace CPE
                         "</cac:AccountingCustomerParty>";
 
                 // Withholding terms are added only for a strictly positive total; the percentage
-                // and amount use default ToString, which follows the current culture, so a comma
-                // decimal separator would end up in the XML.
+                // and amount use default ToString, which follows the invariant culture set above.
                 if (comprobante.TOTAL_DETRACCIONES > 0)
                 {
                     docInicio = docInicio +
@@ -786,6 +791,10 @@ namespace CPE
                 rpta.Add("RUTA_PDF", string.Empty);
                 rpta.Add("RUTA_XML", string.Empty);
                 rpta.Add("PDF_BASE64", string.Empty);
+            }
+            finally
+            {
+                Thread.CurrentThread.CurrentCulture = cultura;
             }
             return rpta;
         }

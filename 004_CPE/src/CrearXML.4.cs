@@ -2,6 +2,8 @@ using System;
 using System.Xml;
 using System.Security;
 using System.Collections.Generic;
+using System.Globalization;
+using System.Threading;
 
 namespace CPE
 {
@@ -21,8 +23,12 @@ namespace CPE
         //** CREA RESUMENES
         public Dictionary<string, string> ResumenBoleta(CPE_RESUMEN_BOLETA comprobante, string nomArchivo, string ruta)
         {
+            CultureInfo cultura = Thread.CurrentThread.CurrentCulture;
             try
             {
+                // Amounts are written with a point as the decimal separator, whatever the
+                // machine's regional settings; the caller's culture is restored on the way out.
+                Thread.CurrentThread.CurrentCulture = CultureInfo.InvariantCulture;
                 XmlDocument xm = new XmlDocument();
 
                 string cadena;
@@ -161,6 +167,10 @@ namespace CPE
                 respuesta.Add("SERIE", string.Empty);
 
                 return respuesta;
+            }
+            finally
+            {
+                Thread.CurrentThread.CurrentCulture = cultura;
             }
         }
         

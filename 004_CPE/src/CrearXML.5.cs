@@ -1,6 +1,8 @@
 using System;
 using System.Collections.Generic;
 using System.Xml;
+using System.Globalization;
+using System.Threading;
 
 namespace CPE
 {
@@ -12,8 +14,12 @@ namespace CPE
             string psComprobanteCreado;
             int lnI;
 
+            CultureInfo cultura = Thread.CurrentThread.CurrentCulture;
             try
             {
+                // Amounts are written with a point as the decimal separator, whatever the
+                // machine's regional settings; the caller's culture is restored on the way out.
+                Thread.CurrentThread.CurrentCulture = CultureInfo.InvariantCulture;
                 psComprobanteCreado = "<Invoice xmlns=\"urn:oasis:names:specification:ubl:schema:xsd:Invoice-2\" xmlns:aac=\"urn:oasis:names:specification:ubl:schema:xsd:AggregateComponents-2\" xmlns:cac=\"urn:oasis:names:specification:ubl:schema:xsd:CommonAggregateComponents-2\" xmlns:cbc=\"urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2\" xmlns:ccts=\"urn:un:unece:uncefact:documentation:2\" xmlns:ds=\"http://www.w3.org/2000/09/xmldsig#\" xmlns:ext=\"urn:oasis:names:specification:ubl:schema:xsd:CommonExtensionComponents-2\" xmlns:qdt=\"urn:oasis:names:specification:ubl:schema:xsd:QualifiedDatatypes-2\" xmlns:sac=\"urn:sunat:names:specification:ubl:peru:schema:xsd:SunatAggregateComponents-1\" xmlns:udt=\"urn:un:unece:uncefact:data:specification:UnqualifiedDataTypesSchemaModule:2\" xmlns:xsi=\"http://www.w3.org/2001/XMLSchema-instance\">" +
 
                 "<ext:UBLExtensions>" +
@@ -829,6 +835,10 @@ namespace CPE
                 { "DescripcionResultado", string.Empty },
                 { "XMLcontenidoBase64", string.Empty }
             };
+            }
+            finally
+            {
+                Thread.CurrentThread.CurrentCulture = cultura;
             }
         }
     }

@@ -3,6 +3,8 @@ using System.Collections.Generic;
 using System.Xml;
 using System.Text;
 using System.Security;
+using System.Globalization;
+using System.Threading;
 
 namespace CPE
 {
@@ -15,8 +17,12 @@ namespace CPE
         {
             // Every failure inside, including parsing, conversion and file I/O, is turned into the
             // error dictionary instead of propagating to the caller.
+            CultureInfo cultura = Thread.CurrentThread.CurrentCulture;
             try
             {
+                // Amounts are written with a point as the decimal separator, whatever the
+                // machine's regional settings; the caller's culture is restored on the way out.
+                Thread.CurrentThread.CurrentCulture = CultureInfo.InvariantCulture;
                 // i walks the document lines. k and j walk each line's additional properties; k is
                 // used only in the "GRA" branch and j in the others.
                 int i, k, j;
@@ -727,6 +733,10 @@ namespace CPE
                 dictionary.Add("xmlFirmado", string.Empty);
 
                 return dictionary;
+            }
+            finally
+            {
+                Thread.CurrentThread.CurrentCulture = cultura;
             }
 
 

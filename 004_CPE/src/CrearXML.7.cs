@@ -1,8 +1,10 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.Security;
 using System.Text;
 using System.Xml;
+using System.Threading;
 
 namespace CPE
 {
@@ -21,8 +23,12 @@ namespace CPE
 
         public Dictionary<string, string> CPE_ND1(CPE comprobante, string nomArchivo, string ruta)
         {
+            CultureInfo cultura = Thread.CurrentThread.CurrentCulture;
             try
             {
+                // Amounts are written with a point as the decimal separator, whatever the
+                // machine's regional settings; the caller's culture is restored on the way out.
+                Thread.CurrentThread.CurrentCulture = CultureInfo.InvariantCulture;
 
                 XmlDocument doc = new XmlDocument();
 
@@ -44,8 +50,7 @@ namespace CPE
                 if (comprobante.TOTAL_DETRACCIONES > 0)
                 {
                     // Numbers and codes added without TextoXmlND are converted with their default
-                    // ToString(). For decimals that uses the current culture, so the decimal
-                    // separator depends on the machine's regional settings.
+                    // ToString(). For decimals that uses the invariant culture set above.
                     mensajeXML = mensajeXML + b.ag(1190937115) + comprobante.CODIGO_DETRACCION + b.ag(1190937458) + comprobante.POR_DETRACCION +
                                  b.ag(1190937420) + comprobante.COD_MONEDA + b.ag(1190928055) + comprobante.TOTAL_DETRACCIONES + b.ag(1190937358);
                 }
@@ -67,7 +72,7 @@ namespace CPE
                 // The IGV total is always written, even when it is zero, unlike the optional
                 // blocks around it.
                 mensajeXML = mensajeXML + b.ag(1190938323) + comprobante.COD_MONEDA + b.ag(1190928055) +
-                             comprobante.TOTAL_IGV + b.ag(1190936432);
+                             Convert.ToString(comprobante.TOTAL_IGV, CultureInfo.InvariantCulture) + b.ag(1190936432);
 
                 if (comprobante.ICBP > 0)
                 {
@@ -386,6 +391,10 @@ namespace CPE
                 retorno.Add(b.ag(1190942117), string.Empty);
 
                 return retorno;
+            }
+            finally
+            {
+                Thread.CurrentThread.CurrentCulture = cultura;
             }
         }
 

@@ -1,6 +1,8 @@
 using System;
 using System.Collections.Generic;
 using System.Xml;
+using System.Globalization;
+using System.Threading;
 
 namespace CPE
 {
@@ -15,8 +17,12 @@ namespace CPE
         /// </summary>
         public Dictionary<string, string> ResumenBoleta1(CPE_RESUMEN_BOLETA comprobante, string nomArchivo, string ruta)
         {
+            CultureInfo cultura = Thread.CurrentThread.CurrentCulture;
             try
             {
+                // Amounts are written with a point as the decimal separator, whatever the
+                // machine's regional settings; the caller's culture is restored on the way out.
+                Thread.CurrentThread.CurrentCulture = CultureInfo.InvariantCulture;
                 System.Xml.XmlDocument xdocReporte = new System.Xml.XmlDocument();
                 // The document ID, signature ID and signature URI all repeat
                 // CODIGO-SERIE-SECUENCIA; with CODIGO "RC", SERIE "20240101" and SECUENCIA 1 each
@@ -181,6 +187,10 @@ namespace CPE
                         "cdr_base64",
                         ""
                     } };
+            }
+            finally
+            {
+                Thread.CurrentThread.CurrentCulture = cultura;
             }
         }
 
