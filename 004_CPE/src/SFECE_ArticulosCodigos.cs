@@ -272,7 +272,7 @@ namespace CPE
                             return false;
                         }
                     }
-                    zip.ExtractAll(RUTA);
+                    zip.ExtractAll(RUTA, Ionic.Zip.ExtractExistingFileAction.OverwriteSilently);
                     zip.Dispose();
                 }
 
@@ -316,7 +316,7 @@ namespace CPE
                     }
 
                     // Extraer todos los archivos del ZIP
-                    zip.ExtractAll(RUTA);
+                    zip.ExtractAll(RUTA, Ionic.Zip.ExtractExistingFileAction.OverwriteSilently);
 
                     // Obtener el nombre del archivo extraído (asumimos que es el primero)
                     var archivoExtraido = zip.EntryFileNames.ToList();
