@@ -142,14 +142,8 @@ namespace AppNeg
             ENTGetVerificarEntradaOSalida_Result _Resultado = new ENTGetVerificarEntradaOSalida_Result();
             using (IDbConnection _ObjCon = new SqlConnection(CNConexiones.mpConnetionDinamycDap(appSession.EmpresaID)))
             {
-                // Today's date sets the day that is checked. SingleOrDefault throws if the
-                // procedure returns more than one row.
-                var _FechaUltimaMarcacion = _ObjCon.Query<DateTime>(
-                    "Ssp_ObtenerFechaUltimaMarcacion",
-                    null,
-                    commandType: CommandType.StoredProcedure).SingleOrDefault();
-
-                // Only the date part is sent, so any mark on that day counts, whatever its time.
+                // Today's date sets the day that is checked; only the date part is sent, so any
+                // mark on that day counts, whatever its time.
                 var _Parametros = new { UsuarioID = _UsuarioID, Fecha = DateTime.Today, EmpresaID = appSession.EmpresaID };
 
                 _Resultado = _ObjCon.Query<ENTGetVerificarEntradaOSalida_Result>(
