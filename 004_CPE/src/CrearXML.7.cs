@@ -72,7 +72,7 @@ namespace CPE
                 // The IGV total is always written, even when it is zero, unlike the optional
                 // blocks around it.
                 mensajeXML = mensajeXML + b.ag(1190938323) + comprobante.COD_MONEDA + b.ag(1190928055) +
-                             Convert.ToString(comprobante.TOTAL_IGV, CultureInfo.InvariantCulture) + b.ag(1190936432);
+                             comprobante.TOTAL_IGV + b.ag(1190936432);
 
                 if (comprobante.ICBP > 0)
                 {
