@@ -87,10 +87,9 @@ namespace CPE
                     // null dereference falls through to the outer catch and the result is an ERR
                     // entry.
                     byte[] cdrData = Convert.FromBase64String(xmlDocument.SelectSingleNode("//applicationResponse").InnerText);
-                    // FileMode.Append adds bytes to the end of any R-*.zip already left by an
-                    // earlier send of the same file, so that file must not already exist when this
-                    // runs.
-                    FileStream fileCdr = File.Open(cdr, FileMode.Append);
+                    // FileMode.Create replaces any R-*.zip already left by an earlier send of the
+                    // same file.
+                    FileStream fileCdr = File.Open(cdr, FileMode.Create);
                     fileCdr.Write(cdrData, 0, cdrData.Length);
                     fileCdr.Close();
 
@@ -114,12 +113,12 @@ namespace CPE
                         throw;
                     }
 
-                    // Both managers use the response's name table, but only the "cbc" prefix is
-                    // resolved. The "def" manager is passed for ResponseDate without a cbc
-                    // binding.
+                    // Both managers use the response's name table and both resolve the "cbc"
+                    // prefix. The "def" manager is passed for ResponseDate.
                     XmlNamespaceManager xmlns = new XmlNamespaceManager(xmlDocument.NameTable);
                     xmlns.AddNamespace("cbc", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2");
                     XmlNamespaceManager xmlnsCbc = new XmlNamespaceManager(xmlDocument.NameTable);
+                    xmlnsCbc.AddNamespace("cbc", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2");
                     xmlnsCbc.AddNamespace("def", "urn:oasis:names:specification:ubl:schema:xsd:ApplicationResponse-2");
 
                     responseData = new Dictionary<string, string>();
@@ -265,9 +264,9 @@ namespace CPE
                     if (responseCode == "0" | responseCode == "99")
                     {
                         var cdrData = Convert.FromBase64String(xmlDocument.SelectSingleNode("//content").InnerText);
-                        // This appends like Envio, so a leftover R-*.zip from an earlier poll of
-                        // the same ticket would have the new bytes added to it.
-                        var fileCdr = File.Open(_cdr, FileMode.Append);
+                        // Like Envio, this replaces any R-*.zip left by an earlier poll of the
+                        // same ticket.
+                        var fileCdr = File.Open(_cdr, FileMode.Create);
                         fileCdr.Write(cdrData, 0, cdrData.Length);
                         fileCdr.Close();
 
@@ -282,6 +281,7 @@ namespace CPE
                         var xmlns = new XmlNamespaceManager(xmlDocument.NameTable);
                         xmlns.AddNamespace("cbc", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2");
                         var xmlnsCbc = new XmlNamespaceManager(xmlDocument.NameTable);
+                        xmlnsCbc.AddNamespace("cbc", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2");
                         xmlnsCbc.AddNamespace("def", "urn:oasis:names:specification:ubl:schema:xsd:ApplicationResponse-2");
 
                         responseData = new Dictionary<string, string>();
@@ -359,7 +359,7 @@ namespace CPE
                 else
                 {
                     var cdrData = Convert.FromBase64String(resultado.SelectSingleNode("//content").InnerText);
-                    var fileCdr = File.Open(_cdr, FileMode.Append);
+                    var fileCdr = File.Open(_cdr, FileMode.Create);
                     fileCdr.Write(cdrData, 0, cdrData.Length);
                     fileCdr.Close();
 
@@ -372,6 +372,7 @@ namespace CPE
                     var xmlns = new XmlNamespaceManager(resultado.NameTable);
                     xmlns.AddNamespace("cbc", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2");
                     var xmlnsCbc = new XmlNamespaceManager(resultado.NameTable);
+                    xmlnsCbc.AddNamespace("cbc", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2");
                     xmlnsCbc.AddNamespace("def", "urn:oasis:names:specification:ubl:schema:xsd:ApplicationResponse-2");
 
                     responseData = new Dictionary<string, string>();
