@@ -435,9 +435,9 @@ namespace CPE
             // payment-form entries at all.
             if (condicionVentaId >= 2)
             {
-                // The amount for the payment schedule uses the same choice as the affectation
-                // buckets. The taxed case uses _SubTotal, not _MontoTotalGeneral, so a taxed
-                // credit sale of subtotal 100 and total 118 schedules 100.
+                // The amount for the payment schedule follows the affectation buckets, except
+                // that the taxed case uses _MontoTotalGeneral, so a taxed credit sale of subtotal
+                // 100 and total 118 schedules 118.
                 decimal montoFormaPago = 0;
                 if (_TipoAfectacion == Enumeraciones.TipoAfectacionDocumentoIGV.enExoneradoIGV)
                 {
@@ -453,7 +453,7 @@ namespace CPE
                 }
                 else
                 {
-                    montoFormaPago = _SubTotal;
+                    montoFormaPago = _MontoTotalGeneral;
                 }
 
                 // The first entry is always "Credito" with the whole amount. The switch below then
