@@ -71,6 +71,7 @@ public sealed partial class CheckInForm : Form
     private Panel pnlTeclado;
     private Button btnEnter;
     private Timer tmrMensaje1;
+    private Timer tmrUltimaMarcacion;
     private Label lblMensaje;
     private Label lblUltimaSincronizacion;
     private PictureBox picBoxVerde;
@@ -612,12 +613,15 @@ public sealed partial class CheckInForm : Form
     }
     private void opAvisoEntrada()
     {
-        // Every successful marking creates a new one-second timer that is never stopped, and each
-        // of these timers ticks the same counter.
-        Timer timer = new Timer();
-        timer.Interval = 1000;
-        timer.Tick += new EventHandler(this.opEquipoIMicrofonoUsbval);
-        timer.Enabled = true;
+        // The first successful marking creates a single one-second timer that later markings
+        // reuse, and it ticks the counter, which each marking starts again from zero.
+        this.segundosUltimaMarcacion = 0;
+        if (this.tmrUltimaMarcacion != null)
+            return;
+        this.tmrUltimaMarcacion = new Timer(this.components);
+        this.tmrUltimaMarcacion.Interval = 1000;
+        this.tmrUltimaMarcacion.Tick += new EventHandler(this.opEquipoIMicrofonoUsbval);
+        this.tmrUltimaMarcacion.Enabled = true;
     }
     private void opEquipoIMicrofonoUsbval(object sender, EventArgs e)
     {
@@ -703,7 +707,7 @@ public sealed partial class CheckInForm : Form
     }
     /// <summary>
     /// The switch uses the button's Name, but the character appended comes from its Text. For
-    /// example, btn1 appends "-" and btn9 appends "3".
+    /// example, btn1 appends "7" and btn9 appends "3".
     /// </summary>
     private void btnNumero_Click(object sender, EventArgs e)
     {
@@ -1169,7 +1173,7 @@ public sealed partial class CheckInForm : Form
         this.btn1.Size = new Size(80, 69);
         this.btn1.TabIndex = 1;
         this.btn1.TabStop = false;
-        this.btn1.Text = "-";
+        this.btn1.Text = "7";
         this.btn1.UseVisualStyleBackColor = false;
         this.btn1.Click += new EventHandler(this.btnNumero_Click);
         this.btn2.BackColor = Color.FromArgb(0, 120, 180);
@@ -1183,7 +1187,7 @@ public sealed partial class CheckInForm : Form
         this.btn2.Size = new Size(80, 69);
         this.btn2.TabIndex = 2;
         this.btn2.TabStop = false;
-        this.btn2.Text = "*";
+        this.btn2.Text = "8";
         this.btn2.UseVisualStyleBackColor = false;
         this.btn2.Click += new EventHandler(this.btnNumero_Click);
         this.btn3.BackColor = Color.FromArgb(0, 120, 180);
@@ -1197,7 +1201,7 @@ public sealed partial class CheckInForm : Form
         this.btn3.Size = new Size(80, 69);
         this.btn3.TabIndex = 3;
         this.btn3.TabStop = false;
-        this.btn3.Text = "/";
+        this.btn3.Text = "9";
         this.btn3.UseVisualStyleBackColor = false;
         this.btn3.Click += new EventHandler(this.btnNumero_Click);
         this.btn4.BackColor = Color.FromArgb(0, 120, 180);

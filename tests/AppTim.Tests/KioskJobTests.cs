@@ -160,7 +160,10 @@ namespace AppTim.Tests
                 var form = Open("14");
                 Key(form, "4");
                 Key(form, "5");
-                Assert.Equal("45", Text(form, "txtMarcador1"));
+                Key(form, "7");
+                Key(form, "8");
+                Key(form, "9");
+                Assert.Equal("45789", Text(form, "txtMarcador1"));
                 Key(form, "MARCAR");
                 Assert.Equal(string.Empty, Text(form, "txtMarcador1"));
                 Key(form, "Enter");
