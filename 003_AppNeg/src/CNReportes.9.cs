@@ -219,7 +219,6 @@ namespace AppNeg
                                 // Any entry/exit record marks the day as attended, and it is
                                 // raised to enExonerado only when its state is the exonerated reason.
                                 oRepEstructuraDias.AsistioFalto = CNEnumeraciones.enRegularJustExo.enAsistio;
-                                var cntOperacion = lstFindRegistroMarcacion.Where(a => a.Operacion == "O").ToList().Count;
                                 if (fndRegistroBiometrico.EstadoID == CNEnumeraciones.enMotivoMarcacion.enExonerado)
                                 {
                                     oRepEstructuraDias.AsistioFalto = CNEnumeraciones.enRegularJustExo.enExonerado;
