@@ -295,7 +295,7 @@ public sealed partial class CheckInForm : Form
                     this.OpLimpiarCoordenadasitep();
                     this.ptbEstado.Image = (Image)null;
                     this.lblSaludo.Text = "No existe el alumno seleccionado";
-                    this.ptbEstado.Image = (Image)ImageResources.md();
+                    this.ptbEstado.Image = ImageResources.EstadoRechazado();
                     this.txtMarcador.AppendText("\nMarcación incorrecta");
                     this.opLimpiarControlesTimer();
                 }
@@ -317,13 +317,13 @@ public sealed partial class CheckInForm : Form
             drRegistro["VarHoraMarcacion"] = (object)DateTime.Now;
             this.dtRegistro.Rows.Add(drRegistro);
             this.ptbEstado.Image = (Image)null;
-            this.ptbEstado.Image = (Image)ImageResources.mm();
+            this.ptbEstado.Image = ImageResources.EstadoAceptado();
             this.txtMarcador.AppendText("\nMarcación exitosa");
         }
         else
         {
             this.ptbEstado.Image = (Image)null;
-            this.ptbEstado.Image = (Image)ImageResources.md();
+            this.ptbEstado.Image = ImageResources.EstadoRechazado();
             this.txtMarcador.AppendText("\nMarcación incorrecta");
         }
         this.btnBuscar.Enabled = true;
@@ -366,7 +366,7 @@ public sealed partial class CheckInForm : Form
                     this.ptbEstado.Image = (Image)null;
                     try
                     {
-                        this.ptbFotoUsuario.Image = (Image)ImageResources.ml();
+                        this.ptbFotoUsuario.Image = ImageResources.FotoSinPersona();
                     }
                     catch
                     {
@@ -387,7 +387,7 @@ public sealed partial class CheckInForm : Form
                 drRegistro["VarHoraMarcacion"] = (object)DateTime.Now;
                 this.dtRegistro.Rows.Add(drRegistro);
                 this.lblSaludo.Text = lstRespuesta.message;
-                this.ptbEstado.Image = (Image)ImageResources.mm();
+                this.ptbEstado.Image = ImageResources.EstadoAceptado();
                 this.txtMarcador.AppendText("\n" + lstRespuesta.message + ". Se emitió correctamente");
                 // The debt flag is trimmed and compared case-insensitively, so "SI" and " si "
                 // both match. The dialog shows a single placeholder entry with a zero balance, not
@@ -411,7 +411,7 @@ public sealed partial class CheckInForm : Form
             else
             {
                 this.lblSaludo.Text = lstRespuesta.message;
-                this.ptbEstado.Image = (Image)ImageResources.md();
+                this.ptbEstado.Image = ImageResources.EstadoRechazado();
                 this.txtMarcador.AppendText("\nMarcación incorrecta");
                 this.opLimpiarControlesTimer();
             }
@@ -419,7 +419,7 @@ public sealed partial class CheckInForm : Form
         catch (Exception ex)
         {
             this.lblSaludo.Text = "Ocurrió un error al marcar";
-            this.ptbEstado.Image = (Image)ImageResources.md();
+            this.ptbEstado.Image = ImageResources.EstadoRechazado();
             this.txtMarcador.AppendText("\nError al procesar la marcación -> " + ex.Message + ". No se emitió");
             this.opLimpiarControlesTimer();
         }
@@ -430,7 +430,7 @@ public sealed partial class CheckInForm : Form
     }
     private void OpLimpiarCoordenadasitep()
     {
-        this.ptbFotoUsuario.Image = (Image)ImageResources.ml();
+        this.ptbFotoUsuario.Image = ImageResources.FotoSinPersona();
         this.ptbFotoUsuario.BringToFront();
         this.tmrMensaje1.Stop();
         this.ptbEstado.Image = (Image)null;
@@ -442,7 +442,7 @@ public sealed partial class CheckInForm : Form
     }
     private void OpLimpiarCoordenadasError()
     {
-        this.ptbFotoUsuario.Image = (Image)ImageResources.ml();
+        this.ptbFotoUsuario.Image = ImageResources.FotoSinPersona();
         this.ptbFotoUsuario.BringToFront();
         this.tmrMensaje1.Stop();
         this.ptbEstado.Image = (Image)null;
@@ -471,13 +471,13 @@ public sealed partial class CheckInForm : Form
             drRegistro["VarHoraMarcacion"] = (object)DateTime.Now;
             this.dtRegistro.Rows.Add(drRegistro);
             this.ptbEstado.Image = (Image)null;
-            this.ptbEstado.Image = (Image)ImageResources.mm();
+            this.ptbEstado.Image = ImageResources.EstadoAceptado();
             this.txtMarcador.AppendText("\nMarcación exitosa");
         }
         else
         {
             this.ptbEstado.Image = (Image)null;
-            this.ptbEstado.Image = (Image)ImageResources.md();
+            this.ptbEstado.Image = ImageResources.EstadoRechazado();
             this.txtMarcador.AppendText("\nMarcación incorrecta");
             this.opLimpiarControlesTimer();
         }
@@ -525,7 +525,7 @@ public sealed partial class CheckInForm : Form
                     this.ptbEstado.Image = (Image)null;
                     try
                     {
-                        this.ptbFotoUsuario.Image = (Image)ImageResources.ml();
+                        this.ptbFotoUsuario.Image = ImageResources.FotoSinPersona();
                     }
                     catch
                     {
@@ -663,7 +663,7 @@ public sealed partial class CheckInForm : Form
         this.txtMarcador1.Text = string.Empty;
         this.txtMarcador1.Focus();
         this.ptbFotoUsuario.BringToFront();
-        this.ptbFotoUsuario.Image = (Image)ImageResources.ml();
+        this.ptbFotoUsuario.Image = ImageResources.FotoSinPersona();
         this.ptbEstado.Image = (Image)null;
         this.lblSaludo.Text = string.Empty;
     }
@@ -677,11 +677,11 @@ public sealed partial class CheckInForm : Form
             if (urlFoto != null)
                 this.ptbFotoUsuario.LoadAsync(urlFoto);
             else
-                this.ptbFotoUsuario.Image = (Image)ImageResources.ml();
+                this.ptbFotoUsuario.Image = ImageResources.FotoSinPersona();
         }
         catch
         {
-            this.ptbFotoUsuario.Image = (Image)ImageResources.ml();
+            this.ptbFotoUsuario.Image = ImageResources.FotoSinPersona();
         }
     }
     private void tmrTiempoSinContacto_Tick(object sender, EventArgs e)
@@ -759,7 +759,7 @@ public sealed partial class CheckInForm : Form
         // The sound comes from an embedded stream, and Play returns at once without waiting for it
         // to finish.
         SoundPlayer player = new SoundPlayer();
-        player.Stream = (Stream)ImageResources.oa();
+        player.Stream = ImageResources.SonidoBienvenida();
         player.Play();
     }
     protected override void Dispose(bool disposing)
@@ -853,7 +853,7 @@ public sealed partial class CheckInForm : Form
         this.txtMarcador.TabIndex = 2;
         this.txtMarcador.WordWrap = false;
         this.panel1.BackColor = Color.FromArgb(36, 35, 83);
-        this.panel1.BackgroundImage = (Image)ImageResources.ly();
+        this.panel1.BackgroundImage = ImageResources.FondoPanelIzquierdo();
         this.panel1.Controls.Add((Control)this.lblMensaje2);
         this.panel1.Controls.Add((Control)this.picBoxVerde);
         this.panel1.Controls.Add((Control)this.lblUltimaSincronizacion);
@@ -868,7 +868,7 @@ public sealed partial class CheckInForm : Form
         this.panel1.TabIndex = 152;
         this.picBoxVerde.Anchor = AnchorStyles.Bottom | AnchorStyles.Left;
         this.picBoxVerde.BackColor = Color.Transparent;
-        this.picBoxVerde.Image = (Image)ImageResources.mp();
+        this.picBoxVerde.Image = ImageResources.Logo();
         this.picBoxVerde.Location = new Point(16, 593);
         this.picBoxVerde.Name = "picBoxVerde";
         this.picBoxVerde.Size = new Size(78, 75);
@@ -916,7 +916,7 @@ public sealed partial class CheckInForm : Form
         this.prgSincronizacionPersonal.Size = new Size(246, 11);
         this.prgSincronizacionPersonal.TabIndex = 139;
         this.pictureBox3.BackColor = Color.Transparent;
-        this.pictureBox3.Image = (Image)ImageResources.mp();
+        this.pictureBox3.Image = ImageResources.Logo();
         this.pictureBox3.Location = new Point(13, 79);
         this.pictureBox3.Name = "pictureBox3";
         this.pictureBox3.Size = new Size(294, 99);
@@ -945,7 +945,7 @@ public sealed partial class CheckInForm : Form
         this.prgSincronizacionAlumno.TabIndex = 139;
         this.ptbFotoUsuario.BackColor = Color.FromArgb(196, 204, 223);
         this.ptbFotoUsuario.BorderStyle = BorderStyle.FixedSingle;
-        this.ptbFotoUsuario.Image = (Image)ImageResources.ml();
+        this.ptbFotoUsuario.Image = ImageResources.FotoSinPersona();
         this.ptbFotoUsuario.Location = new Point(343, 10);
         this.ptbFotoUsuario.Name = "ptbFotoUsuario";
         this.ptbFotoUsuario.Size = new Size(160, 192);
@@ -1047,7 +1047,7 @@ public sealed partial class CheckInForm : Form
         this.lblFechaTiTulo.TabIndex = 173;
         this.lblFechaTiTulo.Text = resources.GetString("lblFechaTiTulo.Text");
         this.ptbEstado.Anchor = AnchorStyles.Top | AnchorStyles.Right;
-        this.ptbEstado.Image = (Image)ImageResources.mm();
+        this.ptbEstado.Image = ImageResources.EstadoAceptado();
         this.ptbEstado.Location = new Point(1032, 46);
         this.ptbEstado.Name = "ptbEstado";
         this.ptbEstado.Size = new Size(128, 128);

@@ -9,37 +9,37 @@ using System.IO;
 internal static class ImageResources
 {
     /// <summary>Status picture of a refused marking.</summary>
-    internal static Bitmap md()
+    internal static Bitmap EstadoRechazado()
     {
         return Blank(128, 128);
     }
 
     /// <summary>Status picture of an accepted marking.</summary>
-    internal static Bitmap mm()
+    internal static Bitmap EstadoAceptado()
     {
         return Blank(128, 128);
     }
 
     /// <summary>Photo shown while no person is shown.</summary>
-    internal static Bitmap ml()
+    internal static Bitmap FotoSinPersona()
     {
         return Blank(160, 192);
     }
 
     /// <summary>Background of the left panel.</summary>
-    internal static Bitmap ly()
+    internal static Bitmap FondoPanelIzquierdo()
     {
         return Blank(318, 701);
     }
 
     /// <summary>Logo pictures of the left panel.</summary>
-    internal static Bitmap mp()
+    internal static Bitmap Logo()
     {
         return Blank(294, 99);
     }
 
     /// <summary>Welcome sound: a wave stream (PCM, 8 kHz, 8 bits, mono) of a tenth of a second of silence.</summary>
-    internal static Stream oa()
+    internal static Stream SonidoBienvenida()
     {
         const int muestras = 800;
         MemoryStream stream = new MemoryStream();
