@@ -210,8 +210,8 @@ public sealed partial class CheckInForm : Form
         if (this.objcnSistema.cgTrabajarConAgendas == "1")
         {
             serverDate = this.objcnSistema.mpObtenerFechaServer();
-            this.listaAgenda = this.objcnAgenda.mpObtenerAgendaReporte((short)0, (short)0, (short)0, string.Empty, (byte)0, string.Empty, 0, 0, (byte)0, (byte)0, new DateTime?(Convert.ToDateTime(serverDate)), new DateTime?(Convert.ToDateTime(serverDate)), string.Empty, (short)0);
-            this.listaAgenda = this.listaAgenda.Where<RepAgenda>((Func<RepAgenda, bool>)(x => x.Estado == "1")).ToList<RepAgenda>();
+            this.listaAgenda = this.objcnAgenda.mpObtenerAgendaReporte((short)0, (short)0, (short)0, string.Empty, (byte)0, string.Empty, 0, 0, (byte)0, (byte)0, serverDate, serverDate, string.Empty, (short)0);
+            this.listaAgenda = this.listaAgenda.Where(x => x.Estado == "1").ToList();
         }
         if (this.objcnSistema.cgMarcacionXHuella == "0")
         {
@@ -292,8 +292,8 @@ public sealed partial class CheckInForm : Form
                 }
                 else
                 {
-                    this.OpLimpiarCoordenadasitep();
-                    this.ptbEstado.Image = (Image)null;
+                    this.OpLimpiarCoordenadas();
+                    this.ptbEstado.Image = null;
                     this.lblSaludo.Text = "No existe el alumno seleccionado";
                     this.ptbEstado.Image = ImageResources.EstadoRechazado();
                     this.txtMarcador.AppendText("\nMarcación incorrecta");
@@ -316,13 +316,13 @@ public sealed partial class CheckInForm : Form
             drRegistro["VarAlumnoID"] = (object)objBEAlumno.AlumnoID;
             drRegistro["VarHoraMarcacion"] = (object)DateTime.Now;
             this.dtRegistro.Rows.Add(drRegistro);
-            this.ptbEstado.Image = (Image)null;
+            this.ptbEstado.Image = null;
             this.ptbEstado.Image = ImageResources.EstadoAceptado();
             this.txtMarcador.AppendText("\nMarcación exitosa");
         }
         else
         {
-            this.ptbEstado.Image = (Image)null;
+            this.ptbEstado.Image = null;
             this.ptbEstado.Image = ImageResources.EstadoRechazado();
             this.txtMarcador.AppendText("\nMarcación incorrecta");
         }
@@ -339,7 +339,7 @@ public sealed partial class CheckInForm : Form
             // AlumnoID for students, and the NroDocumento for staff. A lookup here only finds rows
             // written by the same path.
             DataRow[] ultReg = this.dtRegistro.Select("VarAlumnoID = '" + sMarcacion.Replace("'", "''") + "'");
-            if (Enumerable.Count<DataRow>((IEnumerable<DataRow>)ultReg) > 0)
+            if (ultReg.Length > 0)
             {
                 DateTime lastReg = Convert.ToDateTime(ultReg[0].ItemArray[1]);
                 // This compares culture-formatted text with a fixed literal, so whether it ever
@@ -351,7 +351,7 @@ public sealed partial class CheckInForm : Form
                 }
                 // The newest row for this key decides the one-minute lock. For example, a row at
                 // 08:00:30 and a retry at 08:01:10 gives 0.67 minutes, so the retry is rejected.
-                DateTime registromasreciente = Convert.ToDateTime(ultReg[Enumerable.Count<DataRow>((IEnumerable<DataRow>)ultReg) - 1].ItemArray[1]);
+                DateTime registromasreciente = Convert.ToDateTime(ultReg[ultReg.Length - 1].ItemArray[1]);
                 if ((DateTime.Now - registromasreciente).TotalMinutes < 1)
                 {
                     this.txtMarcador.AppendText("\nRegistrado hace poco, intente más tarde.");
@@ -363,7 +363,7 @@ public sealed partial class CheckInForm : Form
                     this.lblAvisoEntrada.Text = string.Empty;
                     this.txtMarcador1.Text = string.Empty;
                     this.txtMarcador1.Focus();
-                    this.ptbEstado.Image = (Image)null;
+                    this.ptbEstado.Image = null;
                     try
                     {
                         this.ptbFotoUsuario.Image = ImageResources.FotoSinPersona();
@@ -428,12 +428,12 @@ public sealed partial class CheckInForm : Form
             this.btnBuscar.Enabled = true;
         }
     }
-    private void OpLimpiarCoordenadasitep()
+    private void OpLimpiarCoordenadas()
     {
         this.ptbFotoUsuario.Image = ImageResources.FotoSinPersona();
         this.ptbFotoUsuario.BringToFront();
         this.tmrMensaje1.Stop();
-        this.ptbEstado.Image = (Image)null;
+        this.ptbEstado.Image = null;
         this.lblApePaterno.Text = string.Empty;
         this.lblApeMaterno.Text = string.Empty;
         this.lblNombres.Text = string.Empty;
@@ -445,7 +445,7 @@ public sealed partial class CheckInForm : Form
         this.ptbFotoUsuario.Image = ImageResources.FotoSinPersona();
         this.ptbFotoUsuario.BringToFront();
         this.tmrMensaje1.Stop();
-        this.ptbEstado.Image = (Image)null;
+        this.ptbEstado.Image = null;
         this.lblApePaterno.Text = string.Empty;
         this.lblApeMaterno.Text = string.Empty;
         this.lblNombres.Text = string.Empty;
@@ -470,13 +470,13 @@ public sealed partial class CheckInForm : Form
             drRegistro["VarAlumnoID"] = (object)objBEPersonal.NroDocumento.ToString();
             drRegistro["VarHoraMarcacion"] = (object)DateTime.Now;
             this.dtRegistro.Rows.Add(drRegistro);
-            this.ptbEstado.Image = (Image)null;
+            this.ptbEstado.Image = null;
             this.ptbEstado.Image = ImageResources.EstadoAceptado();
             this.txtMarcador.AppendText("\nMarcación exitosa");
         }
         else
         {
-            this.ptbEstado.Image = (Image)null;
+            this.ptbEstado.Image = null;
             this.ptbEstado.Image = ImageResources.EstadoRechazado();
             this.txtMarcador.AppendText("\nMarcación incorrecta");
             this.opLimpiarControlesTimer();
@@ -489,28 +489,27 @@ public sealed partial class CheckInForm : Form
     /// </summary>
     private bool opRegistrarESAlumno(string sCodigoAlumno, int alumId, string sTipoAlumno, byte bytvacunasCovid, byte bytCantDocAEntregar)
     {
-        string sCodigoable = sCodigoAlumno;
         List<ENTGetHorarioAlumno_Result> listaHorario = new List<ENTGetHorarioAlumno_Result>();
-        DataRow[] deThe_day;
+        DataRow[] ultReg;
         // An empty input box means nothing is looked up or registered, and the inactivity counter
         // is reset.
         if (this.txtMarcador1.Text != string.Empty)
         {
             // Rows here are keyed by alumId as text, even when the caller is staff, whose later
             // row is keyed by NroDocumento.
-            deThe_day = this.dtRegistro.Select("VarAlumnoID = '" + alumId.ToString() + "'");
-            DateTime línea;
-            if (Enumerable.Count<DataRow>((IEnumerable<DataRow>)deThe_day) > 0)
+            ultReg = this.dtRegistro.Select("VarAlumnoID = '" + alumId.ToString() + "'");
+            DateTime registromasreciente;
+            if (ultReg.Length > 0)
             {
-                DateTime lastRegistro = Convert.ToDateTime(deThe_day[0].ItemArray[1]);
+                DateTime lastRegistro = Convert.ToDateTime(ultReg[0].ItemArray[1]);
                 // This is the same culture-dependent text comparison as on the API path.
                 if (lastRegistro.ToShortDateString() == "1/01/1900")
                 {
                     this.txtMarcador.AppendText("\nEl sistema esta procesando registro, intente casi al instante.");
                     return false;
                 }
-                línea = Convert.ToDateTime(deThe_day[Enumerable.Count<DataRow>((IEnumerable<DataRow>)deThe_day) - 1].ItemArray[1]);
-                TimeSpan timeSpan = DateTime.Now - línea;
+                registromasreciente = Convert.ToDateTime(ultReg[ultReg.Length - 1].ItemArray[1]);
+                TimeSpan timeSpan = DateTime.Now - registromasreciente;
                 if (timeSpan.TotalMinutes < 1)
                 {
                     this.txtMarcador.AppendText("\nRegistrado hace poco, intente más tarde.");
@@ -522,7 +521,7 @@ public sealed partial class CheckInForm : Form
                     this.lblAvisoEntrada.Text = string.Empty;
                     this.txtMarcador1.Text = string.Empty;
                     this.txtMarcador1.Focus();
-                    this.ptbEstado.Image = (Image)null;
+                    this.ptbEstado.Image = null;
                     try
                     {
                         this.ptbFotoUsuario.Image = ImageResources.FotoSinPersona();
@@ -534,38 +533,37 @@ public sealed partial class CheckInForm : Form
                 }
                 // The first row is dropped only after the one-minute check passed, so a rejected
                 // retry keeps the old timestamp.
-                deThe_day[0].Delete();
+                ultReg[0].Delete();
             }
             this.ptbFotoUsuario.BringToFront();
             // The photo starts loading before the blocking dialogs, so it can appear while they
             // are open.
-            this.opConsultarFotoUsuarioAlumno(Convert.ToString((object)sCodigoAlumno).ToString().Trim());
+            this.opConsultarFotoUsuarioAlumno(Convert.ToString((object)sCodigoAlumno).Trim());
             if (sTipoAlumno == "A")
             {
                 // Each dialog below is modal and blocks registration until it is closed. They are
                 // shown in the order debts, documents, vaccines.
-                List<ENTGetDeudasVencidasAlumnoPorCodigo_Result> oLstDeudas = this.objcnRegistroES.mpObtenerDeudasVencidasAlumno(sCodigoable);
+                List<ENTGetDeudasVencidasAlumnoPorCodigo_Result> oLstDeudas = this.objcnRegistroES.mpObtenerDeudasVencidasAlumno(sCodigoAlumno);
                 if (oLstDeudas.Count > 0)
                 {
                     DebtListDialog frmDeudaAlumno = new DebtListDialog(oLstDeudas);
                     frmDeudaAlumno.ShowDialog();
                 }
-                if (this.objcnSistema.cgVerificaDocumentosAlumno == "1" && !this.objcnDocumento.mpObtenerCantidadDocumentosCarreraXAlumno(alumId, (int)bytCantDocAEntregar, (short)0))
+                if (this.objcnSistema.cgVerificaDocumentosAlumno == "1" && !this.objcnDocumento.mpObtenerCantidadDocumentosCarreraXAlumno(alumId, bytCantDocAEntregar, (short)0))
                 {
                     DocumentRequiredDialog frmAlerta = new DocumentRequiredDialog();
                     frmAlerta.ShowDialog();
                 }
                 // The vaccine check compares the student's count with a configured minimum that is
                 // parsed as a byte. A value that is not numeric or exceeds 255 throws here.
-                if (this.objcnSistema.cgVerificaVacunaCovid == "1" && (int)bytvacunasCovid < Convert.ToByte(this.objcnSistema.cgCantVacunasCovidRequerida))
+                if (this.objcnSistema.cgVerificaVacunaCovid == "1" && bytvacunasCovid < Convert.ToByte(this.objcnSistema.cgCantVacunasCovidRequerida))
                 {
                     VaccineRequiredDialog frmAlerta = new VaccineRequiredDialog();
                     frmAlerta.ShowDialog();
                 }
             }
             // This passes a decimal zero as the optional amount.
-            Decimal num = new Decimal();
-            ENTRegistroEntradaSalidaInsert_Result oBEResult = this.objcnRegistroES.mpRegistrarEntradaSalida(sCodigoable, alumId, sTipoAlumno, listaHorario, this.listaAgenda, new Decimal?(num));
+            ENTRegistroEntradaSalidaInsert_Result oBEResult = this.objcnRegistroES.mpRegistrarEntradaSalida(sCodigoAlumno, alumId, sTipoAlumno, listaHorario, this.listaAgenda, new Decimal?(Decimal.Zero));
             if (oBEResult == null)
             {
                 this.txtMarcador.AppendText("\nMarcación incorrecta");
@@ -575,13 +573,13 @@ public sealed partial class CheckInForm : Form
             {
                 // A HoraSalida in year 1 means the default DateTime, which is treated as an entry,
                 // so the entry time is shown. Any other value is shown as the exit time.
-                if (((DateTime)oBEResult.HoraSalida).Year == 1)
+                if (oBEResult.HoraSalida.Year == 1)
                 {
-                    this.lblSaludo.Text = "Asistencia Registrada " + ((DateTime)oBEResult.Fecha).ToShortDateString() + " - " + ((DateTime)oBEResult.HoraEntrada).ToShortTimeString();
+                    this.lblSaludo.Text = "Asistencia Registrada " + oBEResult.Fecha.ToShortDateString() + " - " + oBEResult.HoraEntrada.ToShortTimeString();
                 }
                 else
                 {
-                    this.lblSaludo.Text = "Asistencia Registrada " + ((DateTime)oBEResult.Fecha).ToShortDateString() + " - " + ((DateTime)oBEResult.HoraSalida).ToShortTimeString();
+                    this.lblSaludo.Text = "Asistencia Registrada " + oBEResult.Fecha.ToShortDateString() + " - " + oBEResult.HoraSalida.ToShortTimeString();
                 }
                 this.opAvisoEntrada();
                 // ultimaMarcacion is cleared again by the per-second timer from opAvisoEntrada.
@@ -620,10 +618,10 @@ public sealed partial class CheckInForm : Form
             return;
         this.tmrUltimaMarcacion = new Timer(this.components);
         this.tmrUltimaMarcacion.Interval = 1000;
-        this.tmrUltimaMarcacion.Tick += new EventHandler(this.opEquipoIMicrofonoUsbval);
+        this.tmrUltimaMarcacion.Tick += new EventHandler(this.tmrUltimaMarcacion_Tick);
         this.tmrUltimaMarcacion.Enabled = true;
     }
-    private void opEquipoIMicrofonoUsbval(object sender, EventArgs e)
+    private void tmrUltimaMarcacion_Tick(object sender, EventArgs e)
     {
         this.segundosUltimaMarcacion++;
         // With one timer this takes more than 120 ticks, about 121 seconds, before ultimaMarcacion
@@ -647,7 +645,7 @@ public sealed partial class CheckInForm : Form
         // any other key gives the focus back to the number box.
         if (e.KeyCode == Keys.Return)
         {
-            this.OpLimpiarCoordenadasitep();
+            this.OpLimpiarCoordenadas();
             this.segundosInactivo = 0;
             this.opContinuarAccion1();
         }
@@ -664,7 +662,7 @@ public sealed partial class CheckInForm : Form
         this.txtMarcador1.Focus();
         this.ptbFotoUsuario.BringToFront();
         this.ptbFotoUsuario.Image = ImageResources.FotoSinPersona();
-        this.ptbEstado.Image = (Image)null;
+        this.ptbEstado.Image = null;
         this.lblSaludo.Text = string.Empty;
     }
     private void opConsultarFotoUsuarioAlumno(string sCodigo)
@@ -700,7 +698,7 @@ public sealed partial class CheckInForm : Form
     private void txtMarcador_KeyDown(object sender, KeyEventArgs e)
     {
         // Any key, not only Enter, clears the person shown and resets the inactivity count.
-        this.OpLimpiarCoordenadasitep();
+        this.OpLimpiarCoordenadas();
         this.segundosInactivo = 0;
         if (e.KeyCode == Keys.Return)
             this.opContinuarAccion1();
@@ -727,16 +725,16 @@ public sealed partial class CheckInForm : Form
             case "btn9":
                 sMarcacion += btnPresionado.Text;
                 this.txtMarcador1.Text = sMarcacion;
-                this.OpLimpiarCoordenadasitep();
+                this.OpLimpiarCoordenadas();
                 break;
             // btnBorrar is labelled "MARCAR" but clears the input.
             case "btnBorrar":
                 sMarcacion = string.Empty;
                 this.txtMarcador1.Text = sMarcacion;
-                this.OpLimpiarCoordenadasitep();
+                this.OpLimpiarCoordenadas();
                 break;
             case "btnEnter":
-                this.OpLimpiarCoordenadasitep();
+                this.OpLimpiarCoordenadas();
                 this.segundosInactivo = 0;
                 this.opContinuarAccion1();
                 break;
