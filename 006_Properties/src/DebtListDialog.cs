@@ -75,9 +75,9 @@ public sealed class DebtListDialog : Form
         this.CancelButton = this.btnAceptar;
         this.BackColor = Color.White;
         this.ClientSize = new Size(480, 298);
-        this.Controls.Add((Control)this.lblTitulo);
-        this.Controls.Add((Control)this.lvDeudas);
-        this.Controls.Add((Control)this.btnAceptar);
+        this.Controls.Add(this.lblTitulo);
+        this.Controls.Add(this.lvDeudas);
+        this.Controls.Add(this.btnAceptar);
         this.FormBorderStyle = FormBorderStyle.FixedDialog;
         this.MaximizeBox = false;
         this.MinimizeBox = false;

@@ -47,8 +47,8 @@ public class NoticeDialog : Form
         this.CancelButton = this.btnAceptar;
         this.BackColor = Color.White;
         this.ClientSize = new Size(420, 146);
-        this.Controls.Add((Control)this.lblMensaje);
-        this.Controls.Add((Control)this.btnAceptar);
+        this.Controls.Add(this.lblMensaje);
+        this.Controls.Add(this.btnAceptar);
         this.FormBorderStyle = FormBorderStyle.FixedDialog;
         this.MaximizeBox = false;
         this.MinimizeBox = false;
