@@ -14,7 +14,7 @@ namespace AppNeg
     /// <summary>
     /// Generic-table identifiers and reserved codes of the admission lists.
     /// </summary>
-    public static class R30
+    public static class CNTablaGenericaAdmision
     {
         public static class HITablaIdentificador
         {

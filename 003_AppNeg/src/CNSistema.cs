@@ -348,32 +348,32 @@ namespace AppNeg
         private List<ENTTablaGenerica> mlCargarTablaGenerica(string _Identificador)
         {
             var lCMTablaGenerica = new CNTablaGenerica(appSession);
-            return lCMTablaGenerica.mpDevolverDescripcionValorTGBD(_Identificador).Where(t => !t.CampoTitulo && t.CampoID != R30.HITablaCampoID.IDAll).OrderBy(t => t.Orden).ToList();
+            return lCMTablaGenerica.mpDevolverDescripcionValorTGBD(_Identificador).Where(t => !t.CampoTitulo && t.CampoID != CNTablaGenericaAdmision.HITablaCampoID.IDAll).OrderBy(t => t.Orden).ToList();
         }
 
         public List<ENTTipoModalidadAdmision> mpCargarModalidadAdmision()
         {
-            return mlCargarTablaGenerica(R30.HITablaIdentificador.ModalidadAdmisionPostulante).Select(t => new ENTTipoModalidadAdmision { TipoModalidadID = Convert.ToByte(t.CampoID), DescriTipoModalidad = t.Descripcion }).ToList();
+            return mlCargarTablaGenerica(CNTablaGenericaAdmision.HITablaIdentificador.ModalidadAdmisionPostulante).Select(t => new ENTTipoModalidadAdmision { TipoModalidadID = Convert.ToByte(t.CampoID), DescriTipoModalidad = t.Descripcion }).ToList();
         }
 
         public List<ENTTipoModalidadAdmisionExoneracion> mpCargarModalidadAdmisionExoneracion()
         {
-            return mlCargarTablaGenerica(R30.HITablaIdentificador.ModalidadAdmisionExoneracionPostulante).Select(t => new ENTTipoModalidadAdmisionExoneracion { TipoModalidadExoneracionID = Convert.ToByte(t.CampoID), TipoModalidadAdmisionID = Convert.ToByte(t.Valor), DescriTipoModalidadExoneracion = t.Descripcion }).ToList();
+            return mlCargarTablaGenerica(CNTablaGenericaAdmision.HITablaIdentificador.ModalidadAdmisionExoneracionPostulante).Select(t => new ENTTipoModalidadAdmisionExoneracion { TipoModalidadExoneracionID = Convert.ToByte(t.CampoID), TipoModalidadAdmisionID = Convert.ToByte(t.Valor), DescriTipoModalidadExoneracion = t.Descripcion }).ToList();
         }
 
         public List<Idioma> mpCargarLenguaMaterna()
         {
-            return mlCargarTablaGenerica(R30.HITablaIdentificador.IdiomasMaternoPostulante).Select(t => new Idioma { IdiomaID = Convert.ToInt16(t.CampoID), NombreIdioma = t.Descripcion }).ToList();
+            return mlCargarTablaGenerica(CNTablaGenericaAdmision.HITablaIdentificador.IdiomasMaternoPostulante).Select(t => new Idioma { IdiomaID = Convert.ToInt16(t.CampoID), NombreIdioma = t.Descripcion }).ToList();
         }
 
         public List<ENTMedioComunicacion> mpCargarMediosComunicacion()
         {
-            return mlCargarTablaGenerica(R30.HITablaIdentificador.MedioComunicacionPostulante).Select(t => new ENTMedioComunicacion { MedioComunicacionID = Convert.ToInt16(t.CampoID), DescriMedioComunicacion = t.Descripcion }).ToList();
+            return mlCargarTablaGenerica(CNTablaGenericaAdmision.HITablaIdentificador.MedioComunicacionPostulante).Select(t => new ENTMedioComunicacion { MedioComunicacionID = Convert.ToInt16(t.CampoID), DescriMedioComunicacion = t.Descripcion }).ToList();
         }
 
         public List<ENTMetodoPago> mpCargarMetodosPagoWeb()
         {
-            return mlCargarTablaGenerica(R30.HITablaIdentificador.MetodoPagoWeb).Select(t => new ENTMetodoPago { MetodoPagoID = Convert.ToByte(t.CampoID), NombreMetodoPago = t.Descripcion }).ToList();
+            return mlCargarTablaGenerica(CNTablaGenericaAdmision.HITablaIdentificador.MetodoPagoWeb).Select(t => new ENTMetodoPago { MetodoPagoID = Convert.ToByte(t.CampoID), NombreMetodoPago = t.Descripcion }).ToList();
         }
         #endregion
     }

@@ -27,9 +27,9 @@ namespace AppNeg
             {
                 //Buscando la descripcion.
                 ENTTablaGenerica entTablaGenerica = CNLogin.pTablaGenerica.Where(t =>
-                 ((ENTTablaGenerica)t).Identificador == R30.HITablaIdentificador.TipoDocumentoIdentidad
-                & ((ENTTablaGenerica)t).CampoID != R30.HITablaCampoID.CampoIdFoto
-                & ((ENTTablaGenerica)t).CampoID != R30.HITablaCampoID.CampoIDAll
+                 ((ENTTablaGenerica)t).Identificador == CNTablaGenericaAdmision.HITablaIdentificador.TipoDocumentoIdentidad
+                & ((ENTTablaGenerica)t).CampoID != CNTablaGenericaAdmision.HITablaCampoID.CampoIdFoto
+                & ((ENTTablaGenerica)t).CampoID != CNTablaGenericaAdmision.HITablaCampoID.CampoIDAll
                 & ((ENTTablaGenerica)t).CampoTitulo == false
                 & ((ENTTablaGenerica)t).CampoID == TipoDocumentoID.ToString()
                 ).SingleOrDefault();
@@ -55,9 +55,9 @@ namespace AppNeg
                 // Country rows are the ones whose department, province and district all hold the
                 // IDAll marker; the first match wins if there are several.
                 var lstID = CNLogin.pUbigeo.Where(t =>
-                 ((Ubigeo)t).DepartamentoID == R30.HITablaCampoID.IDAll
-                & ((Ubigeo)t).ProvinciaID == R30.HITablaCampoID.IDAll
-                & ((Ubigeo)t).DistritoID == R30.HITablaCampoID.IDAll
+                 ((Ubigeo)t).DepartamentoID == CNTablaGenericaAdmision.HITablaCampoID.IDAll
+                & ((Ubigeo)t).ProvinciaID == CNTablaGenericaAdmision.HITablaCampoID.IDAll
+                & ((Ubigeo)t).DistritoID == CNTablaGenericaAdmision.HITablaCampoID.IDAll
                 & ((Ubigeo)t).PaisID == this.PaisIDNacionalidad
 
 
@@ -81,9 +81,9 @@ namespace AppNeg
             {
                 //Buscando la descripcion.
                 ENTTablaGenerica entTablaGenerica = CNLogin.pTablaGenerica.Where(t =>
-                 ((ENTTablaGenerica)t).Identificador == R30.HITablaIdentificador.IdiomasMaternoPostulante
+                 ((ENTTablaGenerica)t).Identificador == CNTablaGenericaAdmision.HITablaIdentificador.IdiomasMaternoPostulante
                 & (((ENTTablaGenerica)t).CampoID == Convert.ToString(this.IdiomaMaternoID)
-                & ((ENTTablaGenerica)t).CampoID != R30.HITablaCampoID.IDAll)
+                & ((ENTTablaGenerica)t).CampoID != CNTablaGenericaAdmision.HITablaCampoID.IDAll)
                 ).SingleOrDefault();
 
                 if (entTablaGenerica != null)
@@ -104,9 +104,9 @@ namespace AppNeg
             {
                 //Buscando la descripcion.
                 ENTTablaGenerica entTablaGenerica = CNLogin.pTablaGenerica.Where(t =>
-                 ((ENTTablaGenerica)t).Identificador == R30.HITablaIdentificador.MedioComunicacionPostulante
+                 ((ENTTablaGenerica)t).Identificador == CNTablaGenericaAdmision.HITablaIdentificador.MedioComunicacionPostulante
                 & (((ENTTablaGenerica)t).CampoID == Convert.ToString(this.MedioComunicacionID)
-                & ((ENTTablaGenerica)t).CampoID != R30.HITablaCampoID.IDAll)
+                & ((ENTTablaGenerica)t).CampoID != CNTablaGenericaAdmision.HITablaCampoID.IDAll)
                 ).SingleOrDefault();
 
                 if (entTablaGenerica != null)
