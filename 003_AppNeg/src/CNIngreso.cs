@@ -526,7 +526,7 @@ namespace AppNeg {
             {
                 using (SqlConnection connection = new SqlConnection(CNConexiones.mpConnetionDinamycDap(appSession.EmpresaID)))
                 {
-                    connection.Execute(Localizer.ayp(-2019973556), new IdParams2<int>(ingresoID));
+                    connection.Execute(Localizer.ayp(-2019973556), new IngresoIdParams<int>(ingresoID));
                 }
                 return true;
             }
@@ -1056,7 +1056,7 @@ namespace AppNeg {
                         }
                         // Runs last, after all inserts and the status update for the new income.
                         // It is sent as plain command text because no command type is given.
-                        connection.Execute(Localizer.ayp(-2019935249), new IdParams2<int>(ingresoId), transaction, null, null);
+                        connection.Execute(Localizer.ayp(-2019935249), new IngresoIdParams<int>(ingresoId), transaction, null, null);
                         transaction.Commit();
                         // Returns the new ID. A return of 0 means validation failed, no series was
                         // found, or the transaction was rolled back; details are in

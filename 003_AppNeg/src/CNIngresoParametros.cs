@@ -135,9 +135,9 @@ namespace AppNeg
         public T7 Item7 { get; }
     }
 
-    internal sealed class IdParams2<T1>
+    internal sealed class IngresoIdParams<T1>
     {
-        public IdParams2(T1 item1)
+        public IngresoIdParams(T1 item1)
         {
             Item1 = item1;
         }
