@@ -48,8 +48,8 @@ namespace AppNeg {
         /// </summary>
         public ENTDocumento mpRetornarSerieYNroDocumento(string _TipoDocumentoID, CNEnumeraciones.enIngresoEgreso ingresoEgreso)
         {
-            string str2;
-            string str = string.Empty;
+            string serieEgreso;
+            string serieIngreso = string.Empty;
             CNTipoDocumento cnTipoDocumento = new CNTipoDocumento(appSession);
             ENTDocumento odocumento = new ENTDocumento();
             ENTTipoDocumento tipo = cnTipoDocumento.mpObtenerTipoDocumento(Convert.ToInt16(_TipoDocumentoID));
@@ -67,18 +67,18 @@ namespace AppNeg {
                         odocumento.NroDocumento = string.Empty;
                         break;
                     }
-                    str = this.mpRetornaUltimaSerieIngreso(Localizer.ayp(-2019896725), _TipoDocumentoID);
+                    serieIngreso = this.mpRetornaUltimaSerieIngreso(Localizer.ayp(-2019896725), _TipoDocumentoID);
                     // If no previous series is found, a default series is used before looking up
                     // the number.
-                    if (string.IsNullOrEmpty(str))
+                    if (string.IsNullOrEmpty(serieIngreso))
                     {
-                        str = Localizer.ayp(-2019965128);
+                        serieIngreso = Localizer.ayp(-2019965128);
                     }
                     // Unlike the other paths, this one keeps a 0 from the lookup as-is, so the
                     // number can come out as "0".
-                    int num = this.mpRetornaUltimoNroIngreso(Localizer.ayp(-2019896725), _TipoDocumentoID, str);
-                    odocumento.SerieDocumento = str;
-                    odocumento.NroDocumento = Convert.ToString(num).Trim();
+                    int nroIngreso = this.mpRetornaUltimoNroIngreso(Localizer.ayp(-2019896725), _TipoDocumentoID, serieIngreso);
+                    odocumento.SerieDocumento = serieIngreso;
+                    odocumento.NroDocumento = Convert.ToString(nroIngreso).Trim();
                     break;
                 }
                 case CNEnumeraciones.enIngresoEgreso.Egreso:
@@ -89,20 +89,20 @@ namespace AppNeg {
                     }
                     else
                     {
-                        str2 = this.mpRetornaUltimaSerieEgreso(Localizer.ayp(-2019907887), _TipoDocumentoID);
-                        if (string.IsNullOrEmpty(str2))
+                        serieEgreso = this.mpRetornaUltimaSerieEgreso(Localizer.ayp(-2019907887), _TipoDocumentoID);
+                        if (string.IsNullOrEmpty(serieEgreso))
                         {
-                            str2 = Localizer.ayp(-2019965128);
+                            serieEgreso = Localizer.ayp(-2019965128);
                         }
-                        int num2 = this.mpRetornaUltimoNroEgreso(Localizer.ayp(-2019907887), _TipoDocumentoID, str2);
+                        int nroEgreso = this.mpRetornaUltimoNroEgreso(Localizer.ayp(-2019907887), _TipoDocumentoID, serieEgreso);
                         // A lookup result of 0 means nothing exists yet in the series, so
                         // numbering starts at 1.
-                        if (num2 == 0)
+                        if (nroEgreso == 0)
                         {
-                            num2 = 1;
+                            nroEgreso = 1;
                         }
-                        odocumento.SerieDocumento = str2;
-                        odocumento.NroDocumento = Convert.ToString(num2).Trim();
+                        odocumento.SerieDocumento = serieEgreso;
+                        odocumento.NroDocumento = Convert.ToString(nroEgreso).Trim();
                     }
                     break;
 
@@ -123,15 +123,15 @@ namespace AppNeg {
         {
             ENTDocumento odocumento = new ENTDocumento();
             CNTipoDocumento cnTipoDocumento = new CNTipoDocumento(appSession);
-            ENTTipoDocumento documento2 = cnTipoDocumento.mpObtenerTipoDocumento(Convert.ToInt16(_TipoDocumentoID));
-            if (documento2 == null)
+            ENTTipoDocumento tipo = cnTipoDocumento.mpObtenerTipoDocumento(Convert.ToInt16(_TipoDocumentoID));
+            if (tipo == null)
             {
                 return null;
             }
             switch (ingresoEgreso)
             {
                 case CNEnumeraciones.enIngresoEgreso.Ingreso:
-                    if (documento2.GeneraNumI != Localizer.ayp(-2019896526))
+                    if (tipo.GeneraNumI != Localizer.ayp(-2019896526))
                     {
                         odocumento.SerieDocumento = string.Empty;
                         odocumento.NroDocumento = string.Empty;
@@ -142,19 +142,19 @@ namespace AppNeg {
                         {
                             serie = Localizer.ayp(-2019965128);
                         }
-                        int num = this.mpRetornaUltimoNroIngreso(Localizer.ayp(-2019896725), _TipoDocumentoID, serie);
-                        if (num == 0)
+                        int nroIngreso = this.mpRetornaUltimoNroIngreso(Localizer.ayp(-2019896725), _TipoDocumentoID, serie);
+                        if (nroIngreso == 0)
                         {
-                            num = 1;
+                            nroIngreso = 1;
                         }
                         odocumento.SerieDocumento = serie;
-                        odocumento.NroDocumento = Convert.ToString(num).Trim();
+                        odocumento.NroDocumento = Convert.ToString(nroIngreso).Trim();
                     }
                     return odocumento;
 
                 case CNEnumeraciones.enIngresoEgreso.Egreso:
                 {
-                    if (documento2.GeneraNumE != Localizer.ayp(-2019896526))
+                    if (tipo.GeneraNumE != Localizer.ayp(-2019896526))
                     {
                         odocumento.SerieDocumento = string.Empty;
                         odocumento.NroDocumento = string.Empty;
@@ -164,13 +164,13 @@ namespace AppNeg {
                     {
                         serie = Localizer.ayp(-2019965128);
                     }
-                    int num2 = this.mpRetornaUltimoNroEgreso(Localizer.ayp(-2019907887), _TipoDocumentoID, serie);
-                    if (num2 == 0)
+                    int nroEgreso = this.mpRetornaUltimoNroEgreso(Localizer.ayp(-2019907887), _TipoDocumentoID, serie);
+                    if (nroEgreso == 0)
                     {
-                        num2 = 1;
+                        nroEgreso = 1;
                     }
                     odocumento.SerieDocumento = serie;
-                    odocumento.NroDocumento = Convert.ToString(num2).Trim();
+                    odocumento.NroDocumento = Convert.ToString(nroEgreso).Trim();
                     break;
                 }
                 case CNEnumeraciones.enIngresoEgreso.IngresoEgreso:
@@ -187,30 +187,30 @@ namespace AppNeg {
         /// </summary>
         public int mpRetornaUltimoNroIngreso(string _Tipo, string _TipoDocumentoID, string _Serie)
         {
-            int num = 0;
+            int ultimoNro = 0;
             CNTipoDocumento cnTipoDocumento = new CNTipoDocumento(appSession);
             if (cnTipoDocumento.mpObtenerTipoDocumento(Convert.ToInt16(_TipoDocumentoID)).GeneraNumI == Localizer.ayp(-2019896526))
             {
                 using (SqlConnection connection = new SqlConnection(CNConexiones.mpConnetionDinamycDap(appSession.EmpresaID)))
                 {
-                    num = connection.Query<int?>(Localizer.ayp(-2019942806), new CreditNoteParams<string, string, short, short, string, string>(Convert.ToString(_Tipo), _TipoDocumentoID, appSession.SucursalID, appSession.CajaID, _Serie, appSession.EmpresaID), null, true, null, new CommandType?(CommandType.StoredProcedure)).SingleOrDefault<int?>() ?? 0;
+                    ultimoNro = connection.Query<int?>(Localizer.ayp(-2019942806), new CreditNoteParams<string, string, short, short, string, string>(Convert.ToString(_Tipo), _TipoDocumentoID, appSession.SucursalID, appSession.CajaID, _Serie, appSession.EmpresaID), null, true, null, new CommandType?(CommandType.StoredProcedure)).SingleOrDefault<int?>() ?? 0;
                 }
             }
-            return num;
+            return ultimoNro;
         }
 
         public int mpRetornaUltimoNroEgreso(string _Tipo, string _TipoDocumentoID, string _Serie)
         {
-            int num = 0;
+            int ultimoNro = 0;
             CNTipoDocumento cnTipoDocumento = new CNTipoDocumento(appSession);
             if (cnTipoDocumento.mpObtenerTipoDocumento(Convert.ToInt16(_TipoDocumentoID)).GeneraNumE == Localizer.ayp(-2019896526))
             {
                 using (SqlConnection connection = new SqlConnection(CNConexiones.mpConnetionDinamycDap(appSession.EmpresaID)))
                 {
-                    num = connection.Query<int?>(Localizer.ayp(-2019942806), new CreditNoteParams<string, string, short, short, string, string>(Convert.ToString(_Tipo), _TipoDocumentoID, appSession.SucursalID, appSession.CajaID, _Serie, appSession.EmpresaID), null, true, null, new CommandType?(CommandType.StoredProcedure)).SingleOrDefault<int?>() ?? 0;
+                    ultimoNro = connection.Query<int?>(Localizer.ayp(-2019942806), new CreditNoteParams<string, string, short, short, string, string>(Convert.ToString(_Tipo), _TipoDocumentoID, appSession.SucursalID, appSession.CajaID, _Serie, appSession.EmpresaID), null, true, null, new CommandType?(CommandType.StoredProcedure)).SingleOrDefault<int?>() ?? 0;
                 }
             }
-            return num;
+            return ultimoNro;
         }
 
         /// <summary>
@@ -314,13 +314,13 @@ namespace AppNeg {
                 // match.
                 if ((_TipoDocumentoID == 1) || (_TipoDocumentoID == 3))
                 {
-                    List<ENTGetCajaTipoDocumento_Result> list2 = cnCaja.mpObtenerCajaTiposDocumentosSeries(list[0].CajaID, _TipoDocumentoID, _SerieDoc, list[0].SucursalID);
-                    if (list2.Count == 0)
+                    List<ENTGetCajaTipoDocumento_Result> seriesCaja = cnCaja.mpObtenerCajaTiposDocumentosSeries(list[0].CajaID, _TipoDocumentoID, _SerieDoc, list[0].SucursalID);
+                    if (seriesCaja.Count == 0)
                     {
                         appSession.ErrorMsg.Add(Localizer.ayp(-2019935770));
                         return false;
                     }
-                    docCT = list2[0];
+                    docCT = seriesCaja[0];
                 }
                 using (IDbConnection connection = new SqlConnection(CNConexiones.mpConnetionDinamycDap(appSession.EmpresaID)))
                 {
@@ -570,13 +570,13 @@ namespace AppNeg {
                 ENTCaja odocumento = cnCaja.mpObtenerCajasXID(list[0].CajaID);
                 if ((list[0].TipoDocumentoID == 1) || (list[0].TipoDocumentoID == 3))
                 {
-                    List<ENTGetCajaTipoDocumento_Result> list2 = cnCaja.mpObtenerCajaTiposDocumentosSeries(list[0].CajaID, list[0].TipoDocumentoID, list[0].SerieDoc, list[0].SucursalID);
-                    if (list2.Count == 0)
+                    List<ENTGetCajaTipoDocumento_Result> seriesCaja = cnCaja.mpObtenerCajaTiposDocumentosSeries(list[0].CajaID, list[0].TipoDocumentoID, list[0].SerieDoc, list[0].SucursalID);
+                    if (seriesCaja.Count == 0)
                     {
                         appSession.ErrorMsg.Add(Localizer.ayp(-2019935770));
                         return false;
                     }
-                    result = list2[0];
+                    result = seriesCaja[0];
                 }
                 using (SqlConnection connection = new SqlConnection(CNConexiones.mpConnetionDinamycDap(appSession.EmpresaID)))
                 {
