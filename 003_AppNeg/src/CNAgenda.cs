@@ -221,13 +221,13 @@ namespace AppNeg
         /// </summary>
         private byte mlBuscarSesionID(byte sesionID, List<ENTHorasClases> lstHorasClases)
         {
-            byte num2 = 0;
+            byte sesionEncontrada = 0;
             ENTHorasClases clases = lstHorasClases.Where<ENTHorasClases>(c => c.HoraID == sesionID).SingleOrDefault<ENTHorasClases>();
             if (clases != null)
             {
-                num2 = Convert.ToByte(clases.SesionID);
+                sesionEncontrada = Convert.ToByte(clases.SesionID);
             }
-            return num2;
+            return sesionEncontrada;
         }
 
         /// <summary>

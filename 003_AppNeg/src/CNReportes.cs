@@ -78,13 +78,13 @@ namespace AppNeg
         /// </summary>
         private byte FindSessionId(byte _Hora, List<ENTHorasClases> _ListaHorasClase)
         {
-            byte num = 0;
+            byte sesionID = 0;
             ENTHorasClases clases = _ListaHorasClase.Where<ENTHorasClases>(p => p.SesionID == _Hora).SingleOrDefault<ENTHorasClases>();
             if (clases != null)
             {
-                num = System.Convert.ToByte(clases.SesionID);
+                sesionID = System.Convert.ToByte(clases.SesionID);
             }
-            return num;
+            return sesionID;
         }
 
         public List<AsistenciasPorcentaje> mlObtenerPorcentajeAsistenciaAlumnosRango(short _PeriodoID, string _TipoEspecialidadID, List<ENTCarrera> _ListaCarreras, byte _SemestreID, int _RangoInferior, int _RangoSuperior, int _AlumnoID, string _Orden, CNEnumeraciones.enAsistenciasAlumnoConFiltroRetirados _ExcluirRetiradosDesdeOrigen)
@@ -93,24 +93,24 @@ namespace AppNeg
             CNAsistencias asistencias = new CNAsistencias(this.appSession);
             CNMateria materia = new CNMateria(this.appSession);
             List<ENTMateria> listaMaterias = materia.mpObtenerMateriasAll();
-            List<AsistenciasPorcentaje> list3 = new List<AsistenciasPorcentaje>();
-            List<ENTGetRegistroAsistencias_Result> list4 = new List<ENTGetRegistroAsistencias_Result>();
+            List<AsistenciasPorcentaje> porcentajes = new List<AsistenciasPorcentaje>();
+            List<ENTGetRegistroAsistencias_Result> registrosCarreras = new List<ENTGetRegistroAsistencias_Result>();
             // The records are loaded once for the whole period and student, then narrowed in
             // memory by each requested career and specialty pair. If two list entries share a
             // pair, their records are added twice.
-            List<ENTGetRegistroAsistencias_Result> first = this.mpObtenerRegistroAsistencias(null, _PeriodoID, 0, 0, 0, 0, string.Empty, _AlumnoID, 0, CNAsistencias.enDesdeFormularioOReporte.enReporte, _ExcluirRetiradosDesdeOrigen).ToList<ENTGetRegistroAsistencias_Result>();
+            List<ENTGetRegistroAsistencias_Result> registrosAlumno = this.mpObtenerRegistroAsistencias(null, _PeriodoID, 0, 0, 0, 0, string.Empty, _AlumnoID, 0, CNAsistencias.enDesdeFormularioOReporte.enReporte, _ExcluirRetiradosDesdeOrigen).ToList<ENTGetRegistroAsistencias_Result>();
             using (List<ENTCarrera>.Enumerator enumerator = _ListaCarreras.GetEnumerator())
             {
                 while (enumerator.MoveNext())
                 {
                     ENTCarrera carrera = enumerator.Current;
-                    list4.AddRange(first.Where<ENTGetRegistroAsistencias_Result>(p => p.CarreraID == carrera.CarreraID && p.EspecialidadID == carrera.EspecialidadID).ToList<ENTGetRegistroAsistencias_Result>());
+                    registrosCarreras.AddRange(registrosAlumno.Where<ENTGetRegistroAsistencias_Result>(p => p.CarreraID == carrera.CarreraID && p.EspecialidadID == carrera.EspecialidadID).ToList<ENTGetRegistroAsistencias_Result>());
                 }
             }
             // One row per subject, student, career, specialty and code; the first record of each
             // group supplies the display fields, and the full set of records for the group is
             // gathered again further down.
-            foreach (ENTGetRegistroAsistencias_Result registro in (from p in list4
+            foreach (ENTGetRegistroAsistencias_Result registro in (from p in registrosCarreras
                 group p by new { p.MateriaID, p.AlumnoID, p.CarreraID, p.EspecialidadID, p.CodigoAlumno } into grupo
                 select grupo.First<ENTGetRegistroAsistencias_Result>() into g
                 orderby g.AlumnoID
@@ -131,22 +131,22 @@ namespace AppNeg
                 item.SeccionID = registro.SeccionID;
             // Each subject must appear exactly once in the subject catalogue. A missing one gives
             // null and the next line throws, and a duplicate throws here.
-            ENTMateria materia3 = listaMaterias.Where<ENTMateria>(p => p.MateriaID == registro.MateriaID).SingleOrDefault<ENTMateria>();
-                item.NombreMateria = materia3.NombreMateria;
-                List<ENTGetRegistroAsistencias_Result> list6 = list4.Where<ENTGetRegistroAsistencias_Result>(p => p.MateriaID == registro.MateriaID && p.AlumnoID == registro.AlumnoID && p.CarreraID == registro.CarreraID && p.EspecialidadID == registro.EspecialidadID && p.CodigoAlumno == registro.CodigoAlumno).ToList<ENTGetRegistroAsistencias_Result>();
+            ENTMateria materiaRegistro = listaMaterias.Where<ENTMateria>(p => p.MateriaID == registro.MateriaID).SingleOrDefault<ENTMateria>();
+                item.NombreMateria = materiaRegistro.NombreMateria;
+                List<ENTGetRegistroAsistencias_Result> registrosGrupo = registrosCarreras.Where<ENTGetRegistroAsistencias_Result>(p => p.MateriaID == registro.MateriaID && p.AlumnoID == registro.AlumnoID && p.CarreraID == registro.CarreraID && p.EspecialidadID == registro.EspecialidadID && p.CodigoAlumno == registro.CodigoAlumno).ToList<ENTGetRegistroAsistencias_Result>();
                 // The percentage is worked out from this group's records alone. Every identifier
                 // is narrowed to byte, short or int, so a value outside that type's range throws
                 // an OverflowException.
-                EntAsistenciaInasistencia inasistencia = asistencias.mpObtenerRegistroAsistenciasPorcentajeAlumno(list6, _PeriodoID, System.Convert.ToByte(registro.SemestreID), System.Convert.ToInt16(registro.CarreraID), System.Convert.ToInt16(registro.MateriaID), System.Convert.ToByte(registro.TurnoID), System.Convert.ToString(registro.SeccionID), System.Convert.ToInt32(registro.AlumnoID));
+                EntAsistenciaInasistencia inasistencia = asistencias.mpObtenerRegistroAsistenciasPorcentajeAlumno(registrosGrupo, _PeriodoID, System.Convert.ToByte(registro.SemestreID), System.Convert.ToInt16(registro.CarreraID), System.Convert.ToInt16(registro.MateriaID), System.Convert.ToByte(registro.TurnoID), System.Convert.ToString(registro.SeccionID), System.Convert.ToInt32(registro.AlumnoID));
                 item.Porcentaje = System.Convert.ToDecimal(inasistencia.PorAsistencia);
                 item.PorcentajeInasistencia = System.Convert.ToDecimal(inasistencia.PorInasistencia);
-                list3.Add(item);
+                porcentajes.Add(item);
             }
             // Rows are kept when within both bounds, inclusive. Convert.ToInt32
             // rounds half to even, so 75.5 becomes 76 and is dropped for a ceiling of 75, while
             // 74.5 becomes 74 and stays. Ordering is by the string form, so "100.00" sorts before
             // "9.50".
-            return list3.Where<AsistenciasPorcentaje>(p => System.Convert.ToInt32(p.Porcentaje) >= _RangoInferior && System.Convert.ToInt32(p.Porcentaje) <= _RangoSuperior).OrderBy<AsistenciasPorcentaje, string>(p => System.Convert.ToString(p.Porcentaje)).ToList<AsistenciasPorcentaje>();
+            return porcentajes.Where<AsistenciasPorcentaje>(p => System.Convert.ToInt32(p.Porcentaje) >= _RangoInferior && System.Convert.ToInt32(p.Porcentaje) <= _RangoSuperior).OrderBy<AsistenciasPorcentaje, string>(p => System.Convert.ToString(p.Porcentaje)).ToList<AsistenciasPorcentaje>();
         }
 
         public List<ENTGetDocumentosAlumnoPendientes_Result> mpAlumnosConDocumentosPendientes(int _AlumnoID, string _ListaCarreras, string _EstadoID)
@@ -156,7 +156,7 @@ namespace AppNeg
             List<ENTGetDocumentoMaterialAll_Result> listaDocumentosMaterial = alumnoDocumentoMaterial.mlObtenerDocumentosMaterialAlumno();
             // Only documents with Estado 1 take part, and the comparison is made as a long.
             listaDocumentosMaterial = listaDocumentosMaterial.Where<ENTGetDocumentoMaterialAll_Result>(p => p.Estado == 1L).ToList<ENTGetDocumentoMaterialAll_Result>();
-            List<ENTGetDocumentosAlumnoPendientes_Result> list2 = new List<ENTGetDocumentosAlumnoPendientes_Result>();
+            List<ENTGetDocumentosAlumnoPendientes_Result> documentosPendientes = new List<ENTGetDocumentosAlumnoPendientes_Result>();
             List<ENTGetDocumentosAlumnoPendientes_Result> resultados = new List<ENTGetDocumentosAlumnoPendientes_Result>();
             using (IDbConnection connection = new SqlConnection(CNConexiones.mpConnetionDinamycDap(this.appSession.EmpresaID)))
             {
@@ -187,12 +187,12 @@ namespace AppNeg
                         // A matching row from the procedure marks the document as pending. Only
                         // the first match is used, and that same instance is changed and added, so
                         // duplicate rows from the procedure do not multiply the output.
-                        List<ENTGetDocumentosAlumnoPendientes_Result> list3 = resultados.Where<ENTGetDocumentosAlumnoPendientes_Result>(p => p.AlumnoID == datosAlumno.AlumnoID && p.DocumentoID == documento.DocumentoMaterialID).ToList<ENTGetDocumentosAlumnoPendientes_Result>();
-                        if (list3.Count > 0)
+                        List<ENTGetDocumentosAlumnoPendientes_Result> filasProcedimiento = resultados.Where<ENTGetDocumentosAlumnoPendientes_Result>(p => p.AlumnoID == datosAlumno.AlumnoID && p.DocumentoID == documento.DocumentoMaterialID).ToList<ENTGetDocumentosAlumnoPendientes_Result>();
+                        if (filasProcedimiento.Count > 0)
                         {
-                            list3[0].EstadoFaltanteOK = "PENDIENTE";
-                            list3[0].NombreDocPendiente = documento.Descripcion;
-                            list2.Add(list3[0]);
+                            filasProcedimiento[0].EstadoFaltanteOK = "PENDIENTE";
+                            filasProcedimiento[0].NombreDocPendiente = documento.Descripcion;
+                            documentosPendientes.Add(filasProcedimiento[0]);
                             continue;
                         }
                         // With no row from the procedure, a new row is built and the document is
@@ -205,7 +205,7 @@ namespace AppNeg
                         item.DocumentoID = System.Convert.ToInt16(documento.DocumentoMaterialID);
                         item.NombreDocPendiente = documento.Descripcion;
                         item.EstadoFaltanteOK = "OBLIGATORIO";
-                        list2.Add(item);
+                        documentosPendientes.Add(item);
                     }
                 }
             }
@@ -213,13 +213,13 @@ namespace AppNeg
             // value, or null, returns both kinds. Every branch sorts by CarreraID as a string.
             if (_EstadoID == "PENDIENTE")
             {
-                return list2.Where<ENTGetDocumentosAlumnoPendientes_Result>(p => p.EstadoFaltanteOK == "PENDIENTE").OrderBy<ENTGetDocumentosAlumnoPendientes_Result, string>(p => p.CarreraID.ToString()).ToList<ENTGetDocumentosAlumnoPendientes_Result>();
+                return documentosPendientes.Where<ENTGetDocumentosAlumnoPendientes_Result>(p => p.EstadoFaltanteOK == "PENDIENTE").OrderBy<ENTGetDocumentosAlumnoPendientes_Result, string>(p => p.CarreraID.ToString()).ToList<ENTGetDocumentosAlumnoPendientes_Result>();
             }
             if (_EstadoID == "OBLIGATORIO")
             {
-                return list2.Where<ENTGetDocumentosAlumnoPendientes_Result>(p => p.EstadoFaltanteOK == "OBLIGATORIO").OrderBy<ENTGetDocumentosAlumnoPendientes_Result, string>(p => p.CarreraID.ToString()).ToList<ENTGetDocumentosAlumnoPendientes_Result>();
+                return documentosPendientes.Where<ENTGetDocumentosAlumnoPendientes_Result>(p => p.EstadoFaltanteOK == "OBLIGATORIO").OrderBy<ENTGetDocumentosAlumnoPendientes_Result, string>(p => p.CarreraID.ToString()).ToList<ENTGetDocumentosAlumnoPendientes_Result>();
             }
-            return list2.OrderBy<ENTGetDocumentosAlumnoPendientes_Result, string>(p => p.CarreraID.ToString()).ToList<ENTGetDocumentosAlumnoPendientes_Result>();
+            return documentosPendientes.OrderBy<ENTGetDocumentosAlumnoPendientes_Result, string>(p => p.CarreraID.ToString()).ToList<ENTGetDocumentosAlumnoPendientes_Result>();
         }
 
         public List<ENTGetBoletaEgreso_Result> mpCargarBoletaEgreso(string _TipoDocumento, string _SerieDoc, string _NumeroDoc, string _TipoEgreso, char _ContCred, int _PersonaID)

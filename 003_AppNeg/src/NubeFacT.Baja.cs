@@ -63,8 +63,8 @@ namespace AppNeg
             // The JSON is encoded with the machine's default code page and then decoded as UTF-8,
             // so non-ASCII characters can change on the way.
             byte[] byteArray = Encoding.Default.GetBytes(requestJSON);
-            string text1 = Encoding.UTF8.GetString(byteArray);
-            textoRespuesta = PostWithToken(datosEmpresa.SunatApi, text1, datosEmpresa.SunatToken);
+            string utf8String = Encoding.UTF8.GetString(byteArray);
+            textoRespuesta = PostWithToken(datosEmpresa.SunatApi, utf8String, datosEmpresa.SunatToken);
 
             dynamic jsonAccessRights = JsonConvert.DeserializeObject<Respuesta>(textoRespuesta);
             string json = JsonConvert.SerializeObject(jsonAccessRights, Formatting.Indented);
