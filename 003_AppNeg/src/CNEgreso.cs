@@ -802,8 +802,8 @@ namespace AppNeg
                                 _cnnEgo.Execute("SP_ACTUALIZARCODMSGSUNAT", lparamsC, transaction, commandType: CommandType.StoredProcedure);
 
                                 // This commit and early return happen while still inside the
-                                // transaction's try block. Line 753 is therefore skipped on this
-                                // path.
+                                // transaction's try block, so the InegresoID assignment after the
+                                // later commit is skipped on this path.
                                 transaction.Commit();
 
                                 return (int)inegresoIDIns;

@@ -254,9 +254,9 @@ namespace AppNeg
                                             sumNotas = sumNotas / Convert.ToDecimal(tipoCriterio.CantidadCriterios);
                                             tipoCriterio.NotaPCA = CNFunciones.mpRedondeoDecimales(sumNotas).ToString();
 
-                                            // A criterion average of zero is shown blank. Line 674
-                                            // later puts "0" back when the raw grade itself was
-                                            // "0".
+                                            // A criterion average of zero is shown blank. The
+                                            // display clean-up at the end puts "0" back when the
+                                            // raw grade itself was "0".
                                             if (tipoCriterio.NotaPCA == "0")
                                             {
                                                 tipoCriterio.NotaPCA = string.Empty;
