@@ -97,7 +97,7 @@ namespace AppNeg
                     {
                         var parameters = new { TipoDocRef = "13", TipoDocumentoIDOriginal = _TipoDocumentoIDOriginal, SucursalID = appSession.SucursalID, CajaID = appSession.CajaID, Serie = _Serie, EmpresaID = appSession.EmpresaID };
 
-                        retorno = (int)_cnnMigra.QuerySingleOrDefault<int>("SP_CN_RetornaUltimoNumeroDocumentoAnteriorNotaCreditoElectronica", parameters, commandType: CommandType.StoredProcedure);
+                        retorno = _cnnMigra.QuerySingleOrDefault<int>("SP_CN_RetornaUltimoNumeroDocumentoAnteriorNotaCreditoElectronica", parameters, commandType: CommandType.StoredProcedure);
                     }
                  }
                 if (retorno == 0) retorno = 1;
@@ -806,7 +806,7 @@ namespace AppNeg
                                 // later commit is skipped on this path.
                                 transaction.Commit();
 
-                                return (int)inegresoIDIns;
+                                return inegresoIDIns;
                                 #endregion
                             }
 

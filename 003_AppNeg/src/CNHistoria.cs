@@ -191,7 +191,7 @@ namespace AppNeg
             
             _h = new List<ENTGetAlumnoHistorial_Result>();
       
-            using (IDbConnection ConnectionDinamyc = new SqlConnection(CNConexiones.mpConnetionDinamycDap((string)_1.EmpresaID)))
+            using (IDbConnection ConnectionDinamyc = new SqlConnection(CNConexiones.mpConnetionDinamycDap(_1.EmpresaID)))
             {
                 _h.AddRange(ConnectionDinamyc.Query<ENTGetAlumnoHistorial_Result>("proc_trae_datos_historicos"
                    , param: _1

@@ -326,7 +326,7 @@ namespace AppNeg
                                                 obj.NotaRecuperacion = Convert.ToString(
                                                 negSistema.cgRedondeoNotaRecuperacion == "02"
                                                 ? (decimal)CNFunciones.mpRedondeoDecimales(Convert.ToDecimal(dataResult.Nota))
-                                                : Math.Round((decimal)Convert.ToDecimal(dataResult.Nota), 1));
+                                                : Math.Round(Convert.ToDecimal(dataResult.Nota), 1));
                                             }
                                             else
                                             {
@@ -341,8 +341,8 @@ namespace AppNeg
                                             {
                                                 obj.NotaUnidad = Convert.ToString(
                                                 negSistema.cgRedondeoUnidades == "02"
-                                                ? (decimal)CNFunciones.mpRedondeoDecimales(Convert.ToDecimal(Convert.ToDecimal(obj.NotaPromedio == string.Empty ? "0" : obj.NotaPromedio)))
-                                                : Math.Round(Convert.ToDecimal(Convert.ToDecimal(obj.NotaPromedio == string.Empty ? "0" : obj.NotaPromedio)), 1));
+                                                ? (decimal)CNFunciones.mpRedondeoDecimales(Convert.ToDecimal(obj.NotaPromedio == string.Empty ? "0" : obj.NotaPromedio))
+                                                : Math.Round(Convert.ToDecimal(obj.NotaPromedio == string.Empty ? "0" : obj.NotaPromedio), 1));
                                             }
                                             else
                                             {
@@ -354,15 +354,15 @@ namespace AppNeg
                                                 {
                                                     obj.NotaUnidad = Convert.ToString(
                                                     negSistema.cgRedondeoUnidades == "02"
-                                                    ? (decimal)CNFunciones.mpRedondeoDecimales(Convert.ToDecimal(Convert.ToDecimal(obj.NotaPromedio == string.Empty ? "0" : obj.NotaPromedio)))
-                                                    : Math.Round(Convert.ToDecimal(Convert.ToDecimal(obj.NotaPromedio == string.Empty ? "0" : obj.NotaPromedio)), 1));
+                                                    ? (decimal)CNFunciones.mpRedondeoDecimales(Convert.ToDecimal(obj.NotaPromedio == string.Empty ? "0" : obj.NotaPromedio))
+                                                    : Math.Round(Convert.ToDecimal(obj.NotaPromedio == string.Empty ? "0" : obj.NotaPromedio), 1));
                                                 }
                                                 else
                                                 {
                                                     obj.NotaUnidad = Convert.ToString(
                                                     negSistema.cgRedondeoUnidades == "02"
                                                     ? (decimal)CNFunciones.mpRedondeoDecimales(Convert.ToDecimal(dataResult.Nota))
-                                                    : Math.Round((decimal)Convert.ToDecimal(dataResult.Nota), 1));
+                                                    : Math.Round(Convert.ToDecimal(dataResult.Nota), 1));
                                                 }
                                             }
                                         }
@@ -409,7 +409,7 @@ namespace AppNeg
                                             ListaAlumnoUnidad.NotaFinal = Convert.ToString(
                                                 negSistema.cgRedondeoNotaFinal == "02"
                                                 ? (decimal)CNFunciones.mpRedondeoDecimales(Convert.ToDecimal(sumNotasPCA))
-                                                : Math.Round((decimal)Convert.ToDecimal(sumNotasPCA), 1));
+                                                : Math.Round(Convert.ToDecimal(sumNotasPCA), 1));
 
                                             ListaAlumnoUnidad.NotaPromedioUnidades = ListaAlumnoUnidad.NotaFinal;
                                             if (ListaAlumnoUnidad.NotaPromedioUnidades == "0")
@@ -458,7 +458,7 @@ namespace AppNeg
                                             ListaAlumnoUnidad.NotaFinal = Convert.ToString(
                                                 negSistema.cgRedondeoNotaFinal == "02"
                                                 ? (decimal)CNFunciones.mpRedondeoDecimales(Convert.ToDecimal(sumNotasPCA))
-                                                : Math.Round((decimal)Convert.ToDecimal(sumNotasPCA), 1));
+                                                : Math.Round(Convert.ToDecimal(sumNotasPCA), 1));
 
                                             ListaAlumnoUnidad.NotaPromedioUnidades = ListaAlumnoUnidad.NotaFinal;
                                             if (ListaAlumnoUnidad.NotaPromedioUnidades == "0")
