@@ -794,7 +794,7 @@ namespace AppNeg
                 objTemp.NotaPCA = (objTemp.NotaPCA == null ? string.Empty : objTemp.NotaPCA).Replace("-100.5", string.Empty);
                 // This restores "0" as the criterion average where the raw grade is "0" and the
                 // average came out blank.
-                objTemp.NotaPCA = objTemp.Nota == "0" && objTemp.NotaPCA == string.Empty ? objTemp.NotaPCA = "0" : objTemp.NotaPCA;
+                objTemp.NotaPCA = objTemp.Nota == "0" && objTemp.NotaPCA == string.Empty ? "0" : objTemp.NotaPCA;
                 objTemp.NotaRecuperacion = (objTemp.NotaRecuperacion == null ? string.Empty : objTemp.NotaRecuperacion).Replace("-100.5", string.Empty);
                 objTemp.NotaPromedioUnidades = (objTemp.NotaPromedioUnidades == null ? string.Empty : objTemp.NotaPromedioUnidades).Replace("-100.5", string.Empty);
                 objTemp.NotaFinal = (objTemp.NotaFinal == null ? string.Empty : objTemp.NotaFinal).Replace("-100.5", string.Empty);
