@@ -678,8 +678,8 @@ namespace AppNeg
                             // other code sets Tip_Doc to NINGUNO while tipoNotaCreditoDebito stays
                             // SINDEFINIR.
                             var lTipoDocumentoGob = Convert.ToString(lObjTipoDocu.mpObtenerTipoDocumento(_Ingreso.TipoDocumentoID).TipoDocumentoGob);
-                            if (lTipoDocumentoGob == "01") { tipoNotaCreditoDebito = TipoComprobanteNotaCreditoDebito.FACTURA; }
-                            else if (lTipoDocumentoGob == "03") { tipoNotaCreditoDebito = TipoComprobanteNotaCreditoDebito.BOLETA_VENTA; }
+                            if (lTipoDocumentoGob == AppGNR.Tmp.App.NumeroDocumento.CPFactura) { tipoNotaCreditoDebito = TipoComprobanteNotaCreditoDebito.FACTURA; }
+                            else if (lTipoDocumentoGob == AppGNR.Tmp.App.NumeroDocumento.CPBleta) { tipoNotaCreditoDebito = TipoComprobanteNotaCreditoDebito.BOLETA_VENTA; }
                             else { Tip_Doc = TipoDocumento.NINGUNO; }
 
                             DATOSCLIENTE Cliente1 = new DATOSCLIENTE();

@@ -713,7 +713,7 @@ namespace AppNeg
 
                                         newDataT.NotaPromedio = string.Empty;
                                         newDataT.NotaSubsanacion = string.Empty;
-                                        if (newDataT.EstadoMatriculaID == "03")
+                                        if (newDataT.EstadoMatriculaID == CNEnumeraciones.enEstadoSolicitudMatricula.Retirado)
                                         {
                                             newDataT.DescripcionCondicionMatricula = "RETIRADO";
                                         }
@@ -768,7 +768,7 @@ namespace AppNeg
                         newDataC.PorcentajeInasistencia = "0";
                         newDataC.NotaPromedio = string.Empty;
                         newDataC.NotaSubsanacion = string.Empty;
-                        if (newDataC.EstadoMatriculaID == "03")
+                        if (newDataC.EstadoMatriculaID == CNEnumeraciones.enEstadoSolicitudMatricula.Retirado)
                         {
                             newDataC.DescripcionCondicionMatricula = "RETIRADO";
                         }
@@ -824,7 +824,7 @@ namespace AppNeg
                     // otherwise. Attendance is not checked in that case.
                     if (objAl.NotaFinal == string.Empty)
                     {
-                        if (objAl.EstadoMatriculaID == "03")
+                        if (objAl.EstadoMatriculaID == CNEnumeraciones.enEstadoSolicitudMatricula.Retirado)
                         {
                             objAl.Condicion = "RETIRADO";
                         }
@@ -852,7 +852,7 @@ namespace AppNeg
 
                     // A student whose enrolment state in the enrolment list is "03" is marked
                     // withdrawn here, overriding the status just computed.
-                    if (gAlumnosList.Where(e => e.AlumnoID == objAl.AlumnoID && e.EstadoMatriculaID == "03").ToList().Count > 0)
+                    if (gAlumnosList.Where(e => e.AlumnoID == objAl.AlumnoID && e.EstadoMatriculaID == CNEnumeraciones.enEstadoSolicitudMatricula.Retirado).ToList().Count > 0)
                     {
                         objAl.Condicion = "RETIRADO";
                     }
