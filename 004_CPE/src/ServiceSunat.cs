@@ -59,7 +59,7 @@ namespace CPE
 
                 // The request is sent through the COM ServerXMLHTTP object created from its CLSID.
                 // The false argument to open makes send block until the full response arrives.
-                var winHttpHandler = (MSXML2.IServerXMLHTTPRequest)(MSXML2.ServerXMLHTTP)Activator.CreateInstance(Marshal.GetTypeFromCLSID(new Guid("2e9196bf-13ba-4dd4-91ca-6c571f281495")));
+                var winHttpHandler = (MSXML2.ServerXMLHTTP)Activator.CreateInstance(Marshal.GetTypeFromCLSID(new Guid("2e9196bf-13ba-4dd4-91ca-6c571f281495")));
 
                 winHttpHandler.open("POST", url, false);
                 winHttpHandler.setRequestHeader("Content-Type", "text/xml");
@@ -170,7 +170,7 @@ namespace CPE
                     "</wsse:Username><wsse:Password>" + contra_sol + "</wsse:Password></wsse:UsernameToken></wsse:Security></soapenv:Header><soapenv:Body><ser:sendSummary><fileName>" + shortFileName + "</fileName><contentFile>" +
                     Convert.ToBase64String(fileData) + "</contentFile></ser:sendSummary></soapenv:Body></soapenv:Envelope>";
 
-                var winHttpHandler = (MSXML2.IServerXMLHTTPRequest)(MSXML2.ServerXMLHTTP)Activator.CreateInstance(Marshal.GetTypeFromCLSID(new Guid("2e9196bf-13ba-4dd4-91ca-6c571f281495")));
+                var winHttpHandler = (MSXML2.ServerXMLHTTP)Activator.CreateInstance(Marshal.GetTypeFromCLSID(new Guid("2e9196bf-13ba-4dd4-91ca-6c571f281495")));
 
                 winHttpHandler.open("POST", url, false);
                 winHttpHandler.setRequestHeader("Content-Type", "text/xml");
@@ -238,7 +238,7 @@ namespace CPE
                 string postData = "<soapenv:Envelope xmlns:soapenv=\"http://schemas.xmlsoap.org/soap/envelope/\" xmlns:ser=\"http://service.sunat.gob.pe\" xmlns:wsse=\"http://docs.oasis-open.org/wss/2004/01/oasis-200401-wss-wssecurity-secext-1.0.xsd\"><soapenv:Header><wsse:Security><wsse:UsernameToken><wsse:Username>" + ruc + usu_sol +
                     "</wsse:Username><wsse:Password>" + contra_sol + "</wsse:Password></wsse:UsernameToken></wsse:Security></soapenv:Header><soapenv:Body><ser:getStatus><ticket>" + ticket + "</ticket></ser:getStatus></soapenv:Body></soapenv:Envelope>";
 
-                var winHttpHandler = (MSXML2.IServerXMLHTTPRequest)(MSXML2.ServerXMLHTTP)Activator.CreateInstance(Marshal.GetTypeFromCLSID(new Guid("2e9196bf-13ba-4dd4-91ca-6c571f281495")));
+                var winHttpHandler = (MSXML2.ServerXMLHTTP)Activator.CreateInstance(Marshal.GetTypeFromCLSID(new Guid("2e9196bf-13ba-4dd4-91ca-6c571f281495")));
                 winHttpHandler.open("POST", url, false);
                 winHttpHandler.setRequestHeader("Content-Type", "text/xml");
                 winHttpHandler.send(postData);
@@ -337,7 +337,7 @@ namespace CPE
                 string _cdr = rutaArchivo + "R-" + nombre_archivo + ".zip";
                 string postData = "<soapenv:Envelope xmlns:soapenv=\"http://schemas.xmlsoap.org/soap/envelope/\" xmlns:ser=\"http://service.sunat.gob.pe\" xmlns:wsse=\"http://docs.oasis-open.org/wss/2004/01/oasis-200401-wss-wssecurity-secext-1.0.xsd\"><soapenv:Header><wsse:Security><wsse:UsernameToken><wsse:Username>" + ruc + usu_sol +
                     "</wsse:Username><wsse:Password>" + contra_sol + "</wsse:Password></wsse:UsernameToken></wsse:Security></soapenv:Header><soapenv:Body><ser:getStatus><ticket>" + ticket + "</ticket></ser:getStatus></soapenv:Body></soapenv:Envelope>";
-                var winHttpHandler = (MSXML2.IServerXMLHTTPRequest)(MSXML2.ServerXMLHTTP)Activator.CreateInstance(Marshal.GetTypeFromCLSID(new Guid("2e9196bf-13ba-4dd4-91ca-6c571f281495")));
+                var winHttpHandler = (MSXML2.ServerXMLHTTP)Activator.CreateInstance(Marshal.GetTypeFromCLSID(new Guid("2e9196bf-13ba-4dd4-91ca-6c571f281495")));
                 winHttpHandler.open("POST", url, false);
                 winHttpHandler.setRequestHeader("Content-Type", "text/xml");
                 winHttpHandler.send(postData);
@@ -429,7 +429,7 @@ namespace CPE
                     "</wsse:Username><wsse:Password>" + contra_sol + "</wsse:Password></wsse:UsernameToken></wsse:Security></soapenv:Header><soapenv:Body><ser:getStatusCdr><rucComprobante>" + ruc_emisor + "</rucComprobante>"
                     + "<tipoComprobante>" + tipo_comprobante + "</tipoComprobante><serieComprobante>" + serie + "</serieComprobante><numeroComprobante>" + numero + "</numeroComprobante></ser:getStatusCdr></soapenv:Body></soapenv:Envelope>";
 
-                var winHttpHandler = (MSXML2.IServerXMLHTTPRequest)(MSXML2.ServerXMLHTTP)Activator.CreateInstance(Marshal.GetTypeFromCLSID(new Guid("2e9196bf-13ba-4dd4-91ca-6c571f281495")));
+                var winHttpHandler = (MSXML2.ServerXMLHTTP)Activator.CreateInstance(Marshal.GetTypeFromCLSID(new Guid("2e9196bf-13ba-4dd4-91ca-6c571f281495")));
                 winHttpHandler.open("POST", url, false);
                 winHttpHandler.setRequestHeader("Content-Type", "text/xml");
                 winHttpHandler.send(postData);
