@@ -59,10 +59,10 @@ namespace PeldeZa
             get
             {
                 // TurnoID is a byte, so values above 2 fall through to the combined label.
-                if (TurnoID == 1) {
+                if (TurnoID == (int)EPCTurno.Mañana) {
                     nombreTurno = "EN HORARIO DE MAñANAS";
                 }
-                else if (TurnoID == 2) {
+                else if (TurnoID == (int)EPCTurno.Tarde) {
                     nombreTurno = "EN HORARIO DE TARDE";
                 }
                 else {

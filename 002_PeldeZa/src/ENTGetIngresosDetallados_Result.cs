@@ -512,9 +512,9 @@ namespace PeldeZa
 
                 // Recomputed on each read from TurnoID; assigning NombreTurno has no lasting
                 // effect.
-                if (TurnoID == 1)                
+                if (TurnoID == (int)EPCTurno.Mañana)                
                     ___NombreTurno = "__MAÑANA";
-                else if(TurnoID == 2)               
+                else if(TurnoID == (int)EPCTurno.Tarde)               
                     ___NombreTurno = "__TARDE";
                 else                
                     ___NombreTurno = "__NOCHE";

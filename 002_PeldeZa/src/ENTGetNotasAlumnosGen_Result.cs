@@ -88,9 +88,9 @@ namespace PeldeZa
         {
             get
             {
-                if (this.TurnoID == 1)
+                if (this.TurnoID == (int)EPCTurno.Mañana)
                 { _descriTurno = "Mañana"; }
-                else if (this.TurnoID == 2)
+                else if (this.TurnoID == (int)EPCTurno.Tarde)
                 { _descriTurno = "Tarde"; }
                 else
                 { _descriTurno = "Noche"; }

@@ -117,11 +117,11 @@ namespace PeldeZa
             {
                 // Only 1 and 2 are matched; every other value, including 0 and any unknown shift
                 // id, reads as "Noche".
-                if (TurnoID == 1)
+                if (TurnoID == (int)EPCTurno.Mañana)
                 {
                     _DescriTurno = "Mañana";
                 }
-                else if (TurnoID == 2)
+                else if (TurnoID == (int)EPCTurno.Tarde)
                 {
                     _DescriTurno = "Tarde";
                 }
