@@ -561,8 +561,8 @@ namespace CPE
                 }
                 // CODIGO and DESCRIPCION are trimmed, and a null in either throws
                 // NullReferenceException, aborting the whole send.
-                detalle.CODIGO = _DetalleDocumento[x].CODIGO.ToString().Trim();
-                detalle.DESCRIPCION = _DetalleDocumento[x].DESCRIPCION.ToString().Trim();
+                detalle.CODIGO = _DetalleDocumento[x].CODIGO.Trim();
+                detalle.DESCRIPCION = _DetalleDocumento[x].DESCRIPCION.Trim();
                 detalle.PRECIO_SIN_IMPUESTO = Convert.ToDecimal(_DetalleDocumento[x].PRECIO_SIN_IMPUESTO);
                 lstDetalleDocumento.Add(detalle);
             }
@@ -972,8 +972,8 @@ namespace CPE
                     detalle.SUB_TOTAL = Convert.ToDecimal(_DetalleDocumento[x].SUB_TOTAL);
                     detalle.IGV = Convert.ToDecimal(_DetalleDocumento[x].IGV);
                 }
-                detalle.CODIGO = _DetalleDocumento[x].CODIGO.ToString().Trim();
-                detalle.DESCRIPCION = _DetalleDocumento[x].DESCRIPCION.ToString().Trim();
+                detalle.CODIGO = _DetalleDocumento[x].CODIGO.Trim();
+                detalle.DESCRIPCION = _DetalleDocumento[x].DESCRIPCION.Trim();
                 detalle.PRECIO_SIN_IMPUESTO = Convert.ToDecimal(_DetalleDocumento[x].PRECIO_SIN_IMPUESTO);
                 lstDetalleDocumento.Add(detalle);
             }
