@@ -15,7 +15,7 @@ namespace CPE
         /// Draws a PDF417 barcode from four dictionary fields and saves it as an image at the path
         /// under "CodigoQR". Each lookup throws KeyNotFoundException if its key is missing.
         /// </summary>
-        public void generarPDF147(Dictionary<string, string> obj)
+        public void generarPDF417(Dictionary<string, string> obj)
         {
             string strHtml;
 

@@ -1,6 +1,6 @@
 // Stand-in for iTextSharp 5's BarcodePDF417, which is not served here. It hands the encoding to
 // BarcodePdf417 of the iTextSharp.LGPLv2.Core package (the LGPL iTextSharp port) and gives the
-// drawn symbol back as a System.Drawing image, which is what Metodos.generarPDF147 saves.
+// drawn symbol back as a System.Drawing image, which is what Metodos.generarPDF417 saves.
 using System.Drawing;
 using System.IO;
 using SkiaSharp;
