@@ -27,8 +27,7 @@ namespace PeldeZa
         /// </summary>
         public static Color ConvertirDeHexaARGB(string c)
         {
-            Color color = ColorTranslator.FromHtml(c);
-            return color;
+            return ColorTranslator.FromHtml(c);
         }
 
         public static Color GenerarColoresAleatorios()
@@ -165,8 +164,7 @@ namespace PeldeZa
             // A null array throws here. The stream is not disposed because GDI+ may keep reading
             // from it while the bitmap is alive.
             MemoryStream ms = new MemoryStream(ImgBytes);
-            Image oImage = new Bitmap(ms);
-            return oImage;
+            return new Bitmap(ms);
         }
 
 
