@@ -194,9 +194,7 @@ namespace PeldeZa
 
             // Convert byte[] to Image
             ms.Write(imageBytes, 0, imageBytes.Length);
-            Image image = Image.FromStream(ms, true);
-
-            return image;
+            return Image.FromStream(ms, true);
         }
 
         #endregion
