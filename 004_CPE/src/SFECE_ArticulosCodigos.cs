@@ -285,9 +285,8 @@ namespace CPE
                 }
                 return true;
             }
-            catch (Exception ex)
+            catch (Exception)
             {
-                string e = ex.Message;
                 return false;
             }
         }
@@ -356,9 +355,8 @@ namespace CPE
                 }
                 return true;
             }
-            catch (Exception ex)
+            catch (Exception)
             {
-                string e = ex.Message;
                 return false;
             }
         }
