@@ -140,14 +140,15 @@ namespace PeldeZa
         public string DescripcionHorarioPorGrupo { get; set; }
         public string HoraInicioFin { get; set; }
         /// <summary>
-        /// Derived from Fecha on every read; a value set through the setter is ignored by later
-        /// gets.
+        /// Derived from Fecha on every read while Fecha has a value; a value set through the setter
+        /// is then ignored by later gets, and is returned only while Fecha is null.
         /// </summary>
         public string NombreMesAbreviado {
             get { 
-            // Fecha is nullable, and .Value throws InvalidOperationException when it is null, so
-            // only read this for rows that carry a date.
-            _nombreMesAbreviado = CNFuncionesEntidad.mpNombreMesAbreviado(this.Fecha.Value.Month);
+            // Fecha is nullable: the name is computed only when it has a value; otherwise the
+            // stored name (string.Empty unless set) is returned.
+            if (this.Fecha.HasValue)
+                _nombreMesAbreviado = CNFuncionesEntidad.mpNombreMesAbreviado(this.Fecha.Value.Month);
                 return _nombreMesAbreviado;
             }
             set {
