@@ -85,11 +85,11 @@ namespace TalreNia
         /// Here docenteID is a string, while the other schedule methods take it as an int. Callers
         /// must convert it to text before passing it to this overload.
         /// </summary>
-        public virtual ObjectResult<uspGetHorarioAcademico_Result> uspGetHorarioAcademico(Nullable<short> planEstudiosID, Nullable<int> planEstudiosDetalleID, string docenteID, Nullable<System.DateTime> fechaIni, Nullable<System.DateTime> fechaFin, string aulaID, string empresaID)
+        public virtual ObjectResult<uspGetHorarioAcademico_Result> uspGetHorarioAcademico(Nullable<int> planEstudiosID, Nullable<int> planEstudiosDetalleID, string docenteID, Nullable<System.DateTime> fechaIni, Nullable<System.DateTime> fechaFin, string aulaID, string empresaID)
         {
             ObjectParameter planEstudiosIDParameter = planEstudiosID.HasValue ?
                 new ObjectParameter("PlanEstudiosID", planEstudiosID) :
-                new ObjectParameter("PlanEstudiosID", typeof(short));
+                new ObjectParameter("PlanEstudiosID", typeof(int));
 
             ObjectParameter planEstudiosDetalleIDParameter = planEstudiosDetalleID.HasValue ?
                 new ObjectParameter("PlanEstudiosDetalleID", planEstudiosDetalleID) :

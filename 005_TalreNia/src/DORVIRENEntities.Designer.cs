@@ -259,11 +259,11 @@ namespace TalreNia
             return ((IObjectContextAdapter)this).ObjectContext.ExecuteFunction("uspPlanEstudiosSeccionVirtualUpdate", planEstudiosSeccionVirtualIDParameter, seccionIDParameter, aliasSeccionVirtualParameter, cantAlumnosParameter, usuarioModIDParameter, empresaIDParameter);
         }
 
-        public virtual int uspPlanEstudiosUpdate(Nullable<short> planEstudiosID, Nullable<System.DateTime> fechaInicio, Nullable<System.DateTime> fechaFin, Nullable<System.DateTime> fechaTopeIns, Nullable<short> cantHoras, Nullable<short> cantModulos, Nullable<short> cantTiempo, string tipoTiempo, Nullable<short> cantidadAlumnos, string aliasSeccion, Nullable<int> usuarioModID, string empresaID)
+        public virtual int uspPlanEstudiosUpdate(Nullable<int> planEstudiosID, Nullable<System.DateTime> fechaInicio, Nullable<System.DateTime> fechaFin, Nullable<System.DateTime> fechaTopeIns, Nullable<short> cantHoras, Nullable<short> cantModulos, Nullable<short> cantTiempo, string tipoTiempo, Nullable<short> cantidadAlumnos, string aliasSeccion, Nullable<int> usuarioModID, string empresaID)
         {
             var planEstudiosIDParameter = planEstudiosID.HasValue ?
                 new ObjectParameter("PlanEstudiosID", planEstudiosID) :
-                new ObjectParameter("PlanEstudiosID", typeof(short));
+                new ObjectParameter("PlanEstudiosID", typeof(int));
     
             var fechaInicioParameter = fechaInicio.HasValue ?
                 new ObjectParameter("FechaInicio", fechaInicio) :

@@ -360,7 +360,7 @@ namespace TalreNia
         /// Creates a schedule entry from 24 values. All of them are optional at this level; any
         /// required-field checks live in the procedure.
         /// </summary>
-        public virtual int uspHorarioAcademicoInsert(Nullable<short> planCurricularID, Nullable<int> pensunID, Nullable<short> planEstudiosID, Nullable<int> planEstudiosDetalleID, Nullable<short> periodoID, Nullable<short> carreraID, Nullable<byte> semestreID, Nullable<short> materiaID, Nullable<byte> turnoID, string seccionID, Nullable<int> docenteID, Nullable<short> aulaID, Nullable<byte> semanaID, Nullable<int> temaID, Nullable<System.DateTime> fecha, Nullable<byte> diaID, Nullable<System.TimeSpan> horaInicio, Nullable<System.TimeSpan> horaFin, string confirmadoSN, string referencia, string observaciones, Nullable<int> usuarioAltaID, Nullable<short> sucursalID, string empresaID)
+        public virtual int uspHorarioAcademicoInsert(Nullable<short> planCurricularID, Nullable<int> pensunID, Nullable<int> planEstudiosID, Nullable<int> planEstudiosDetalleID, Nullable<short> periodoID, Nullable<short> carreraID, Nullable<byte> semestreID, Nullable<short> materiaID, Nullable<byte> turnoID, string seccionID, Nullable<int> docenteID, Nullable<short> aulaID, Nullable<byte> semanaID, Nullable<int> temaID, Nullable<System.DateTime> fecha, Nullable<byte> diaID, Nullable<System.TimeSpan> horaInicio, Nullable<System.TimeSpan> horaFin, string confirmadoSN, string referencia, string observaciones, Nullable<int> usuarioAltaID, Nullable<short> sucursalID, string empresaID)
         {
             ObjectParameter planCurricularIDParameter;
             if (planCurricularID.HasValue)
@@ -389,7 +389,7 @@ namespace TalreNia
             }
             else
             {
-                planEstudiosIDParameter = new ObjectParameter("PlanEstudiosID", typeof(short));
+                planEstudiosIDParameter = new ObjectParameter("PlanEstudiosID", typeof(int));
             }
     
             ObjectParameter planEstudiosDetalleIDParameter;
