@@ -217,7 +217,7 @@ namespace AppNeg
 
 
             // This second filter decides which subjects become report columns: only EFSRT subjects
-            // for enEFSRT, all but cgCompetencias for enCompetenciasBlandas, and all but EFSRT
+            // for enEFSRT, only cgCompetencias subjects for enCompetenciasBlandas, and all but EFSRT
             // otherwise.
             if (efsrt == enTiposActa.enEFSRT)
             {
@@ -225,7 +225,7 @@ namespace AppNeg
             }
             else if (efsrt == enTiposActa.enCompetenciasBlandas)
             {
-                ldetalleT = ldetalleT.Where(x => x.TipoMateriaID != cnSistema.cgCompetencias).ToList();
+                ldetalleT = ldetalleT.Where(x => x.TipoMateriaID == cnSistema.cgCompetencias).ToList();
             }
             else
             {
