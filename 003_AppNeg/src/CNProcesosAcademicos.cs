@@ -300,7 +300,7 @@ namespace AppNeg
                         else if (lAlumnoHistorial[0].EstadoFinal == cnSistema.cgDesaprobado)
                         {
                             oAluNotaAsis.Observaciones = cnSistema.cgDesaprobadaMensaje;
-                            oAluNotaAsis.NotaFinal = cnSistema.cgAprobado;
+                            oAluNotaAsis.NotaFinal = cnSistema.cgDesaprobado;
                         }
                         else
                         {
@@ -574,7 +574,7 @@ namespace AppNeg
                         else if (lAlumnoHistorial[0].EstadoFinal == cnSistema.cgDesaprobado)
                         {
                             oAluNotaAsis.Observaciones = cnSistema.cgDesaprobadaMensaje;
-                            oAluNotaAsis.NotaFinal = cnSistema.cgAprobado;
+                            oAluNotaAsis.NotaFinal = cnSistema.cgDesaprobado;
                         }
                         else
                         {
