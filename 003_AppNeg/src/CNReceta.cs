@@ -303,11 +303,11 @@ namespace AppNeg
                             mnRecetaID = _RecetaC.RecetaID;
                         }
 
-                        // Lines already bound to a recipe (RecetaID not 0) are deleted first; the
-                        // same lines are then sent to the update procedure below. Dapper runs the
-                        // command once for each element of the list.
+                        // Lines already bound to a recipe (RecetaID not 0) and marked Borrado are
+                        // deleted first; every bound line is then sent to the update procedure
+                        // below. Dapper runs the command once for each element of the list.
                         var _RecetaDetalleDelete = _RecetaD
-                            .Where(x => x.RecetaID != 0)
+                            .Where(x => x.RecetaID != 0 && x.Borrado == CNEnumeraciones.enSINO.enSI)
                             .Select(x => new
                             {
                                 _RecetaDetalleID = x.RecetaDetalleID
