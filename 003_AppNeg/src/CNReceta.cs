@@ -167,7 +167,7 @@ namespace AppNeg
                         _RecetaDetalleID = recetaDetalleID
                     };
 
-                    bd.Execute("UPS_Delete_RecetaDetalle_DP", parameters);
+                    bd.Execute("UPS_Delete_RecetaDetalle_DP", parameters, commandType: CommandType.StoredProcedure);
                 }
 
                 catch (Exception ex)
@@ -316,9 +316,7 @@ namespace AppNeg
 
                         if (_RecetaDetalleDelete.Count > 0)
                         {
-                            // No CommandType is given, so this procedure name is sent as plain
-                            // command text.
-                            bd.Execute("UPS_Delete_RecetaDetalle_DP", _RecetaDetalleDelete, mbTransaccion);
+                            bd.Execute("UPS_Delete_RecetaDetalle_DP", _RecetaDetalleDelete, mbTransaccion, commandType: CommandType.StoredProcedure);
                         }
 
                         // Lines with RecetaID 0 count as new and get the saved recipe id, which
