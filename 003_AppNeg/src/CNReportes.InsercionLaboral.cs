@@ -36,6 +36,8 @@ namespace AppNeg
                         {
                             PeriodoID = Convert.ToInt16(_PeridodoActual.PeriodoID),
                             NombrePeriodo = _PeridodoActual.NombrePeriodo,
+                            CarreraID = Convert.ToInt16(_CarreraActual.CarreraID),
+                            NombreCarrera = _CarreraActual.NombreCarrera,
                             SemestreID = Convert.ToByte(_CicloActual.SemestreID),
 
                         };
