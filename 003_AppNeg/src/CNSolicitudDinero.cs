@@ -170,10 +170,10 @@ public class CNSolicitudDinero
             {
                 f.NombresPersonaSolicitante = (Convert.ToString(l[0].ApellidoPaterno) ?? "").Trim() + "/" + (Convert.ToString(l[0].ApellidoMaterno) ?? "").Trim() + "/" + (Convert.ToString(l[0].NombresPersonal) ?? "").Trim();
             }
-            // The movement code is matched against TipoObjetoID of the generic rows. With no
+            // The movement code is matched against CampoID of the generic rows. With no
             // match, only type "C" rows get the fixed "SOLICITUD" label, and the rest keep
             // whatever came back.
-            var t = listaGenerica.Where(p => p.TipoObjetoID == f.TipoMovimiento).ToList();
+            var t = listaGenerica.Where(p => p.CampoID == f.TipoMovimiento).ToList();
             if(t.Count >0)
             {
                 f.DescriTipoMovimiento = Convert.ToString(t[0].Descripcion).Trim();
