@@ -45,8 +45,8 @@ namespace AppNeg
         }
 
         /// <summary>
-        /// Returns an empty entity, with ID 0 and default values, when the procedure returns no
-        /// rows; only the first row is used when several come back.
+        /// Returns an empty entity, with ID 0 and default values, when no row has that ID; only
+        /// the first row is used when several come back.
         /// </summary>
         public ENTTipoDocumento mpObtenerTipoDocumento(short tipoDocumentoID)
         {
@@ -55,13 +55,13 @@ namespace AppNeg
             List<ENTGetTiposDocumentoAll_Result> tbTblContarIncidencia = new List<ENTGetTiposDocumentoAll_Result>();
             using (IDbConnection connection = new SqlConnection(CNConexiones.mpConnetionDinamycDap(appSession.EmpresaID)))
             {
-                // The parameter receives tipoDocumentoID, so the procedure filters on the value
-                // passed to this method.
+                // The list procedure is asked for every category (0, as the other callers do) and
+                // the rows are then narrowed to the requested tipoDocumentoID.
                 tbTblContarIncidencia = connection.Query<ENTGetTiposDocumentoAll_Result>("sp_GetTiposDocumentoAll", new
                 {
-                    TipoDocumentoTipoID = tipoDocumentoID,
+                    TipoDocumentoTipoID = (short)0,
                     EmpresaID = appSession.EmpresaID
-                }, commandType: CommandType.StoredProcedure).ToList();
+                }, commandType: CommandType.StoredProcedure).Where(x => x.TipoDocumentoID == tipoDocumentoID).ToList();
             }
 
             if (tbTblContarIncidencia.Count > 0)
