@@ -116,7 +116,7 @@ namespace AppNeg
 
             Invoice comprobante = new Invoice();
 
-            comprobante.operacion = "generar_comprobante";
+            comprobante.operacion = "consultar_comprobante";
             // Maps the government document type code to the service's numeric type: 01 gives 1, 03
             // gives 2, 07 gives 3. Every other code, including null, falls to 4.
             switch (System.Convert.ToString((object)oENTTipoDocumento.TipoDocumentoGob))
