@@ -220,13 +220,15 @@ namespace AppNeg
                 lMatriculados = datosMatriculados;
                 foreach (RepMatriculadosXGrupo item in lMatriculados)
                 {
+                    // A student already on the payroll keeps its flag; any other is selected unless
+                    // on free enrollment without every mandatory document delivered.
+                    if (item.RegNominaID != 0)
+                    {
+                        continue;
+                    }
                     item.Seleccionado = !item.MatriculaLibre;
 
-                    if (lDocObligatoriosDelAlumno.Where(m => m.AlumnoID == item.AlumnoID).ToList().Count > 0)
-                    {
-                        item.Seleccionado = true;
-                    }
-                    else
+                    if (lDocObligatoriosDelAlumno.Where(m => m.AlumnoID == item.AlumnoID && m.CantidadDocumentosObligatorios >= intDocObligatoriosAEntregar).ToList().Count > 0)
                     {
                         item.Seleccionado = true;
                     }
