@@ -301,12 +301,11 @@ namespace AppNeg
             CNPlantillaPlanPago rnPlantillaPlanPago = new CNPlantillaPlanPago(appSession);
 
 
-            if (_PlanPago.Count > 0 && _TasaEducativa.TipoTasaID == 2)
+            if (_PlanPago.Any(m => m.TipoTasaID == 2) && _TasaEducativa.TipoTasaID == 2)
             {
-                // The next installment number continues from the last row of the list, which is
-                // assumed to carry the highest NroCuota. If that row is a non-installment fee with
-                // NroCuota 0, numbering restarts at 1.
-                nroCuotaProxima = _PlanPago[_PlanPago.Count - 1].NroCuota;
+                // The next installment number continues from the last monthly installment of the
+                // list, which is assumed to carry the highest NroCuota.
+                nroCuotaProxima = _PlanPago.Last(m => m.TipoTasaID == 2).NroCuota;
             }
 
             item = new EntPlanPago
@@ -363,12 +362,12 @@ namespace AppNeg
             if (_ListaPlanPagos.Count > 0)
             {
 
-                // For TipoTasaID 2 the copy is taken from the last row of the list, not from the
-                // selected row, so its NroCuota continues from the end. This assumes the last row
-                // is the highest numbered installment.
+                // For TipoTasaID 2 the copy is taken from the last monthly installment of the list,
+                // not from the selected row, so its NroCuota continues from the end. This assumes
+                // that installment is the highest numbered one.
                 if (_PagoSeleccionado.TipoTasaID == 2)
                 {
-                    _PagoBase = _ListaPlanPagos[_ListaPlanPagos.Count - 1];
+                    _PagoBase = _ListaPlanPagos.Last(m => m.TipoTasaID == 2);
                 }
                 else
                 {
