@@ -165,34 +165,29 @@ namespace AppNeg
 
             if (_MostrarTotalesAgrupados == CNEnumeraciones.enTotalesDetalladosCierreCajaEstructura.enMostrarTotalesAgrupados)
             {
-                // SaldoInicial is part of the grouping key. Rows with equal descriptions but
-                // different opening balances therefore stay as separate groups. Only income,
-                // expense and total are summed.
+                // Rows are grouped per fund, currency and whether the method affects the bank, and
+                // opening balance, income, expense and total are summed within each group.
                 List<ENTGetCierreCajaTotalEstructuraResult> _ListResultGroup =
                 (from c in _ListResult
                  group c by new
                  {
                      c.DescriTipoFondo,
-                     c.DescriMedioPago,
                      c.DescriMoneda,
-                     c.AfectaBanco,
-                     c.SaldoInicial
+                     c.AfectaBanco
                  } into g
                  select new ENTGetCierreCajaTotalEstructuraResult
                  {
                      DescriTipoFondo = g.Key.DescriTipoFondo,
-                     DescriMedioPago = g.Key.DescriMedioPago,
                      DescriMoneda = g.Key.DescriMoneda,
                      AfectaBanco = g.Key.AfectaBanco,
-                     SaldoInicial = g.Key.SaldoInicial,
+                     SaldoInicial = g.Sum(x => x.SaldoInicial),
                      TotalIngreso = g.Sum(x => x.TotalIngreso),
                      TotalEgreso = g.Sum(x => x.TotalEgreso),
                      MontoTotal = g.Sum(x => x.MontoTotal),
                  }).ToList();
 
-                // The payment method description is replaced after grouping. Every bank-affecting
-                // method then shows the accounts title, and every other method shows the
-                // other-methods title. Groups that now share a title are not merged again.
+                // The payment method description is set after grouping: the bank-affecting group
+                // shows the accounts title, and the other group shows the other-methods title.
                 foreach (ENTGetCierreCajaTotalEstructuraResult Items in _ListResultGroup)
                 {
                     if (Items.AfectaBanco == CNEnumeraciones.enTablaGenerica.CodigoSI)
