@@ -91,7 +91,7 @@ namespace AppNeg
                     if (lstFind.Count == 0)
                     {
                         //filtramos por alumno y fecha
-                        var lstFindRegistroMarcacion = lstRegistroAsistencias.Where(a => a.FechaRegistro.Date == fechaBuscar.Date).ToList();
+                        var lstFindRegistroMarcacion = lstRegistroAsistencias.Where(a => a.AlumnoID == lstAlumno.AlumnoID && a.FechaRegistro.Date == fechaBuscar.Date).ToList();
 
                         string DiaSemana = CNFunciones.mpNombreDiaSemana(fechaBuscar);
 
