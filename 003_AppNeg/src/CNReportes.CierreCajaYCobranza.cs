@@ -131,7 +131,7 @@ namespace AppNeg
 
                         if (_Existe)
                         {
-                            _SaldoInicial = Convert.ToDecimal(objCNCaja.mpObtenerSaldosIniciales(_SucursalID, _CajaID, Convert.ToString(_TipoFondoID), Convert.ToString(_MedioPagoID).Trim(), Convert.ToChar(_Monedaid), _Fecha));
+                            _SaldoInicial = Convert.ToDecimal(objCNCaja.mpObtenerSaldosIniciales(_SucursalID, _CajaID, Convert.ToString(_TipoFondoID), Convert.ToString(_MedioPagoID).Trim(), Convert.ToChar(Convert.ToString(_Monedaid)), _Fecha));
                         }
                         else
                         {
