@@ -74,7 +74,7 @@ namespace AppNeg
                 };
                 lstHorarioDias.AddRange(cn.Query<ENTGetHorarioAlumno_Result>("getHorarioAlumno",
                       oParamHoraio,
-                        commandType: null, buffered: true).ToList());
+                        commandType: CommandType.StoredProcedure, buffered: true).ToList());
 
             }
 
