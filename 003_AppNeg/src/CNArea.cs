@@ -92,8 +92,7 @@ namespace AppNeg
             }
                 catch (Exception ex)
             {
-                // An exception with no InnerException throws again here, inside the catch block.
-                appSession.ErrorMsg.Add(ex.InnerException.Message);
+                appSession.ErrorMsg.Add(ex.InnerException == null ? ex.Message : ex.InnerException.Message);
                 return string.Empty;
             }
             return idTablaGenerica;
