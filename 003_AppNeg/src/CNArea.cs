@@ -81,11 +81,9 @@ namespace AppNeg
                     entListaTablaGen.CampoID = _TablaGenerica.CampoID;
                     entListaTablaGen.Descripcion = _TablaGenerica.Descripcion;
                     PeldeZa.ENTTablaGenerica entTablaGenRemove;
-                    // The match is on CampoID alone, not on Identificador, so the same ID under
-                    // another identifier can match. More than one match makes SingleOrDefault
-                    // throw. No match gives null, and Remove(null) leaves the list unchanged
-                    // before the new entry is added.
-                    entTablaGenRemove = CNLogin.pTablaGenerica.Where(x => x.CampoID == _TablaGenerica.CampoID).SingleOrDefault();
+                    // The match is on the AREA identifier and CampoID. No match gives null, and
+                    // Remove(null) leaves the list unchanged before the new entry is added.
+                    entTablaGenRemove = CNLogin.pTablaGenerica.Where(x => x.Identificador == "AREA" && x.CampoID == _TablaGenerica.CampoID).SingleOrDefault();
                     CNLogin.pTablaGenerica.Remove(entTablaGenRemove);
                     CNLogin.pTablaGenerica.Add(entListaTablaGen);
                 }
