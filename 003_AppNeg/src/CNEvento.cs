@@ -493,10 +493,10 @@ namespace AppNeg
 
                     #region Filtrar eventos vigentes - diferente a fin de semestre
 
-                    respGeneral = respGeneral.ToList().Where(c => c.TipoEventoID != TipoEvento.FinSemestre).ToList();
+                    dataGeneral = respGeneral.ToList().Where(c => c.TipoEventoID != TipoEvento.FinSemestre).ToList();
                     // "In force" is judged against the current server time, with both the start
                     // and the end included. The fecha argument only reaches the procedure.
-                    dataGeneral = respGeneral.ToList().Where(c => c.FechaInicio <= DateTime.Now && c.FechaFin >= DateTime.Now).ToList();
+                    dataGeneral = dataGeneral.ToList().Where(c => c.FechaInicio <= DateTime.Now && c.FechaFin >= DateTime.Now).ToList();
                     #endregion
 
                     #region Filtrar eventos segun plan de estudio del alumno
@@ -517,9 +517,9 @@ namespace AppNeg
                         {
                             foreach (var itemAlumno in dataAlumno)
                             {
-                                var eventoEncontrado = respGeneral.ToList().Where(e => e.PlanEstudiosID == itemAlumno.PlanEstudiosID).ToList();
+                                var eventoEncontrado = eventosAvisos.ToList().Where(e => e.PlanEstudiosID == itemAlumno.PlanEstudiosID).ToList();
                                 if (eventoEncontrado.Count > 0)
-                                    dataAvisos.Add(respGeneral.ToList().Where(p => p.PlanEstudiosID == itemAlumno.PlanEstudiosID).ToList()[0]);
+                                    dataAvisos.Add(eventosAvisos.ToList().Where(p => p.PlanEstudiosID == itemAlumno.PlanEstudiosID).ToList()[0]);
 
                             }
                         }
