@@ -1533,7 +1533,7 @@ namespace AppNeg
 
     public static bool mpValidarEmail(string email)
     {
-      string PatronMail = @"\s+|-+|_+";
+      string PatronMail = @"\w+([-+.']\w+)*@\w+([-.]\w+)*\.\w+([-.]\w+)*";
       if (Regex.IsMatch(email, PatronMail))
       {
         if (Regex.Replace(email, PatronMail, string.Empty).Length == 0)
