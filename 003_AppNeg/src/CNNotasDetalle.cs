@@ -19,23 +19,23 @@ namespace AppNeg
 
 
         /// <summary>
-        /// These lists are static, so all instances and concurrent requests in the process share
-        /// them. One user's diff can overwrite another's between the diff and the save.
+        /// These lists belong to each instance, so concurrent requests, each with its own
+        /// instance, do not share them.
         /// </summary>
-        public static List<ENTRegistroNotaDetalle> gDatosNotasDetalle = new List<ENTRegistroNotaDetalle>();
-        public static List<ENTRegistroNotaDetalle> gFilasAgregadas = new List<ENTRegistroNotaDetalle>();
-        public static List<ENTRegistroNotaDetalle> gFilasModificadas = new List<ENTRegistroNotaDetalle>();
-        public static List<ENTRegistroNotaDetalleGen> gFilasDetaNotaOriginales = new List<ENTRegistroNotaDetalleGen>();
-        public static List<ENTRegistroNotaDetalleGen> gFilasDetaNotaAgregadasGen = new List<ENTRegistroNotaDetalleGen>();
-        public static List<ENTRegistroNotaDetalleGen> gFilasDetaNotaModificadasGen = new List<ENTRegistroNotaDetalleGen>();
+        public List<ENTRegistroNotaDetalle> gDatosNotasDetalle = new List<ENTRegistroNotaDetalle>();
+        public List<ENTRegistroNotaDetalle> gFilasAgregadas = new List<ENTRegistroNotaDetalle>();
+        public List<ENTRegistroNotaDetalle> gFilasModificadas = new List<ENTRegistroNotaDetalle>();
+        public List<ENTRegistroNotaDetalleGen> gFilasDetaNotaOriginales = new List<ENTRegistroNotaDetalleGen>();
+        public List<ENTRegistroNotaDetalleGen> gFilasDetaNotaAgregadasGen = new List<ENTRegistroNotaDetalleGen>();
+        public List<ENTRegistroNotaDetalleGen> gFilasDetaNotaModificadasGen = new List<ENTRegistroNotaDetalleGen>();
 
-        public static List<ENTRegistroNotaSubsanacion> gFilasDetaNotaOriginalesSubsanacion = new List<ENTRegistroNotaSubsanacion>();
-        public static List<ENTRegistroNotaSubsanacion> gFilasDetaNotaAgregadasSubsanacion = new List<ENTRegistroNotaSubsanacion>();
-        public static List<ENTRegistroNotaSubsanacion> gFilasDetaNotaModificadasSubsanacion = new List<ENTRegistroNotaSubsanacion>();
+        public List<ENTRegistroNotaSubsanacion> gFilasDetaNotaOriginalesSubsanacion = new List<ENTRegistroNotaSubsanacion>();
+        public List<ENTRegistroNotaSubsanacion> gFilasDetaNotaAgregadasSubsanacion = new List<ENTRegistroNotaSubsanacion>();
+        public List<ENTRegistroNotaSubsanacion> gFilasDetaNotaModificadasSubsanacion = new List<ENTRegistroNotaSubsanacion>();
 
-        public static List<ENTRegistroNotaConvalidacion> gFilasDetaNotaOriginalesConvalidacion = new List<ENTRegistroNotaConvalidacion>();
-        public static List<ENTRegistroNotaConvalidacion> gFilasDetaNotaAgregadasConvalidacion = new List<ENTRegistroNotaConvalidacion>();
-        public static List<ENTRegistroNotaConvalidacion> gFilasDetaNotaModificadasConvalidacion = new List<ENTRegistroNotaConvalidacion>();
+        public List<ENTRegistroNotaConvalidacion> gFilasDetaNotaOriginalesConvalidacion = new List<ENTRegistroNotaConvalidacion>();
+        public List<ENTRegistroNotaConvalidacion> gFilasDetaNotaAgregadasConvalidacion = new List<ENTRegistroNotaConvalidacion>();
+        public List<ENTRegistroNotaConvalidacion> gFilasDetaNotaModificadasConvalidacion = new List<ENTRegistroNotaConvalidacion>();
 
         public AppSession appSession
         {
@@ -49,11 +49,11 @@ namespace AppNeg
         /// Splits incoming rows against the originals by the pair (RegistroNotasID,
         /// RegistroNotasDetalleID). A row with no matching pair goes to the added list. A matching
         /// pair with a different Nota goes to the modified list, and a matching pair with the same
-        /// Nota is dropped. Both result lists are static and shared by every instance and thread,
-        /// and they are cleared on each call. Example: originals {(1,10,15)} and incoming
-        /// {(1,10,17),(1,0,12)} give modified {(1,10,17)} and added {(1,0,12)}.
+        /// Nota is dropped. Both result lists belong to the instance and are cleared on each call.
+        /// Example: originals {(1,10,15)} and incoming {(1,10,17),(1,0,12)} give modified
+        /// {(1,10,17)} and added {(1,0,12)}.
         /// </summary>
-        public static void mpControlListaDetalleGen(List<ENTRegistroNotaDetalleGen> NotasModificadas, List<ENTRegistroNotaDetalleGen> NotasOriginales)
+        public void mpControlListaDetalleGen(List<ENTRegistroNotaDetalleGen> NotasModificadas, List<ENTRegistroNotaDetalleGen> NotasOriginales)
         {
             // MODIFICAR / AGREAGR NUEVOS REGISTROS
 
@@ -126,7 +126,7 @@ namespace AppNeg
         /// and AlumnoID are copied but not compared, so a change only to the date is not detected
         /// as a modification.
         /// </summary>
-        public static void mpControlListaConvalidacion(List<ENTRegistroNotaConvalidacion> NotasModificadas, List<ENTRegistroNotaConvalidacion> NotasOriginales)
+        public void mpControlListaConvalidacion(List<ENTRegistroNotaConvalidacion> NotasModificadas, List<ENTRegistroNotaConvalidacion> NotasOriginales)
         {
             // MODIFICAR / AGREAGR NUEVOS REGISTROS
 
@@ -214,7 +214,7 @@ namespace AppNeg
 
         public List<ENTGetRegistroDetalleNotasGen_Result> mpObtenerRegistroDetalleNotaGen(int _RegistroNotasID, int _CriterioID)
         {
-            // This clears the shared originals list but never fills it. Any later mpGrabar then
+            // This clears the instance's originals list but never fills it. Any later mpGrabar then
             // diffs against whatever the list holds at that moment.
             gFilasDetaNotaOriginales.Clear();
             List<ENTGetRegistroDetalleNotasGen_Result> ENTGetRegistroDetalleNotasGen = new List<ENTGetRegistroDetalleNotasGen_Result>();
@@ -1038,7 +1038,7 @@ namespace AppNeg
                 return false;
             }
 
-            // Diffs against the shared originals list, which nothing in this class fills.
+            // Diffs against the instance's originals list, which nothing in this class fills.
             mpControlListaConvalidacion(_RegistroDetalleNotas, gFilasDetaNotaOriginalesConvalidacion);
 
             IDbTransaction vIDbTransaction = null;
