@@ -2132,21 +2132,21 @@ namespace AppNeg
     }
 
     /// <summary>
-    /// Devolver el formato de fecha segun el motor de base de datos
+    /// Devolver la fecha y hora actual, como expresion SQL, segun el motor de base de datos
     /// </summary>
     /// <returns></returns>
     public string mpGetDateTimeString()
     {
       CNSistema varSistema = new CNSistema(appSession);
       string _Formato;
-      // Only the exact text "SQSERVER" selects the first format; any other engine setting gets the
-      // second.
+      // Only the exact text "SQSERVER" selects the first expression; any other engine setting gets
+      // the second. Callers put the text unquoted into the VALUES of an INSERT.
       if (varSistema.cgTipoMotorBD == "SQSERVER") {
-        _Formato = "yyyyMMM.mm.ss.fff";
+        _Formato = "GETDATE()";
       }
       else {
         // MYSQL
-        _Formato = "yyyyMMM.HHmmss";
+        _Formato = "NOW()";
       }
       return _Formato;
     }
