@@ -727,7 +727,6 @@ public sealed partial class CheckInForm : Form
                 this.txtMarcador1.Text = sMarcacion;
                 this.OpLimpiarCoordenadas();
                 break;
-            // btnBorrar is labelled "MARCAR" but clears the input.
             case "btnBorrar":
                 sMarcacion = string.Empty;
                 this.txtMarcador1.Text = sMarcacion;
@@ -1143,7 +1142,7 @@ public sealed partial class CheckInForm : Form
         this.btnBorrar.Size = new Size(162, 69);
         this.btnBorrar.TabIndex = 11;
         this.btnBorrar.TabStop = false;
-        this.btnBorrar.Text = "MARCAR";
+        this.btnBorrar.Text = "BORRAR";
         this.btnBorrar.UseVisualStyleBackColor = false;
         this.btnBorrar.Click += new EventHandler(this.btnNumero_Click);
         this.btn0.BackColor = Color.FromArgb(0, 120, 180);

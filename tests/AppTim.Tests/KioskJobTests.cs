@@ -164,7 +164,7 @@ namespace AppTim.Tests
                 Key(form, "8");
                 Key(form, "9");
                 Assert.Equal("45789", Text(form, "txtMarcador1"));
-                Key(form, "MARCAR");
+                Key(form, "BORRAR");
                 Assert.Equal(string.Empty, Text(form, "txtMarcador1"));
                 Key(form, "Enter");
                 Assert.Equal("No existe el alumno seleccionado", Text(form, "lblSaludo"));
