@@ -299,11 +299,12 @@ namespace AppNeg
 
             foreach (ENTGetAlumnosAll_Result _alumno in _ListaAlumnosAll)
             {
-                // Rows with PeriodoID 888 always pass this filter, whatever the student's period;
-                // every other row must be at or before the student's period. Because the list is
-                // sorted by PeriodoID, the last element of each sublist below is the one with the
-                // highest period, and any 888 rows sort after ordinary periods below 888.
-                List<ENTGetPolizaAlumno_Result> _ListaFiltradaPoliza = _DatosPoliza.Where(x => x.PeriodoID == 888 || x.PeriodoID <= Convert.ToInt16(_alumno.PeriodoID)).OrderBy(x => x.PeriodoID).ToList();
+                // Only the student's own rows are kept. Of those, rows with PeriodoID 888 always
+                // pass, whatever the student's period; every other row must be at or before the
+                // student's period. Because the list is sorted by PeriodoID, the last element of
+                // each sublist below is the one with the highest period, and any 888 rows sort
+                // after ordinary periods below 888.
+                List<ENTGetPolizaAlumno_Result> _ListaFiltradaPoliza = _DatosPoliza.Where(x => x.AlumnoID == _alumno.AlumnoID && (x.PeriodoID == 888 || x.PeriodoID <= Convert.ToInt16(_alumno.PeriodoID))).OrderBy(x => x.PeriodoID).ToList();
 
                 if (_ListaFiltradaPoliza.Count > 0)
                 {
