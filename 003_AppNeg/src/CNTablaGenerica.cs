@@ -782,38 +782,38 @@ namespace AppNeg
                         Columns = { "Descripcion", "Campo" }
                     };
                     DataRow lunes = dtDias.NewRow();
-                    lunes["Descripcion"] = "1";
-                    lunes["Campo"] = "LUNES";
+                    lunes["Descripcion"] = "LUNES";
+                    lunes["Campo"] = "1";
                     dtDias.Rows.Add(lunes);
 
                     DataRow martes = dtDias.NewRow();
-                    martes["Descripcion"] = "2";
-                    martes["Campo"] = "MARTES";
+                    martes["Descripcion"] = "MARTES";
+                    martes["Campo"] = "2";
                     dtDias.Rows.Add(martes);
 
                     DataRow miercoles = dtDias.NewRow();
-                    miercoles["Descripcion"] = "3";
-                    miercoles["Campo"] = "MIERCOLES";
+                    miercoles["Descripcion"] = "MIERCOLES";
+                    miercoles["Campo"] = "3";
                     dtDias.Rows.Add(miercoles);
 
                     DataRow jueves = dtDias.NewRow();
-                    jueves["Descripcion"] = "4";
-                    jueves["Campo"] = "JUEVES";
+                    jueves["Descripcion"] = "JUEVES";
+                    jueves["Campo"] = "4";
                     dtDias.Rows.Add(jueves);
 
                     DataRow viernes = dtDias.NewRow();
-                    viernes["Descripcion"] = "5";
-                    viernes["Campo"] = "VIERNES";
+                    viernes["Descripcion"] = "VIERNES";
+                    viernes["Campo"] = "5";
                     dtDias.Rows.Add(viernes);
 
                     DataRow sabado = dtDias.NewRow();
-                    sabado["Descripcion"] = "6";
-                    sabado["Campo"] = "SABADO";
+                    sabado["Descripcion"] = "SABADO";
+                    sabado["Campo"] = "6";
                     dtDias.Rows.Add(sabado);
 
                     DataRow domingo = dtDias.NewRow();
-                    domingo["Descripcion"] = "0";
-                    domingo["Campo"] = "DOMINGO";
+                    domingo["Descripcion"] = "DOMINGO";
+                    domingo["Campo"] = "0";
                     dtDias.Rows.Add(domingo);
 
                     tabla = dtDias;
