@@ -1065,7 +1065,7 @@ namespace AppNeg
                 new PeldeZa.ENTTGEN(){CampoID=PeldeZa.WebConstantes.TablaGenericaTabla.gCriterioEvalGraficoTelrelix.ToString(),Descripcion=PeldeZa.AppMensajesGen.gTipolCriterioGraficoTelrelix,OrdenID=3},
                 new PeldeZa.ENTTGEN(){CampoID=PeldeZa.WebConstantes.TablaGenericaTabla.gCriterioEvalNotaTelrelix.ToString(),Descripcion=PeldeZa.AppMensajesGen.gTipolCriterioNotaTelrelix,OrdenID=4},
                 new PeldeZa.ENTTGEN(){CampoID=PeldeZa.WebConstantes.TablaGenericaTabla.gCriterioEvalNumeroTelrelix.ToString(),Descripcion=PeldeZa.AppMensajesGen.gTipolCriterioNumeroTelrelix,OrdenID=5},
-                new PeldeZa.ENTTGEN(){CampoID=PeldeZa.WebConstantes.TablaGenericaTabla.gCriterioEvalDescripJALLETEC.ToString(),Descripcion=PeldeZa.AppMensajesGen.gTipolCriterioPorcenjeTelrelix,OrdenID=6},
+                new PeldeZa.ENTTGEN(){CampoID=PeldeZa.WebConstantes.TablaGenericaTabla.gCriterioEvalPorcentajeJALLETEC.ToString(),Descripcion=PeldeZa.AppMensajesGen.gTipolCriterioPorcenjeTelrelix,OrdenID=6},
                 new PeldeZa.ENTTGEN(){CampoID=PeldeZa.WebConstantes.TablaGenericaTabla.gCriterioEvalGraficoJALLETEC.ToString(),Descripcion=PeldeZa.AppMensajesGen.gTipolCriterioGraficoJALLETEC,OrdenID=7},
                 new PeldeZa.ENTTGEN(){CampoID=PeldeZa.WebConstantes.TablaGenericaTabla.gCriterioEvalConceptoTelrelix.ToString(),Descripcion=PeldeZa.AppMensajesGen.gTipolCriterioConceptosTelrelix,OrdenID=8},
                 new PeldeZa.ENTTGEN(){CampoID=PeldeZa.WebConstantes.TablaGenericaTabla.gCriterioEvalLiteralTelrelix.ToString(),Descripcion=PeldeZa.AppMensajesGen.gTipolCriterioLiteralTelrelix,OrdenID=9},
