@@ -28,7 +28,8 @@ namespace AppNeg
                 sValores = "(";
                 for (int c = 0; c < _Valores[v].GetLength(0); c++)
                 {
-                    sValores = sValores + _Valores[v][c].Replace(',', '.') + ",";
+                    // Bare numbers formatted under a decimal-comma culture get a point; quoted text keeps its commas.
+                    sValores = sValores + (_Valores[v][c].StartsWith("'", StringComparison.Ordinal) ? _Valores[v][c] : _Valores[v][c].Replace(',', '.')) + ",";
                 }
                 sValores = sValores.Substring(0, sValores.Length - 1);
                 sValores = sValores + "),";
