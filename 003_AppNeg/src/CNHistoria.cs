@@ -947,10 +947,9 @@ namespace AppNeg
                     _datosRegistro.Add(item.TurnoID.ToString());
                     _datosRegistro.Add(mlLiteralTexto(item.SeccionID.ToString()));
                     _datosRegistro.Add(item.AlumnoID.ToString());
-                    // The decimal grade and the dates go into the SQL text unquoted or as produced
-                    // by the helpers, so how they format under the current culture ends up in the
-                    // insert statement.
-                    _datosRegistro.Add(item.NotaFinalSemestre.ToString());
+                    // The decimal grade goes into the SQL text unquoted, so it is written with a
+                    // point whatever the current culture; the date comes from the helper.
+                    _datosRegistro.Add(item.NotaFinalSemestre.ToString(System.Globalization.CultureInfo.InvariantCulture));
                     _datosRegistro.Add(item.PorAsistencia.ToString());
                     _datosRegistro.Add(mlLiteralTexto(Convert.ToString(item.EstadoInicial).Trim()));
                     _datosRegistro.Add(mlLiteralTexto(Convert.ToString(item.EstadoFinal).Trim()));
@@ -1412,7 +1411,7 @@ namespace AppNeg
                         _datosRegistro.Add(item.TurnoID.ToString());
                         _datosRegistro.Add(mlLiteralTexto(item.SeccionID.ToString()));
                         _datosRegistro.Add(item.AlumnoID.ToString());
-                        _datosRegistro.Add(item.NotaFinalSemestre.ToString());
+                        _datosRegistro.Add(item.NotaFinalSemestre.ToString(System.Globalization.CultureInfo.InvariantCulture));
                         _datosRegistro.Add(item.PorAsistencia.ToString());
                         _datosRegistro.Add(mlLiteralTexto(Convert.ToString(item.EstadoInicial).Trim()));
                         _datosRegistro.Add(mlLiteralTexto(Convert.ToString(item.EstadoFinal).Trim()));
