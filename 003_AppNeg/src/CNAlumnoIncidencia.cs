@@ -62,9 +62,9 @@ namespace AppNeg
             respuesta = respuesta.Where(c => c.EstadoID == "A").ToList();
             foreach (var c in respuesta)
             {
-                // Category and attention-type descriptions both look up TipoIncidenciaID, and take
-                // the first match when several exist. With no match the description is left as it
-                // came from the query.
+                // The category description looks up TipoIncidenciaID and the attention-type
+                // description looks up TipoAtencionID; each takes the first match when several
+                // exist. With no match the description is left as it came from the query.
                 var itemCat = categorias.Where(x => x.CategoriaID == c.TipoIncidenciaID).ToList();
 
                 if(itemCat.Count > 0)
@@ -72,7 +72,7 @@ namespace AppNeg
                     c.DescripcionTipoIncidencia = itemCat[0].DescripcionCategoria;
                 }
 
-                var itemTipoA = tipoAtencion.Where(x => x.AnotacionID == c.TipoIncidenciaID).ToList();
+                var itemTipoA = tipoAtencion.Where(x => x.AnotacionID == c.TipoAtencionID).ToList();
 
                 if (itemTipoA.Count > 0)
                 {
@@ -144,7 +144,7 @@ namespace AppNeg
                     c.DescripcionTipoIncidencia = itemCat[0].DescripcionCategoria;
                 }
 
-                var itemTipoA = tipoAtencion.Where(x => x.AnotacionID == c.TipoIncidenciaID).ToList();
+                var itemTipoA = tipoAtencion.Where(x => x.AnotacionID == c.TipoAtencionID).ToList();
 
                 if (itemTipoA.Count > 0)
                 {
@@ -248,7 +248,7 @@ namespace AppNeg
                     c.DescripcionTipoIncidencia = itemCat[0].DescripcionCategoria;
                 }
 
-                var itemTipoA = tipoAtencion.Where(x => x.AnotacionID == c.TipoIncidenciaID).ToList();
+                var itemTipoA = tipoAtencion.Where(x => x.AnotacionID == c.TipoAtencionID).ToList();
 
                 if (itemTipoA.Count > 0)
                 {
