@@ -560,7 +560,7 @@ namespace AppNeg
                         // Each motive reverses the original sale differently before the note is
                         // written. Per-item return reverses the whole sale by IngresoID. Total
                         // return passes each plan line's own collected amount. Every other motive
-                        // passes the note's full MontoTotal for every plan line.
+                        // passes, for each plan line, the note's amount on that sale line.
                         if (motivoNotaCredito == MotivoNotaCreditoNotaDebito.DevolucionPorItem)
                         {
                             _ECabe.TipoNCID = 6;//DE ACUERDO AL CATALOGO SUNAT
@@ -583,10 +583,9 @@ namespace AppNeg
                             _ECabe.TipoNCID = 5;//DE ACUERDO AL CATALOGO SUNAT
                             foreach (var item in _IngresoDetalle)
                             {
-                                // Here each plan line receives the full _ECabe.MontoTotal rather
-                                // than its own amount. With two lines and a total of 100, each
-                                // call is passed 100.
-                                _cnnEgo.Execute("SP_ReveresoIngresoVentaDevolucionTotal", new { PlanPagoID = item.PlanPagoID, MontoCobrado = _ECabe.MontoTotal, UsuarioID = appSession.UsuarioID }, transaction, commandType: CommandType.StoredProcedure);
+                                // Each plan line receives the sum of the note lines that
+                                // reference its sale line, not the note's full MontoTotal.
+                                _cnnEgo.Execute("SP_ReveresoIngresoVentaDevolucionTotal", new { PlanPagoID = item.PlanPagoID, MontoCobrado = lEDeta.Where(d => d.IngresoDetalleID == item.IngresoDetalleID).Sum(d => d.MontoPagado), UsuarioID = appSession.UsuarioID }, transaction, commandType: CommandType.StoredProcedure);
                             }
 
                         }
