@@ -281,17 +281,17 @@ namespace AppNeg
                     // document kind leaves _CPERTA as the empty response created above.
                     if (_TipoDocumentoSunat == Enumeraciones.TipoDocumento.BoletaVenta)
                     {
-                        _CPERTA = _dTransmitir.mpTramsmitir(tipoEnvioSunat, _Cabecera.CondicionVentaID, Enumeraciones.TipoPeracion.Venta_Interna, Enumeraciones.TipoAfectacionDocumentoIGV.IgvGravado_Exonerado, _MontoTotalDHC, 0, 0, 0, 0, _MontoTotalDHC, 0, string.Empty, null, string.Empty, string.Empty, string.Empty, _Serie, _Numero, _Fecha, _Fecha, _TipoDocumentoSunat, Enumeraciones.TipoMoneda.Soles, string.Empty, Enumeraciones.TipoComprobanteNotaCreditoDebito.ANULACION_DE_LA_OPERACION, string.Empty, Enumeraciones.MotivoNotaCreditoNotaDebito.Devolucion, _DatosCliente1, _DatosEmpresa, _ListaDetalle);
+                        _CPERTA = _dTransmitir.mpTramsmitir(tipoEnvioSunat, _Cabecera.CondicionVentaID, Enumeraciones.TipoPeracion.Venta_Interna, Enumeraciones.TipoAfectacionDocumentoIGV.IgvGravado_Inafecto, _MontoTotalDHC, 0, 0, 0, 0, _MontoTotalDHC, 0, string.Empty, null, string.Empty, string.Empty, string.Empty, _Serie, _Numero, _Fecha, _Fecha, _TipoDocumentoSunat, Enumeraciones.TipoMoneda.Soles, string.Empty, Enumeraciones.TipoComprobanteNotaCreditoDebito.ANULACION_DE_LA_OPERACION, string.Empty, Enumeraciones.MotivoNotaCreditoNotaDebito.Devolucion, _DatosCliente1, _DatosEmpresa, _ListaDetalle);
                     }
                     else if (_TipoDocumentoSunat == Enumeraciones.TipoDocumento.Factura)
                     {
-                        _CPERTA = _dTransmitir.mpTramsmitir(tipoEnvioSunat, _Cabecera.CondicionVentaID, Enumeraciones.TipoPeracion.Venta_Interna, Enumeraciones.TipoAfectacionDocumentoIGV.Exonerada_Operación_Onerosa, _MontoTotalDHC, 0, 0, 0, 0, _MontoTotalDHC, 0, string.Empty, null, string.Empty, string.Empty, string.Empty, _Serie, _Numero, _Fecha, _Fecha, _TipoDocumentoSunat, Enumeraciones.TipoMoneda.Soles, string.Empty, Enumeraciones.TipoComprobanteNotaCreditoDebito.ANULACION_DE_LA_OPERACION, string.Empty, Enumeraciones.MotivoNotaCreditoNotaDebito.Devolucion, _DatosCliente1, _DatosEmpresa, _ListaDetalle);
+                        _CPERTA = _dTransmitir.mpTramsmitir(tipoEnvioSunat, _Cabecera.CondicionVentaID, Enumeraciones.TipoPeracion.Venta_Interna, Enumeraciones.TipoAfectacionDocumentoIGV.IgvGravado_Inafecto, _MontoTotalDHC, 0, 0, 0, 0, _MontoTotalDHC, 0, string.Empty, null, string.Empty, string.Empty, string.Empty, _Serie, _Numero, _Fecha, _Fecha, _TipoDocumentoSunat, Enumeraciones.TipoMoneda.Soles, string.Empty, Enumeraciones.TipoComprobanteNotaCreditoDebito.ANULACION_DE_LA_OPERACION, string.Empty, Enumeraciones.MotivoNotaCreditoNotaDebito.Devolucion, _DatosCliente1, _DatosEmpresa, _ListaDetalle);
                     }
 
                     break;
 
                 case Enumeraciones.TipoAfectacionGeneral.Exonerado_IGV:
-                    _CPERTA = _dTransmitir.mpTramsmitir(tipoEnvioSunat, _Cabecera.CondicionVentaID, Enumeraciones.TipoPeracion.Venta_Interna, Enumeraciones.TipoAfectacionDocumentoIGV.IgvGravado_Inafecto, _MontoBIDHC, 0, _MontoIGVDHC, 0, 0, _MontoTotalDHC, 0, string.Empty, null, string.Empty, string.Empty, string.Empty, _Serie, _Numero, _Fecha, _Fecha, _TipoDocumentoSunat, Enumeraciones.TipoMoneda.Soles, string.Empty, Enumeraciones.TipoComprobanteNotaCreditoDebito.ANULACION_DE_LA_OPERACION, string.Empty, Enumeraciones.MotivoNotaCreditoNotaDebito.Devolucion, _DatosCliente1, _DatosEmpresa, _ListaDetalle);
+                    _CPERTA = _dTransmitir.mpTramsmitir(tipoEnvioSunat, _Cabecera.CondicionVentaID, Enumeraciones.TipoPeracion.Venta_Interna, Enumeraciones.TipoAfectacionDocumentoIGV.IgvGravado_Exonerado, _MontoBIDHC, 0, _MontoIGVDHC, 0, 0, _MontoTotalDHC, 0, string.Empty, null, string.Empty, string.Empty, string.Empty, _Serie, _Numero, _Fecha, _Fecha, _TipoDocumentoSunat, Enumeraciones.TipoMoneda.Soles, string.Empty, Enumeraciones.TipoComprobanteNotaCreditoDebito.ANULACION_DE_LA_OPERACION, string.Empty, Enumeraciones.MotivoNotaCreditoNotaDebito.Devolucion, _DatosCliente1, _DatosEmpresa, _ListaDetalle);
                     break;
 
                 case Enumeraciones.TipoAfectacionGeneral.Grabado_IGV:
@@ -555,17 +555,17 @@ namespace AppNeg
                 case Enumeraciones.TipoAfectacionGeneral.Inafecto_IGV:
                     if (_TipoDocumentoSunat == Enumeraciones.TipoDocumento.BoletaVenta)
                     {
-                        _CPERTA = _dTransmitir.mpTramsmitirXML(tipoEnvioSunat, Enumeraciones.TipoPeracion.Venta_Interna, Enumeraciones.TipoAfectacionDocumentoIGV.IgvGravado_Exonerado, _MontoTotalDHC, 0, 0, 0, 0, _MontoTotalDHC, 0, string.Empty, null, string.Empty, string.Empty, string.Empty, _Serie, _Numero, _Fecha, _Fecha, _TipoDocumentoSunat, Enumeraciones.TipoMoneda.Soles, string.Empty, Enumeraciones.TipoComprobanteNotaCreditoDebito.ANULACION_DE_LA_OPERACION, string.Empty, Enumeraciones.MotivoNotaCreditoNotaDebito.Devolucion, _DatosCliente1, _DatosEmpresa, _ListaDetalle);
+                        _CPERTA = _dTransmitir.mpTramsmitirXML(tipoEnvioSunat, Enumeraciones.TipoPeracion.Venta_Interna, Enumeraciones.TipoAfectacionDocumentoIGV.IgvGravado_Inafecto, _MontoTotalDHC, 0, 0, 0, 0, _MontoTotalDHC, 0, string.Empty, null, string.Empty, string.Empty, string.Empty, _Serie, _Numero, _Fecha, _Fecha, _TipoDocumentoSunat, Enumeraciones.TipoMoneda.Soles, string.Empty, Enumeraciones.TipoComprobanteNotaCreditoDebito.ANULACION_DE_LA_OPERACION, string.Empty, Enumeraciones.MotivoNotaCreditoNotaDebito.Devolucion, _DatosCliente1, _DatosEmpresa, _ListaDetalle);
                     }
                     else if (_TipoDocumentoSunat == Enumeraciones.TipoDocumento.Factura)
                     {
-                        _CPERTA = _dTransmitir.mpTramsmitirXML(tipoEnvioSunat, Enumeraciones.TipoPeracion.Venta_Interna, Enumeraciones.TipoAfectacionDocumentoIGV.Exonerada_Operación_Onerosa, _MontoTotalDHC, 0, 0, 0, 0, _MontoTotalDHC, 0, string.Empty, null, string.Empty, string.Empty, string.Empty, _Serie, _Numero, _Fecha, _Fecha, _TipoDocumentoSunat, Enumeraciones.TipoMoneda.Soles, string.Empty, Enumeraciones.TipoComprobanteNotaCreditoDebito.ANULACION_DE_LA_OPERACION, string.Empty, Enumeraciones.MotivoNotaCreditoNotaDebito.Devolucion, _DatosCliente1, _DatosEmpresa, _ListaDetalle);
+                        _CPERTA = _dTransmitir.mpTramsmitirXML(tipoEnvioSunat, Enumeraciones.TipoPeracion.Venta_Interna, Enumeraciones.TipoAfectacionDocumentoIGV.IgvGravado_Inafecto, _MontoTotalDHC, 0, 0, 0, 0, _MontoTotalDHC, 0, string.Empty, null, string.Empty, string.Empty, string.Empty, _Serie, _Numero, _Fecha, _Fecha, _TipoDocumentoSunat, Enumeraciones.TipoMoneda.Soles, string.Empty, Enumeraciones.TipoComprobanteNotaCreditoDebito.ANULACION_DE_LA_OPERACION, string.Empty, Enumeraciones.MotivoNotaCreditoNotaDebito.Devolucion, _DatosCliente1, _DatosEmpresa, _ListaDetalle);
                     }
 
                     break;
 
                 case Enumeraciones.TipoAfectacionGeneral.Exonerado_IGV:
-                    _CPERTA = _dTransmitir.mpTramsmitirXML(tipoEnvioSunat, Enumeraciones.TipoPeracion.Venta_Interna, Enumeraciones.TipoAfectacionDocumentoIGV.IgvGravado_Inafecto, _MontoBIDHC, 0, _MontoIGVDHC, 0, 0, _MontoTotalDHC, 0, string.Empty, null, string.Empty, string.Empty, string.Empty, _Serie, _Numero, _Fecha, _Fecha, _TipoDocumentoSunat, Enumeraciones.TipoMoneda.Soles, string.Empty, Enumeraciones.TipoComprobanteNotaCreditoDebito.ANULACION_DE_LA_OPERACION, string.Empty, Enumeraciones.MotivoNotaCreditoNotaDebito.Devolucion, _DatosCliente1, _DatosEmpresa, _ListaDetalle);
+                    _CPERTA = _dTransmitir.mpTramsmitirXML(tipoEnvioSunat, Enumeraciones.TipoPeracion.Venta_Interna, Enumeraciones.TipoAfectacionDocumentoIGV.IgvGravado_Exonerado, _MontoBIDHC, 0, _MontoIGVDHC, 0, 0, _MontoTotalDHC, 0, string.Empty, null, string.Empty, string.Empty, string.Empty, _Serie, _Numero, _Fecha, _Fecha, _TipoDocumentoSunat, Enumeraciones.TipoMoneda.Soles, string.Empty, Enumeraciones.TipoComprobanteNotaCreditoDebito.ANULACION_DE_LA_OPERACION, string.Empty, Enumeraciones.MotivoNotaCreditoNotaDebito.Devolucion, _DatosCliente1, _DatosEmpresa, _ListaDetalle);
                     break;
 
                 case Enumeraciones.TipoAfectacionGeneral.Grabado_IGV:
