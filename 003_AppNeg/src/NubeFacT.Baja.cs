@@ -27,24 +27,24 @@ namespace AppNeg
             Invoice wsFeInv = new Invoice();
             wsFeInv.operacion = "generar_anulacion";
 
-            // Maps the tax authority document code to the service's voucher type: receipt 1,
-            // invoice 2, debit note 3, credit note 4. An unmatched code leaves tipo_de_comprobante
+            // Maps the tax authority document code to the service's voucher type: invoice 1,
+            // receipt 2, credit note 3, debit note 4. An unmatched code leaves tipo_de_comprobante
             // at its default.
             switch (Convert.ToString(tipodoc.TipoDocumentoGob))
             {
-                case AppGNR.Tmp.App.NumeroDocumento.CPBleta:
+                case AppGNR.Tmp.App.NumeroDocumento.CPFactura:
                     wsFeInv.tipo_de_comprobante = 1;
                     break;
 
-                case AppGNR.Tmp.App.NumeroDocumento.CPFactura:
+                case AppGNR.Tmp.App.NumeroDocumento.CPBleta:
                     wsFeInv.tipo_de_comprobante = 2;
                     break;
 
-                case AppGNR.Tmp.App.NumeroDocumento.NotaDebito:
+                case AppGNR.Tmp.App.NumeroDocumento.NotaCredito:
                     wsFeInv.tipo_de_comprobante = 3;
                     break;
 
-                case AppGNR.Tmp.App.NumeroDocumento.NotaCredito:
+                case AppGNR.Tmp.App.NumeroDocumento.NotaDebito:
                     wsFeInv.tipo_de_comprobante = 4;
                     break;
             }
