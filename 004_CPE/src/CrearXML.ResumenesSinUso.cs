@@ -101,10 +101,8 @@ namespace CPE
                         cadena += "1003=\"" + EscaparAtributo(comprobante.detalle[i].COD_MONEDA) + "\" _sd_amt1003=\"" + EscaparAtributo(comprobante.detalle[i].MONTO_CARGO_X_ASIG) + "\"";
                     }
 
-                    // The _sd_cur9999 and _sd_amt9999 pair is written only by the IGV step below.
-                    // The OTROS block repeats _sd_cur7152 and _sd_cur1000 names already written.
-                    // XML forbids duplicate attribute names, so LoadXml throws in those cases and
-                    // the catch returns code -1.
+                    // Each tax code gets its own attribute pair, as XML forbids duplicate attribute
+                    // names: ISC 2000, ICBPER 7152, IGV 1000 and OTROS 9999.
                     if (comprobante.detalle[i].ISC > 0)
                     {
                         cadena += " _sd_cur2000=\"" + EscaparAtributo(comprobante.detalle[i].COD_MONEDA) + "\" _sd_amt2000=\"" + EscaparAtributo(comprobante.detalle[i].ISC) + "\"";
@@ -115,15 +113,14 @@ namespace CPE
                         cadena += " _sd_cur7152=\"" + EscaparAtributo(comprobante.detalle[i].COD_MONEDA) + "\" _sd_amt7152=\"" + EscaparAtributo(comprobante.detalle[i].ICBP) + "\"";
                     }
 
-                    // The IGV amount is always written under both the 9999 and 1000 attribute
-                    // pairs, whatever its value.
-                    cadena += " _sd_cur9999=\"" + EscaparAtributo(comprobante.detalle[i].COD_MONEDA) + "\" _sd_amt9999=\"" + EscaparAtributo(comprobante.detalle[i].IGV) + "\"" + " _sd_cur1000=\"" +
+                    // The IGV amount is always written under the 1000 attribute pair, whatever its
+                    // value.
+                    cadena += " _sd_cur1000=\"" +
                         EscaparAtributo(comprobante.detalle[i].COD_MONEDA) + "\" _sd_amt1000=\"" + EscaparAtributo(comprobante.detalle[i].IGV) + "\"";
 
                     if (comprobante.detalle[i].OTROS > 0)
                     {
-                        cadena += " _sd_cur7152=\"" + EscaparAtributo(comprobante.detalle[i].COD_MONEDA) + "\" _sd_amt7152=\"" + EscaparAtributo(comprobante.detalle[i].OTROS) + "\"" + " _sd_cur1000=\"" +
-                            EscaparAtributo(comprobante.detalle[i].COD_MONEDA) + "\" _sd_amt1000=\"" + EscaparAtributo(comprobante.detalle[i].OTROS) + "\"";
+                        cadena += " _sd_cur9999=\"" + EscaparAtributo(comprobante.detalle[i].COD_MONEDA) + "\" _sd_amt9999=\"" + EscaparAtributo(comprobante.detalle[i].OTROS) + "\"";
                     }
 
                     cadena += "/>";
