@@ -287,16 +287,16 @@ namespace AppNeg
                     EmpresaID = appSession.EmpresaID
                 };
 
-                // Every branch runs the same procedure and differs only in the sort key. Ordering
-                // by document date and by local number both sort by NroDocumento. Any other order
-                // value leaves the list empty.
+                // Every branch runs the same procedure and differs only in the sort key: process
+                // date by FechaAlta, document date by FechaDocumento, local number by
+                // NroDocumento. Any other order value leaves the list empty.
                 switch (_Orden)
                 {
                     case CNEnumeraciones.enOrdenReproteIngresoDetallado.enOrdenarPorFechaProceso:
                         _ListBD = conn.Query<ENTGetIngresosDetallados_Result>("uspGetCobranzasDetalladoFecha", objParam, commandType: CommandType.StoredProcedure).OrderBy(z => z.FechaAlta).ToList();
                         break;
                     case CNEnumeraciones.enOrdenReproteIngresoDetallado.enOrdenarPorFechaDocumento:
-                        _ListBD = conn.Query<ENTGetIngresosDetallados_Result>("uspGetCobranzasDetalladoFecha", objParam, commandType: CommandType.StoredProcedure).OrderBy(z => z.NroDocumento).ToList();
+                        _ListBD = conn.Query<ENTGetIngresosDetallados_Result>("uspGetCobranzasDetalladoFecha", objParam, commandType: CommandType.StoredProcedure).OrderBy(z => z.FechaDocumento).ToList();
                         break;
 
                     case CNEnumeraciones.enOrdenReproteIngresoDetallado.enOrdenarPorNumeroDocLocal:
