@@ -281,7 +281,7 @@ namespace AppNeg
                     // document kind leaves _CPERTA as the empty response created above.
                     if (_TipoDocumentoSunat == Enumeraciones.TipoDocumento.BoletaVenta)
                     {
-                        _CPERTA = _dTransmitir.mpTramsmitir(tipoEnvioSunat, _Cabecera.CondicionVentaID, Enumeraciones.TipoPeracion.Venta_Interna, Enumeraciones.TipoAfectacionDocumentoIGV.IgvGravado_Inafecto, _MontoTotalDHC, 0, 0, 0, 0, _MontoTotalDHC, 0, string.Empty, null, string.Empty, string.Empty, string.Empty, _Serie, _Numero, _Fecha, _Fecha, _TipoDocumentoSunat, Enumeraciones.TipoMoneda.Soles, string.Empty, Enumeraciones.TipoComprobanteNotaCreditoDebito.ANULACION_DE_LA_OPERACION, string.Empty, Enumeraciones.MotivoNotaCreditoNotaDebito.Devolucion, _DatosCliente1, _DatosEmpresa, _ListaDetalle);
+                        _CPERTA = _dTransmitir.mpTramsmitir(tipoEnvioSunat, _Cabecera.CondicionVentaID, Enumeraciones.TipoPeracion.Venta_Interna, Enumeraciones.TipoAfectacionDocumentoIGV.enBoletaInafecta, _MontoTotalDHC, 0, 0, 0, 0, _MontoTotalDHC, 0, string.Empty, null, string.Empty, string.Empty, string.Empty, _Serie, _Numero, _Fecha, _Fecha, _TipoDocumentoSunat, Enumeraciones.TipoMoneda.Soles, string.Empty, Enumeraciones.TipoComprobanteNotaCreditoDebito.ANULACION_DE_LA_OPERACION, string.Empty, Enumeraciones.MotivoNotaCreditoNotaDebito.Devolucion, _DatosCliente1, _DatosEmpresa, _ListaDetalle);
                     }
                     else if (_TipoDocumentoSunat == Enumeraciones.TipoDocumento.Factura)
                     {
@@ -555,7 +555,7 @@ namespace AppNeg
                 case Enumeraciones.TipoAfectacionGeneral.Inafecto_IGV:
                     if (_TipoDocumentoSunat == Enumeraciones.TipoDocumento.BoletaVenta)
                     {
-                        _CPERTA = _dTransmitir.mpTramsmitirXML(tipoEnvioSunat, Enumeraciones.TipoPeracion.Venta_Interna, Enumeraciones.TipoAfectacionDocumentoIGV.IgvGravado_Inafecto, _MontoTotalDHC, 0, 0, 0, 0, _MontoTotalDHC, 0, string.Empty, null, string.Empty, string.Empty, string.Empty, _Serie, _Numero, _Fecha, _Fecha, _TipoDocumentoSunat, Enumeraciones.TipoMoneda.Soles, string.Empty, Enumeraciones.TipoComprobanteNotaCreditoDebito.ANULACION_DE_LA_OPERACION, string.Empty, Enumeraciones.MotivoNotaCreditoNotaDebito.Devolucion, _DatosCliente1, _DatosEmpresa, _ListaDetalle);
+                        _CPERTA = _dTransmitir.mpTramsmitirXML(tipoEnvioSunat, Enumeraciones.TipoPeracion.Venta_Interna, Enumeraciones.TipoAfectacionDocumentoIGV.enBoletaInafecta, _MontoTotalDHC, 0, 0, 0, 0, _MontoTotalDHC, 0, string.Empty, null, string.Empty, string.Empty, string.Empty, _Serie, _Numero, _Fecha, _Fecha, _TipoDocumentoSunat, Enumeraciones.TipoMoneda.Soles, string.Empty, Enumeraciones.TipoComprobanteNotaCreditoDebito.ANULACION_DE_LA_OPERACION, string.Empty, Enumeraciones.MotivoNotaCreditoNotaDebito.Devolucion, _DatosCliente1, _DatosEmpresa, _ListaDetalle);
                     }
                     else if (_TipoDocumentoSunat == Enumeraciones.TipoDocumento.Factura)
                     {
