@@ -12,13 +12,13 @@ namespace AppNeg
     public class CNFeriado
     {
         /// <summary>
-        /// These lists are static, so every CNFeriado instance and every session shares them. Only
-        /// mpControlListaDetalle appends to them.
+        /// These lists belong to each instance, so sessions, each with its own CNFeriado, do not
+        /// share them. Only mpControlListaDetalle appends to them.
         /// </summary>
-        public static List<PeldeZa.ENTFeriado> gFilasOriginales = new List<ENTFeriado>();
-        public static List<PeldeZa.ENTFeriado> gFilasAgregadas = new List<ENTFeriado>();
-        public static List<PeldeZa.ENTFeriado> gFilasModificadas = new List<ENTFeriado>();
-        public static List<PeldeZa.ENTFeriado> gFilasEliminadas = new List<ENTFeriado>();
+        public List<PeldeZa.ENTFeriado> gFilasOriginales = new List<ENTFeriado>();
+        public List<PeldeZa.ENTFeriado> gFilasAgregadas = new List<ENTFeriado>();
+        public List<PeldeZa.ENTFeriado> gFilasModificadas = new List<ENTFeriado>();
+        public List<PeldeZa.ENTFeriado> gFilasEliminadas = new List<ENTFeriado>();
 
         public PeldeZa.AppSession appSession { get; set; }
         public CNFeriado(PeldeZa.AppSession sessionApp)
@@ -29,12 +29,12 @@ namespace AppNeg
         #region Metodos Privados
         /// <summary>
         /// Compares an edited list with the original and appends the added, modified and deleted
-        /// rows to the static lists. A row's key is FechaFeriado plus SesionID. The lists are never
-        /// cleared here, so calling this twice without clearing them first reports every change
-        /// twice. Each pass compares every row with every other row, so the cost grows with the
-        /// product of the two list sizes.
+        /// rows to the instance's lists. A row's key is FechaFeriado plus SesionID. The lists are
+        /// never cleared here, so calling this twice without clearing them first reports every
+        /// change twice. Each pass compares every row with every other row, so the cost grows with
+        /// the product of the two list sizes.
         /// </summary>
-        public static void mpControlListaDetalle(List<PeldeZa.ENTFeriado> FeriadoModificada, List<PeldeZa.ENTFeriado> FeriadoOriginal)
+        public void mpControlListaDetalle(List<PeldeZa.ENTFeriado> FeriadoModificada, List<PeldeZa.ENTFeriado> FeriadoOriginal)
         {
             int lnF, lnF1;
             bool lbEsta;
