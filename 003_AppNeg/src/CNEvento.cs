@@ -999,6 +999,7 @@ namespace AppNeg
                                                     @Horario = evento.Horario,
                                                     @ProveedorClienteID = evento.ProveedorClienteID,
                                                     @NombreEmpresa = evento.NombreEmpresa,
+                                                    @UbigeoIDDestinoEmpleo = evento.UbigeoIDDestinoEmpleo,
                                                     @Sueldo = evento.Sueldo,
                                                     @BotonInteres = evento.BotonInteres,
                                                     @UsuarioID = appSession.UsuarioID,
@@ -1010,7 +1011,7 @@ namespace AppNeg
                     {
                         using (SqlConnection _conexion = new SqlConnection(CNConexiones.mpConnetionDinamycDap(appSession.EmpresaID)))
                         {
-                            // The update also sends the job location, which the insert does not.
+                            // The update sends the job location too, as the insert does.
                             _conexion.Execute("Pro_ActualizarBolsaTrabajo"
                                                 , new
                                                 {
