@@ -917,9 +917,9 @@ namespace AppNeg
         }
       }
 
-      // This lookup filters by name only, so with several companies it returns the first entry
-      // with that name. A missing parameter returns an empty string.
-      var ConfigSistema = CNLogin.pConfiguracionSistema.Where(s => s.Codigo == _NombreParametro).ToList();
+      // This lookup filters by name and company, so with several companies it returns this
+      // company's entry. A missing parameter returns an empty string.
+      var ConfigSistema = CNLogin.pConfiguracionSistema.Where(s => s.Codigo == _NombreParametro && s.EmpresaID == codEmpresa).ToList();
       if (ConfigSistema.Count > 0) {
         return ConfigSistema[0].Valor;
       }
