@@ -301,8 +301,8 @@ namespace AppNeg
                 {
                     quizResult.QuizAlumnoID = Convert.ToInt32(quizAlumnoTemp.QuizAlumnoID);
                     quizResult.NotaAlumno = quizAlumnoTemp.NotaAlumno;
-                    quizResult.FechaHoraInicioQuizAlumno = quizAlumnoTemp.FechaHoraInicioQuiz;
-                    quizResult.FechaHoraTerminoQuizAlumno = quizAlumnoTemp.FechaHoraFinQuiz;
+                    quizResult.FechaHoraInicioQuizAlumno = quizAlumnoTemp.FechaHoraInicioQuizAlumno;
+                    quizResult.FechaHoraTerminoQuizAlumno = quizAlumnoTemp.FechaHoraTerminoQuizAlumno;
                     quizResult.ComentarioAlumno = quizAlumnoTemp.ComentarioAlumno;
                     quizResult.ObservacionDocente = string.Empty;
                     quizResult.FechaObservacion = null;
