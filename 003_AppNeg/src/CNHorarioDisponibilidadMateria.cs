@@ -64,9 +64,8 @@ namespace AppNeg
                 {
                     using (var con = new SqlConnection(CNConexiones.mpConnetionDinamycDap(appSession.EmpresaID)))
                     {
-                        // Execute returns the number of rows affected, not a generated key, so the
-                        // value stored as the ID is that count.
-                        existe = con.Execute("usp_Insert_Materia_De_Disponibilidad_Docente",
+                        // The procedure returns the generated key as its single row.
+                        existe = con.Query<int>("usp_Insert_Materia_De_Disponibilidad_Docente",
                             new
                             {
                                 _Periodo = _Horario.PeriodoID,
@@ -75,7 +74,7 @@ namespace AppNeg
                                 _UsuarioID = appSession.UsuarioID,
                                 _SucursalId = appSession.SucursalID,
                                 _BaseDatos = appSession.EmpresaID
-                            }, commandType: System.Data.CommandType.StoredProcedure);
+                            }, commandType: System.Data.CommandType.StoredProcedure).SingleOrDefault();
                         _Horario.HorarioDisponibilidadMateriaID = existe;
                     }
                     return _Horario;
