@@ -128,7 +128,7 @@ namespace AppNeg
                     _Personal.ReferenciaDireccion = item.ReferenciaDireccion;
                     _Personal.TipoDocumentoID = item.TipoDocumentoID;
                     _Personal.NroDocumento = item.NroDocumento;
-                    _Personal.FechaNacimiento = Convert.ToDateTime(item.FechaNacimiento);
+                    _Personal.FechaNacimiento = item.FechaNacimiento;
                     _Personal.TelefonoFijo = item.TelefonoFijo;
                     _Personal.TelefonoMovil = item.TelefonoMovil;
                     _Personal.Sexo = item.Sexo;
@@ -136,12 +136,12 @@ namespace AppNeg
                     _Personal.ProfesionID = Convert.ToInt16(item.ProfesionID);
                     _Personal.UltimoTitulo = item.UltimoTitulo;
                     _Personal.AniosExperiencia = Convert.ToByte(item.AniosExperiencia);
-                    _Personal.FechaEntrada = Convert.ToDateTime(item.FechaEntrada);
+                    _Personal.FechaEntrada = item.FechaEntrada;
                     _Personal.CuentaID = item.CuentaID;
                     _Personal.EstadoID = item.EstadoID;
                     _Personal.IdAnterior = Convert.ToInt32(item.IdAnterior);
                     _Personal.EstadoCivil = item.EstadoCivil;
-                    _Personal.FechaSalida = Convert.ToDateTime(item.FechaSalida);
+                    _Personal.FechaSalida = item.FechaSalida;
                     _Personal.AreaID = Convert.ToInt16(item.AreaID);
                     _Personal.ExcluirCotejoConAgenda = Convert.ToBoolean(item.ExcluirCotejoConAgenda);
                     _Personal.Color = item.Color;
