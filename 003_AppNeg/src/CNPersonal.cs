@@ -749,10 +749,9 @@ namespace AppNeg
                         };
                         int _PersonalID = conex.Query<int>("Personal_Insert", param1, commandType: CommandType.StoredProcedure).SingleOrDefault();
                         _Result = _Personal;
-                        // Convert.ToInt16 throws OverflowException for an ID above 32767, even
-                        // though the procedure returns an int. When no row comes back,
-                        // SingleOrDefault yields 0 and the result gets PersonalID 0.
-                        _Result.PersonalID = Convert.ToInt16(_PersonalID);
+                        // When no row comes back, SingleOrDefault yields 0 and the result gets
+                        // PersonalID 0.
+                        _Result.PersonalID = _PersonalID;
 
                         //PASO 2.- GRABANDO DATOS DE SUCURSAL DE TRABAJO
                         var param2 = new { personaID = _PersonalID, sucursalID = _SucursalID, fechaEntrada = _Personal.FechaEntrada, usuarioID = appSession.UsuarioID, EmpresaID = appSession.EmpresaID };
