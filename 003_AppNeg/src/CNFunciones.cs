@@ -1359,9 +1359,8 @@ namespace AppNeg
     public static string mpGuardarImagenTempFolderJPG(Image img, string NombreArchivo)
     {
       string FileNameAndPath = Path.GetTempPath() + NombreArchivo + ".jpg";
-      // Unlike the PNG version, an existing file returns an empty string instead of its path.
       if (File.Exists(FileNameAndPath)) {
-        return string.Empty;
+        return FileNameAndPath;
       }
 
       try {
