@@ -1581,14 +1581,13 @@ namespace AppNeg
       }
 
       if ((_ValorNumerico % 1) != 0) {
-        // Splitting on '.' relies on decimal.ToString using a dot, which depends on the current
-        // culture.
-        string[] _Numero = _ValorNumerico.ToString().Split('.');
+        // The number is split and rebuilt around '.' under the invariant culture.
+        string[] _Numero = _ValorNumerico.ToString(System.Globalization.CultureInfo.InvariantCulture).Split('.');
         if (_Numero[1].Length >= _CantidadDecimales) {
-          return Convert.ToDecimal(_Numero[0] + "." + _Numero[1].Substring(0, _CantidadDecimales));
+          return Convert.ToDecimal(_Numero[0] + "." + _Numero[1].Substring(0, _CantidadDecimales), System.Globalization.CultureInfo.InvariantCulture);
         }
         else {
-          return Convert.ToDecimal(_Numero[0] + "." + _Numero[1].Substring(0, _Numero[1].Length));
+          return Convert.ToDecimal(_Numero[0] + "." + _Numero[1].Substring(0, _Numero[1].Length), System.Globalization.CultureInfo.InvariantCulture);
         }
 
       }
